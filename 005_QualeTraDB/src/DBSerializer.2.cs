@@ -1,0 +1,866 @@
+using System;
+using System.Collections.Generic;
+
+namespace QualeTra.DB
+{
+    ///<Summary>Generated Serializer: DBSerializer</Summary>
+public sealed
+
+    partial class DBSerializer : ProtoBuf.Meta.TypeModel
+    {
+        
+        #region Nested serializers
+
+#region Type ActivityOpen
+/// <summary>
+/// Writes an ActivityOpen as numbered fields: 1 is OpenTime, 2 and 3 are the two IDCount lists.
+/// These numbers must match the case labels in Read below, or stored tables will load into the
+/// wrong properties.
+/// </summary>
+private static void Write(ActivityOpen value, ProtoBuf.ProtoWriter dest)
+{
+	Type type = value.GetType();
+	// Only the exact type is accepted. A derived object would carry members this writer does not
+	// know about, so it throws rather than writing a partial record.
+	if (type != typeof(ActivityOpen)) ThrowUnexpectedSubtype(typeof(ActivityOpen), type);
+	int num;
+	ProtoBuf.SubItemToken token;
+		// Integer fields are always written, even when zero. Zero therefore shows up on the wire,
+		// and a reader that merges into an existing object gets it overwritten with zero.
+		num = value.OpenTime;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+	// A varint takes 1 byte up to 127 and 2 bytes up to 16383, so 300 takes 2 bytes. A negative
+	// Int32 is widened to 64 bits and always takes 10 bytes.
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+	List<QualeTra.DB.IDCount> list1 = value.Activity1ID;
+	// A null list writes nothing, so it reads back the same as an empty list.
+	if (list1 != null) {
+		foreach (QualeTra.DB.IDCount var in list1) {
+			// Every element gets its own field header, so a list of three items writes field 2
+			// three times in a row.
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			// The nested record is length-prefixed. Each StartSubItem token must go back to the
+			// matching EndSubItem, in order, so that the length is filled in for the right record.
+			token = ProtoBuf.ProtoWriter.StartSubItem(var, dest);
+			Write(var, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+	List<QualeTra.DB.IDCount> list = value.Activity2ID;
+	if (list != null) {
+		foreach (QualeTra.DB.IDCount var in list) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+			token = ProtoBuf.ProtoWriter.StartSubItem(var, dest);
+			Write(var, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+// Unknown fields kept from an earlier read are written after the known fields. This lets a record
+// loaded by older code pass fields it does not know through unchanged.
+if (value is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);}
+/// <summary>
+/// Reads fields until ReadFieldHeader returns 0, which happens at the end of the stream or of the
+/// enclosing sub-item. Fields may arrive in any order. A repeated scalar field keeps its last
+/// value, and list fields append.
+/// </summary>
+private static ActivityOpen Read(ActivityOpen value, ProtoBuf.ProtoReader source)
+{
+	int tmp;
+	while((tmp = source.ReadFieldHeader()) > 0) switch(tmp) {
+	case 1: {
+		// The object is created on the first field seen, whichever field that is. When the caller
+		// passes an existing object, fields are merged into it instead.
+		if(value == null) {
+			ActivityOpen newObj = new ActivityOpen();
+		// The new object is registered with the reader as soon as it is created, before any of its
+		// fields are set.
+		ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			value = newObj;
+		}
+		tmp = source.ReadInt32();
+		value.OpenTime = tmp;
+		continue;
+	}
+	case 2: {
+		if(value == null) {
+			ActivityOpen newObj1 = new ActivityOpen();
+		ProtoBuf.ProtoReader.NoteObject(newObj1, source);
+			value = newObj1;
+		}
+		List<QualeTra.DB.IDCount> list1 = value.Activity1ID;
+		if (list1 == null) {
+			list1 = new List<QualeTra.DB.IDCount>();
+		}
+		// This saves the current field number so the loop below can consume a run of consecutive
+		// elements of the same field in one pass.
+		tmp = source.FieldNumber;
+		do {
+		ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+		// Passing null makes the nested Read create a fresh IDCount for each element.
+		QualeTra.DB.IDCount item = Read((QualeTra.DB.IDCount)null, source);
+		ProtoBuf.ProtoReader.EndSubItem(token, source);
+		list1.Add(item);
+		} while(source.TryReadFieldHeader(tmp));
+		continue;
+	}
+	case 3: {
+		if(value == null) {
+			ActivityOpen newObj2 = new ActivityOpen();
+		ProtoBuf.ProtoReader.NoteObject(newObj2, source);
+			value = newObj2;
+		}
+		List<QualeTra.DB.IDCount> list = value.Activity2ID;
+		if (list == null) {
+			list = new List<QualeTra.DB.IDCount>();
+		}
+		tmp = source.FieldNumber;
+		do {
+		ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+		QualeTra.DB.IDCount item = Read((QualeTra.DB.IDCount)null, source);
+		ProtoBuf.ProtoReader.EndSubItem(token, source);
+		list.Add(item);
+		} while(source.TryReadFieldHeader(tmp));
+		continue;
+	}
+	default: {
+		if(value == null) {
+			ActivityOpen newObj3 = new ActivityOpen();
+		ProtoBuf.ProtoReader.NoteObject(newObj3, source);
+			value = newObj3;
+		}
+		// An unrecognised field is stored on the object rather than skipped. Write then emits it
+		// again, so these files stay readable when new fields are added.
+		source.AppendExtensionData(value);
+		continue;
+	}
+	}
+				
+	// An empty message, or one with no fields at all, still yields a new, registered object. This
+	// method therefore never returns null.
+	if(value == null) {
+		ActivityOpen newObj4 = new ActivityOpen();
+		ProtoBuf.ProtoReader.NoteObject(newObj4, source);
+		value = newObj4;
+	}
+return value;
+}
+#endregion
+#region Type AllRank
+/// <summary>
+/// Writes an AllRank. Fields 1, 5, 6, 8 and 11 are Int32 varints, and the rest are strings. The
+/// field numbers must stay in step with the case labels in Read.
+/// </summary>
+private static void Write(AllRank value, ProtoBuf.ProtoWriter dest)
+{
+	Type type = value.GetType();
+	if (type != typeof(AllRank)) ThrowUnexpectedSubtype(typeof(AllRank), type);
+	int num;
+	string str;
+		num = value.ID;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+	str = value.Key;
+	// A null string is left out entirely, while an empty string is written as a zero-length field.
+	// On reading, an omitted field leaves the property at whatever value the constructor gave it.
+	if (str != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+	}
+	str = value.ListLanguage;
+	if (str != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+	}
+	str = value.Content;
+	if (str != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+	}
+		num = value.Title;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		num = value.OpenLv;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+	str = value.Des;
+	if (str != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+	}
+		num = value.ClentValue;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+	str = value.Icon;
+	if (str != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+	}
+	str = value.Sign;
+	if (str != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+	}
+		num = value.Show;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+if (value is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);}
+/// <summary>
+/// Fields absent from the stream keep the object's existing or default value, since only the fields
+/// that are present are assigned.
+/// </summary>
+private static AllRank Read(AllRank value, ProtoBuf.ProtoReader source)
+{
+	int tmp;
+	string subValue;
+	while((tmp = source.ReadFieldHeader()) > 0) switch(tmp) {
+	case 1: {
+		if(value == null) {
+			AllRank newObj = new AllRank();
+		ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			value = newObj;
+		}
+		tmp = source.ReadInt32();
+		value.ID = tmp;
+		continue;
+	}
+	case 2: {
+		if(value == null) {
+			AllRank newObj1 = new AllRank();
+		ProtoBuf.ProtoReader.NoteObject(newObj1, source);
+			value = newObj1;
+		}
+		subValue = source.ReadString();
+		// A string field is assigned only when ReadString returns a value, so a null never
+		// replaces the current property.
+		if (subValue != null) value.Key = subValue;
+		continue;
+	}
+	case 3: {
+		if(value == null) {
+			AllRank newObj2 = new AllRank();
+		ProtoBuf.ProtoReader.NoteObject(newObj2, source);
+			value = newObj2;
+		}
+		subValue = source.ReadString();
+		if (subValue != null) value.ListLanguage = subValue;
+		continue;
+	}
+	case 4: {
+		if(value == null) {
+			AllRank newObj3 = new AllRank();
+		ProtoBuf.ProtoReader.NoteObject(newObj3, source);
+			value = newObj3;
+		}
+		subValue = source.ReadString();
+		if (subValue != null) value.Content = subValue;
+		continue;
+	}
+	case 5: {
+		if(value == null) {
+			AllRank newObj4 = new AllRank();
+		ProtoBuf.ProtoReader.NoteObject(newObj4, source);
+			value = newObj4;
+		}
+		tmp = source.ReadInt32();
+		value.Title = tmp;
+		continue;
+	}
+	case 6: {
+		if(value == null) {
+			AllRank newObj5 = new AllRank();
+		ProtoBuf.ProtoReader.NoteObject(newObj5, source);
+			value = newObj5;
+		}
+		tmp = source.ReadInt32();
+		value.OpenLv = tmp;
+		continue;
+	}
+	case 7: {
+		if(value == null) {
+			AllRank newObj6 = new AllRank();
+		ProtoBuf.ProtoReader.NoteObject(newObj6, source);
+			value = newObj6;
+		}
+		subValue = source.ReadString();
+		if (subValue != null) value.Des = subValue;
+		continue;
+	}
+	case 8: {
+		if(value == null) {
+			AllRank newObj7 = new AllRank();
+		ProtoBuf.ProtoReader.NoteObject(newObj7, source);
+			value = newObj7;
+		}
+		tmp = source.ReadInt32();
+		value.ClentValue = tmp;
+		continue;
+	}
+	case 9: {
+		if(value == null) {
+			AllRank newObj8 = new AllRank();
+		ProtoBuf.ProtoReader.NoteObject(newObj8, source);
+			value = newObj8;
+		}
+		subValue = source.ReadString();
+		if (subValue != null) value.Icon = subValue;
+		continue;
+	}
+	case 10: {
+		if(value == null) {
+			AllRank newObj9 = new AllRank();
+		ProtoBuf.ProtoReader.NoteObject(newObj9, source);
+			value = newObj9;
+		}
+		subValue = source.ReadString();
+		if (subValue != null) value.Sign = subValue;
+		continue;
+	}
+	case 11: {
+		if(value == null) {
+			AllRank newObj10 = new AllRank();
+		ProtoBuf.ProtoReader.NoteObject(newObj10, source);
+			value = newObj10;
+		}
+		tmp = source.ReadInt32();
+		value.Show = tmp;
+		continue;
+	}
+	default: {
+		if(value == null) {
+			AllRank newObj11 = new AllRank();
+		ProtoBuf.ProtoReader.NoteObject(newObj11, source);
+			value = newObj11;
+		}
+		source.AppendExtensionData(value);
+		continue;
+	}
+	}
+				
+	if(value == null) {
+		AllRank newObj12 = new AllRank();
+		ProtoBuf.ProtoReader.NoteObject(newObj12, source);
+		value = newObj12;
+	}
+return value;
+}
+#endregion
+#region Type Arena
+/// <summary>
+/// Writes an Arena. Fields 1 to 10 are scalars, and the win and lose reward lists are fields 11 and
+/// 12.
+/// </summary>
+private static void Write(Arena value, ProtoBuf.ProtoWriter dest)
+{
+	Type type = value.GetType();
+	if (type != typeof(Arena)) ThrowUnexpectedSubtype(typeof(Arena), type);
+	int num;
+	string str;
+		num = value.ID;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		num = value.RobotGroupID;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		num = value.Level;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+	str = value.Name;
+	if (str != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+	}
+		num = value.Capacity;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		num = value.UpgradeArenaID;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		num = value.UpgradeNum;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		num = value.OutNum;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		num = value.RankNum;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		num = value.RankRewardID;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+	List<QualeTra.DB.IDCount> list1 = value.WinRewardValue;
+	if (list1 != null) {
+		foreach (QualeTra.DB.IDCount var in list1) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
+			// Each element is written as its own length-prefixed sub-record under field 11, with
+			// one token per element.
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(var, dest);
+			Write(var, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+	List<QualeTra.DB.IDCount> list = value.LoseRewardValue;
+	if (list != null) {
+		foreach (QualeTra.DB.IDCount var in list) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(var, dest);
+			Write(var, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+if (value is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);}
+/// <summary>
+/// Reads an Arena using the same field numbers as Write. Reward elements are appended in stream
+/// order, so list order is preserved.
+/// </summary>
+private static Arena Read(Arena value, ProtoBuf.ProtoReader source)
+{
+	int tmp;
+	string subValue;
+	while((tmp = source.ReadFieldHeader()) > 0) switch(tmp) {
+	case 1: {
+		if(value == null) {
+			Arena newObj = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			value = newObj;
+		}
+		tmp = source.ReadInt32();
+		value.ID = tmp;
+		continue;
+	}
+	case 2: {
+		if(value == null) {
+			Arena newObj1 = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj1, source);
+			value = newObj1;
+		}
+		tmp = source.ReadInt32();
+		value.RobotGroupID = tmp;
+		continue;
+	}
+	case 3: {
+		if(value == null) {
+			Arena newObj2 = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj2, source);
+			value = newObj2;
+		}
+		tmp = source.ReadInt32();
+		value.Level = tmp;
+		continue;
+	}
+	case 4: {
+		if(value == null) {
+			Arena newObj3 = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj3, source);
+			value = newObj3;
+		}
+		subValue = source.ReadString();
+		if (subValue != null) value.Name = subValue;
+		continue;
+	}
+	case 5: {
+		if(value == null) {
+			Arena newObj4 = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj4, source);
+			value = newObj4;
+		}
+		tmp = source.ReadInt32();
+		value.Capacity = tmp;
+		continue;
+	}
+	case 6: {
+		if(value == null) {
+			Arena newObj5 = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj5, source);
+			value = newObj5;
+		}
+		tmp = source.ReadInt32();
+		value.UpgradeArenaID = tmp;
+		continue;
+	}
+	case 7: {
+		if(value == null) {
+			Arena newObj6 = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj6, source);
+			value = newObj6;
+		}
+		tmp = source.ReadInt32();
+		value.UpgradeNum = tmp;
+		continue;
+	}
+	case 8: {
+		if(value == null) {
+			Arena newObj7 = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj7, source);
+			value = newObj7;
+		}
+		tmp = source.ReadInt32();
+		value.OutNum = tmp;
+		continue;
+	}
+	case 9: {
+		if(value == null) {
+			Arena newObj8 = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj8, source);
+			value = newObj8;
+		}
+		tmp = source.ReadInt32();
+		value.RankNum = tmp;
+		continue;
+	}
+	case 10: {
+		if(value == null) {
+			Arena newObj9 = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj9, source);
+			value = newObj9;
+		}
+		tmp = source.ReadInt32();
+		value.RankRewardID = tmp;
+		continue;
+	}
+	case 11: {
+		if(value == null) {
+			Arena newObj10 = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj10, source);
+			value = newObj10;
+		}
+		List<QualeTra.DB.IDCount> list1 = value.WinRewardValue;
+		if (list1 == null) {
+			list1 = new List<QualeTra.DB.IDCount>();
+		}
+		tmp = source.FieldNumber;
+		do {
+		ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+		QualeTra.DB.IDCount item = Read((QualeTra.DB.IDCount)null, source);
+		ProtoBuf.ProtoReader.EndSubItem(token, source);
+		list1.Add(item);
+		} while(source.TryReadFieldHeader(tmp));
+		continue;
+	}
+	case 12: {
+		if(value == null) {
+			Arena newObj11 = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj11, source);
+			value = newObj11;
+		}
+		List<QualeTra.DB.IDCount> list = value.LoseRewardValue;
+		if (list == null) {
+			list = new List<QualeTra.DB.IDCount>();
+		}
+		tmp = source.FieldNumber;
+		do {
+		ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+		QualeTra.DB.IDCount item = Read((QualeTra.DB.IDCount)null, source);
+		ProtoBuf.ProtoReader.EndSubItem(token, source);
+		list.Add(item);
+		} while(source.TryReadFieldHeader(tmp));
+		continue;
+	}
+	default: {
+		if(value == null) {
+			Arena newObj12 = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj12, source);
+			value = newObj12;
+		}
+		source.AppendExtensionData(value);
+		continue;
+	}
+	}
+				
+	if(value == null) {
+		Arena newObj13 = new Arena();
+		ProtoBuf.ProtoReader.NoteObject(newObj13, source);
+		value = newObj13;
+	}
+return value;
+}
+#endregion
+#region Type ArenaBase
+/// <summary>
+/// Writes an ArenaBase settings row: its ID, the Key and Value strings, and a Des string.
+/// </summary>
+private static void Write(ArenaBase value, ProtoBuf.ProtoWriter dest)
+{
+	Type type = value.GetType();
+	if (type != typeof(ArenaBase)) ThrowUnexpectedSubtype(typeof(ArenaBase), type);
+	int num;
+	string str;
+		num = value.ID;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+	str = value.Key;
+	if (str != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+	}
+	str = value.Value;
+	if (str != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+	}
+	str = value.Des;
+	if (str != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+	}
+if (value is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);}
+/// <summary>
+/// Unknown fields are kept as extension data, the same as for the other record types.
+/// </summary>
+private static ArenaBase Read(ArenaBase value, ProtoBuf.ProtoReader source)
+{
+	int tmp;
+	string subValue;
+	while((tmp = source.ReadFieldHeader()) > 0) switch(tmp) {
+	case 1: {
+		if(value == null) {
+			ArenaBase newObj = new ArenaBase();
+		ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			value = newObj;
+		}
+		tmp = source.ReadInt32();
+		value.ID = tmp;
+		continue;
+	}
+	case 2: {
+		if(value == null) {
+			ArenaBase newObj1 = new ArenaBase();
+		ProtoBuf.ProtoReader.NoteObject(newObj1, source);
+			value = newObj1;
+		}
+		subValue = source.ReadString();
+		if (subValue != null) value.Key = subValue;
+		continue;
+	}
+	case 3: {
+		if(value == null) {
+			ArenaBase newObj2 = new ArenaBase();
+		ProtoBuf.ProtoReader.NoteObject(newObj2, source);
+			value = newObj2;
+		}
+		subValue = source.ReadString();
+		if (subValue != null) value.Value = subValue;
+		continue;
+	}
+	case 4: {
+		if(value == null) {
+			ArenaBase newObj3 = new ArenaBase();
+		ProtoBuf.ProtoReader.NoteObject(newObj3, source);
+			value = newObj3;
+		}
+		subValue = source.ReadString();
+		if (subValue != null) value.Des = subValue;
+		continue;
+	}
+	default: {
+		if(value == null) {
+			ArenaBase newObj4 = new ArenaBase();
+		ProtoBuf.ProtoReader.NoteObject(newObj4, source);
+			value = newObj4;
+		}
+		source.AppendExtensionData(value);
+		continue;
+	}
+	}
+				
+	if(value == null) {
+		ArenaBase newObj5 = new ArenaBase();
+		ProtoBuf.ProtoReader.NoteObject(newObj5, source);
+		value = newObj5;
+	}
+return value;
+}
+#endregion
+#region Type ArenaBase.EnumKeys
+/// <summary>
+/// Maps each EnumKeys member to a fixed wire number from 1 to 43. These numbers are what stored
+/// data contains, so changing one, or reusing it for another member, changes the meaning of
+/// existing files.
+/// </summary>
+private static void Write(ArenaBase.EnumKeys value, ProtoBuf.ProtoWriter dest)
+{ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+	// The chain compares against the members rather than casting. This makes the wire numbers
+	// independent of the underlying enum values, so the enum can be reordered without affecting
+	// stored data.
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_PUTONG) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_GAOJI) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_CHUJI) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_GAOJI_SHEZHI) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_GAOJI_SAO_DANG) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_FIGHT_TIME_INTERVAL) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_OPEN_LEVEL) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_START_SILVER_PUTONG) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_START_SILVER_GAOJI) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_START_SILVER_CHUJI) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_LEVEL_UP_SILVER_PUTONG) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_LEVEL_UP_SILVER_GAOJI) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_LEVEL_UP_SILVER_CHUJI) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_GAOJI_UNLOCK_LEVEL) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_CHUJI_UNLOCK_LEVEL) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_REWARD_GRADE) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_REWARD_PLACE) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_STAYTIME) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_REWARD_GRADE_JIFEN) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAEVERYDAYREWARDTYPE) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAEVERYDAYREWARDID) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAEVERYDAYREWARDNUM) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.RANKREWARDTYPE) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.RANKREWARDPLACERREUIRE) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.RANKREWARDID) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.RANKREWARDNUM) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.RANKREWARDMAIL) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_SELL_SILVER_BASENUM) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_SELL_SILVER_PUTONG) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_SELL_SILVER_GAOJI) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_SELL_SILVER_CHUJI) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAAUTOLEVELUPITEM) {
+		// Wire numbers follow the order of this chain. For example, ARENAAUTOLEVELUPITEM, which is
+		// 32, comes directly after ARENA_SELL_SILVER_CHUJI, which is 31.
+		ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAOPENBOXTIME) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAOPENBOXTREAUREMAXNUM) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAOPENBOXTEXTRATIME) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAOPENBOXEXTRACOST) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAOPENBOXTREASURENUM) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENARECORDNUMMAXT) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENATOPCHAMPIONID) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.HOLDINGTIME) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.HOLDINGTIMETIPSSEND) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.HOLDINGX) {
+		ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
+	}
+	else
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.HOLDINGZ) {
+		// HOLDINGZ, at 43, is the highest number written. Any member not listed here ends in the
+		// exception below, after the field header has already been written.
+		ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
+	}
+	else
+		ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+}
+
+#endregion
+        #endregion
+}
+}

@@ -1,0 +1,796 @@
+using System.Collections.Generic;
+using QualeTra.DB;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+namespace QualeTra.DB
+{
+  public sealed class DBSerializer : TypeModel
+  {
+    /// <summary>
+    /// Reads GuideStep fields into isBasic, creating the object lazily on the first field if none
+    /// was passed in. Field numbers: 1 ID, 2 Key, 3 SubStep, 4 Force, 5 OpenLV, 6 Des. When a field
+    /// repeats, the last value of a scalar field wins.
+    /// </summary>
+    private static GuideStep Read(GuideStep isBasic, ProtoReader _reader)
+    {
+      int num;
+      while ((num = _reader.ReadFieldHeader()) > 0)
+      {
+        int num1;
+        if (num != 1)
+        {
+        }
+        else
+        {
+          GuideStep guideStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideStep fieldValue = new GuideStep();
+            // NoteObject registers the new instance with the reader before any field is filled;
+            // protobuf-net uses this to resolve object references to it that may appear later in
+            // the stream.
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          num1 = _reader.ReadInt32();
+          guideStep.ID = (int) num1;
+          continue;
+        }
+        string str;
+        if (num != 2)
+        {
+        }
+        else
+        {
+          GuideStep guideStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideStep fieldValue = new GuideStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          str = _reader.ReadString();
+          // A null string leaves the existing Key untouched, so a preset value on a passed-in
+          // object is not cleared.
+          if (str != null)
+            guideStep.Key = str;
+          continue;
+        }
+        if (num != 3)
+        {
+        }
+        else
+        {
+          GuideStep guideStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideStep fieldValue = new GuideStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          // The list already on the object is extended rather than replaced, so reading into an
+          // existing GuideStep appends to its SubStep. A new list is made only when the property
+          // is null; that new list is never assigned back to guideStep.SubStep in the code shown,
+          // so values read into it are not stored on the object.
+          List<int> list = guideStep.SubStep;
+          if (list == null)
+            list = new List<int>();
+          // SubStep accepts both protobuf encodings for repeated integers: packed (one
+          // length-delimited block, wire type String) and unpacked (one Variant field per value).
+          // Either form in the input decodes to the same list.
+          if (_reader.WireType != WireType.String)
+          {
+            // For the unpacked form, consecutive headers with this same field number are consumed
+            // here, so a run of N values costs one pass of the outer loop. A gap caused by another
+            // field in between simply re-enters this branch later and keeps appending.
+            num1 = _reader.FieldNumber;
+            do
+            {
+              int fieldValue = _reader.ReadInt32();
+              list.Add((int) fieldValue);
+            }
+            while (_reader.TryReadFieldHeader(num1));
+          }
+          else
+          {
+            // Packed block: values are read until the sub-item's length is used up; EndSubItem
+            // must follow to restore the reader's outer limit, or later fields would be misread.
+            SubItemToken token = ProtoReader.StartSubItem(_reader);
+            while (ProtoReader.HasSubValue(WireType.Variant, _reader))
+            {
+              int fieldValue = _reader.ReadInt32();
+              list.Add((int) fieldValue);
+            }
+            ProtoReader.EndSubItem(token, _reader);
+          }
+          continue;
+        }
+        if (num != 4)
+        {
+        }
+        else
+        {
+          GuideStep guideStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideStep fieldValue = new GuideStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          num1 = _reader.ReadInt32();
+          guideStep.Force = (int) num1;
+          continue;
+        }
+        if (num != 5)
+        {
+        }
+        else
+        {
+          GuideStep guideStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideStep fieldValue = new GuideStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          num1 = _reader.ReadInt32();
+          guideStep.OpenLV = (int) num1;
+          continue;
+        }
+        if (num != 6)
+        {
+        }
+        else
+        {
+          GuideStep guideStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideStep fieldValue = new GuideStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          str = _reader.ReadString();
+          if (str != null)
+            guideStep.Des = str;
+          continue;
+        }
+        GuideStep extensible1 = isBasic;
+        if (isBasic == null)
+        {
+          GuideStep fieldValue = new GuideStep();
+          ProtoReader.NoteObject((object) fieldValue, _reader);
+          extensible1 = fieldValue;
+          isBasic = fieldValue;
+        }
+        // Any field number other than 1 to 6 is copied raw into the object's extension data
+        // instead of being dropped, so data written by a newer schema survives a read-write round
+        // trip.
+        _reader.AppendExtensionData((IExtensible) extensible1);
+      }
+      // An empty message (no field headers at all) still yields a fresh, registered GuideStep
+      // rather than null, so callers always get an instance.
+      GuideStep basic1 = isBasic;
+      if (isBasic == null)
+      {
+        GuideStep basic2 = new GuideStep();
+        ProtoReader.NoteObject((object) basic2, _reader);
+        GuideStep basic3 = basic2;
+        basic1 = basic2;
+        isBasic = basic3;
+      }
+      return basic1;
+    }
+
+    /// <summary>
+    /// Writes an EnumKeys value as field 1 using fixed wire numbers 101101 to 101140, not the
+    /// enum's own integer values. This mapping and the one in the matching Read must be changed
+    /// together, and existing numbers must never be reused or the stored configuration will decode
+    /// to the wrong key.
+    /// </summary>
+    private static void Write(GuideStep.EnumKeys isBasicType, ProtoWriter _writer)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, _writer);
+      switch (isBasicType)
+      {
+        case GuideStep.EnumKeys.Create:
+          ProtoWriter.WriteInt32(101101, _writer);
+          break;
+        case GuideStep.EnumKeys.SetConfigMethod:
+          ProtoWriter.WriteInt32(101102, _writer);
+          break;
+        case GuideStep.EnumKeys.IsRead:
+          ProtoWriter.WriteInt32(101103, _writer);
+          break;
+        case GuideStep.EnumKeys.Init:
+          ProtoWriter.WriteInt32(101104, _writer);
+          break;
+        case GuideStep.EnumKeys.StepBegin:
+          ProtoWriter.WriteInt32(101105, _writer);
+          break;
+        case GuideStep.EnumKeys.StepEnd:
+          ProtoWriter.WriteInt32(101106, _writer);
+          break;
+        case GuideStep.EnumKeys.BtnTouch:
+          ProtoWriter.WriteInt32(101107, _writer);
+          break;
+        case GuideStep.EnumKeys.FinishStep:
+          ProtoWriter.WriteInt32(101108, _writer);
+          break;
+        case GuideStep.EnumKeys.ChangeSubStep:
+          ProtoWriter.WriteInt32(101109, _writer);
+          break;
+        case GuideStep.EnumKeys.SetTalkInfo:
+          ProtoWriter.WriteInt32(101110, _writer);
+          break;
+        case GuideStep.EnumKeys.TalkContinue:
+          ProtoWriter.WriteInt32(101111, _writer);
+          break;
+        case GuideStep.EnumKeys.TalkSkip:
+          ProtoWriter.WriteInt32(101112, _writer);
+          break;
+        case GuideStep.EnumKeys.TalkNext:
+          ProtoWriter.WriteInt32(101113, _writer);
+          break;
+        case GuideStep.EnumKeys.ShowTalkWords:
+          ProtoWriter.WriteInt32(101114, _writer);
+          break;
+        case GuideStep.EnumKeys.ClickDebug:
+          ProtoWriter.WriteInt32(101115, _writer);
+          break;
+        case GuideStep.EnumKeys.ClickDebugEnd:
+          ProtoWriter.WriteInt32(101116, _writer);
+          break;
+        case GuideStep.EnumKeys.SetPanelGuidePage:
+          ProtoWriter.WriteInt32(101117, _writer);
+          break;
+        case GuideStep.EnumKeys.ChangeGuideType:
+          ProtoWriter.WriteInt32(101118, _writer);
+          break;
+        case GuideStep.EnumKeys.LongPressPage:
+          ProtoWriter.WriteInt32(101119, _writer);
+          break;
+        case GuideStep.EnumKeys.DisableTalkEx:
+          ProtoWriter.WriteInt32(101120, _writer);
+          break;
+        case GuideStep.EnumKeys.ShowUIOther:
+          ProtoWriter.WriteInt32(101121, _writer);
+          break;
+        case GuideStep.EnumKeys.OpenUIByUIID:
+          ProtoWriter.WriteInt32(101122, _writer);
+          break;
+        case GuideStep.EnumKeys.ListLocate:
+          ProtoWriter.WriteInt32(101123, _writer);
+          break;
+        case GuideStep.EnumKeys.HideGuideUI:
+          ProtoWriter.WriteInt32(101124, _writer);
+          break;
+        case GuideStep.EnumKeys.CheckUIOperaVaild:
+          ProtoWriter.WriteInt32(101125, _writer);
+          break;
+        case GuideStep.EnumKeys.CheckStateMachine:
+          ProtoWriter.WriteInt32(101126, _writer);
+          break;
+        case GuideStep.EnumKeys.CheckRedTip:
+          ProtoWriter.WriteInt32(101127, _writer);
+          break;
+        case GuideStep.EnumKeys.CheckUIOpen:
+          ProtoWriter.WriteInt32(101128, _writer);
+          break;
+        case GuideStep.EnumKeys.CheckUIHide:
+          ProtoWriter.WriteInt32(101129, _writer);
+          break;
+        case GuideStep.EnumKeys.CheckTimerUp:
+          ProtoWriter.WriteInt32(101130, _writer);
+          break;
+        case GuideStep.EnumKeys.ExcuteMethod:
+          ProtoWriter.WriteInt32(101131, _writer);
+          break;
+        case GuideStep.EnumKeys.CheckResource:
+          ProtoWriter.WriteInt32(101132, _writer);
+          break;
+        case GuideStep.EnumKeys.CheckVar:
+          ProtoWriter.WriteInt32(101133, _writer);
+          break;
+        case GuideStep.EnumKeys.CheckPosArrive:
+          ProtoWriter.WriteInt32(101134, _writer);
+          break;
+        case GuideStep.EnumKeys.CheckIDTrigger:
+          ProtoWriter.WriteInt32(101135, _writer);
+          break;
+        case GuideStep.EnumKeys.CheckTask:
+          ProtoWriter.WriteInt32(101136, _writer);
+          break;
+        case GuideStep.EnumKeys.PlaySoundByID:
+          ProtoWriter.WriteInt32(101137, _writer);
+          break;
+        case GuideStep.EnumKeys.PlaySoundEffectByID:
+          ProtoWriter.WriteInt32(101138, _writer);
+          break;
+        case GuideStep.EnumKeys.FacingAnim:
+          ProtoWriter.WriteInt32(101139, _writer);
+          break;
+        case GuideStep.EnumKeys.DelayBegin:
+          ProtoWriter.WriteInt32(101140, _writer);
+          break;
+        // Any EnumKeys value without a mapped wire number raises an error instead of being written
+        // silently, so a newly added enum member fails here until it is given a number.
+        default:
+          ProtoWriter.ThrowEnumException(_writer, (object) isBasicType);
+          break;
+      }
+    }
+
+    /// <summary>
+    /// Inverse of the Write mapping: 101101 becomes Create, and so on up to 101140, which becomes
+    /// DelayBegin. Any other number raises an enum exception rather than returning a default. The
+    /// isBasicType argument is not consulted.
+    /// </summary>
+    private static GuideStep.EnumKeys Read(GuideStep.EnumKeys isBasicType, ProtoReader _reader)
+    {
+      // This default is returned only if ThrowEnumException does not throw.
+      GuideStep.EnumKeys enumKeys = new GuideStep.EnumKeys();
+      int num = _reader.ReadInt32();
+      switch (num)
+      {
+        case 101101:
+          enumKeys = GuideStep.EnumKeys.Create;
+          break;
+        case 101102:
+          enumKeys = GuideStep.EnumKeys.SetConfigMethod;
+          break;
+        case 101103:
+          enumKeys = GuideStep.EnumKeys.IsRead;
+          break;
+        case 101104:
+          enumKeys = GuideStep.EnumKeys.Init;
+          break;
+        case 101105:
+          enumKeys = GuideStep.EnumKeys.StepBegin;
+          break;
+        case 101106:
+          enumKeys = GuideStep.EnumKeys.StepEnd;
+          break;
+        case 101107:
+          enumKeys = GuideStep.EnumKeys.BtnTouch;
+          break;
+        case 101108:
+          enumKeys = GuideStep.EnumKeys.FinishStep;
+          break;
+        case 101109:
+          enumKeys = GuideStep.EnumKeys.ChangeSubStep;
+          break;
+        case 101110:
+          enumKeys = GuideStep.EnumKeys.SetTalkInfo;
+          break;
+        case 101111:
+          enumKeys = GuideStep.EnumKeys.TalkContinue;
+          break;
+        case 101112:
+          enumKeys = GuideStep.EnumKeys.TalkSkip;
+          break;
+        case 101113:
+          enumKeys = GuideStep.EnumKeys.TalkNext;
+          break;
+        case 101114:
+          enumKeys = GuideStep.EnumKeys.ShowTalkWords;
+          break;
+        case 101115:
+          enumKeys = GuideStep.EnumKeys.ClickDebug;
+          break;
+        case 101116:
+          enumKeys = GuideStep.EnumKeys.ClickDebugEnd;
+          break;
+        case 101117:
+          enumKeys = GuideStep.EnumKeys.SetPanelGuidePage;
+          break;
+        case 101118:
+          enumKeys = GuideStep.EnumKeys.ChangeGuideType;
+          break;
+        case 101119:
+          enumKeys = GuideStep.EnumKeys.LongPressPage;
+          break;
+        case 101120:
+          enumKeys = GuideStep.EnumKeys.DisableTalkEx;
+          break;
+        case 101121:
+          enumKeys = GuideStep.EnumKeys.ShowUIOther;
+          break;
+        case 101122:
+          enumKeys = GuideStep.EnumKeys.OpenUIByUIID;
+          break;
+        case 101123:
+          enumKeys = GuideStep.EnumKeys.ListLocate;
+          break;
+        case 101124:
+          enumKeys = GuideStep.EnumKeys.HideGuideUI;
+          break;
+        case 101125:
+          enumKeys = GuideStep.EnumKeys.CheckUIOperaVaild;
+          break;
+        case 101126:
+          enumKeys = GuideStep.EnumKeys.CheckStateMachine;
+          break;
+        case 101127:
+          enumKeys = GuideStep.EnumKeys.CheckRedTip;
+          break;
+        case 101128:
+          enumKeys = GuideStep.EnumKeys.CheckUIOpen;
+          break;
+        case 101129:
+          enumKeys = GuideStep.EnumKeys.CheckUIHide;
+          break;
+        case 101130:
+          enumKeys = GuideStep.EnumKeys.CheckTimerUp;
+          break;
+        case 101131:
+          enumKeys = GuideStep.EnumKeys.ExcuteMethod;
+          break;
+        case 101132:
+          enumKeys = GuideStep.EnumKeys.CheckResource;
+          break;
+        case 101133:
+          enumKeys = GuideStep.EnumKeys.CheckVar;
+          break;
+        case 101134:
+          enumKeys = GuideStep.EnumKeys.CheckPosArrive;
+          break;
+        case 101135:
+          enumKeys = GuideStep.EnumKeys.CheckIDTrigger;
+          break;
+        case 101136:
+          enumKeys = GuideStep.EnumKeys.CheckTask;
+          break;
+        case 101137:
+          enumKeys = GuideStep.EnumKeys.PlaySoundByID;
+          break;
+        case 101138:
+          enumKeys = GuideStep.EnumKeys.PlaySoundEffectByID;
+          break;
+        case 101139:
+          enumKeys = GuideStep.EnumKeys.FacingAnim;
+          break;
+        case 101140:
+          enumKeys = GuideStep.EnumKeys.DelayBegin;
+          break;
+        default:
+          _reader.ThrowEnumException(typeof (GuideStep.EnumKeys), num);
+          break;
+      }
+      return enumKeys;
+    }
+
+    /// <summary>
+    /// Writes fields 1 to 12 in ascending order, followed by any preserved unknown fields. Integer
+    /// fields are always written even when they are zero; string fields and Tips are omitted when
+    /// null.
+    /// </summary>
+    private static void Write(GuideSubStep isBasic, ProtoWriter _writer)
+    {
+      // Only the exact GuideSubStep type is accepted. A derived instance is rejected because its
+      // extra members would be lost silently.
+      if (((object) isBasic).GetType() != typeof (GuideSubStep))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GuideSubStep), ((object) isBasic).GetType());
+      int id = isBasic.ID;
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, _writer);
+      ProtoWriter.WriteInt32(id, _writer);
+      string key = isBasic.Key;
+      if (key != null)
+      {
+        ProtoWriter.WriteFieldHeader(2, WireType.String, _writer);
+        ProtoWriter.WriteString(key, _writer);
+      }
+      int force = isBasic.Force;
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, _writer);
+      ProtoWriter.WriteInt32(force, _writer);
+      int showBg = isBasic.ShowBG;
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, _writer);
+      ProtoWriter.WriteInt32(showBg, _writer);
+      int remember = isBasic.Remember;
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, _writer);
+      ProtoWriter.WriteInt32(remember, _writer);
+      int openLv = isBasic.OpenLV;
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, _writer);
+      ProtoWriter.WriteInt32(openLv, _writer);
+      int sceneOrMenu = isBasic.SceneORMenu;
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, _writer);
+      ProtoWriter.WriteInt32(sceneOrMenu, _writer);
+      List<string> tips = isBasic.Tips;
+      // Each tip gets its own field-8 header (unpacked), so a list of 3 tips produces 3 separate
+      // fields. An empty list writes nothing, and on reading it comes back unchanged rather than
+      // as a new empty list.
+      if (tips != null)
+      {
+        foreach (string str in tips)
+        {
+          ProtoWriter.WriteFieldHeader(8, WireType.String, _writer);
+          ProtoWriter.WriteString(str, _writer);
+        }
+      }
+      string str1 = isBasic.HandPosAndSize;
+      if (str1 != null)
+      {
+        ProtoWriter.WriteFieldHeader(9, WireType.String, _writer);
+        ProtoWriter.WriteString(str1, _writer);
+      }
+      int handAnchor = isBasic.HandAnchor;
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, _writer);
+      ProtoWriter.WriteInt32(handAnchor, _writer);
+      string tipsPos = isBasic.TipsPos;
+      if (tipsPos != null)
+      {
+        ProtoWriter.WriteFieldHeader(11, WireType.String, _writer);
+        ProtoWriter.WriteString(tipsPos, _writer);
+      }
+      int sound = isBasic.Sound;
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, _writer);
+      ProtoWriter.WriteInt32(sound, _writer);
+      // Extension data goes last so that kept unknown fields follow the known ones, mirroring the
+      // order in which they were collected on read.
+      ProtoWriter.AppendExtensionData((IExtensible) isBasic, _writer);
+    }
+
+    /// <summary>
+    /// Reads GuideSubStep fields into isBasic, creating it lazily if none is given. The field
+    /// numbers match those used by Write: 1 ID, 2 Key, 3 Force, 4 ShowBG, 5 Remember, 6 OpenLV, 7
+    /// SceneORMenu, 8 Tips, 9 HandPosAndSize, 10 HandAnchor, 11 TipsPos, 12 Sound.
+    /// </summary>
+    private static GuideSubStep Read(GuideSubStep isBasic, ProtoReader _reader)
+    {
+      int num;
+      while ((num = _reader.ReadFieldHeader()) > 0)
+      {
+        int num1;
+        if (num != 1)
+        {
+        }
+        else
+        {
+          GuideSubStep guideSubStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideSubStep fieldValue = new GuideSubStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideSubStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          num1 = _reader.ReadInt32();
+          guideSubStep.ID = (int) num1;
+          continue;
+        }
+        string str;
+        if (num != 2)
+        {
+        }
+        else
+        {
+          GuideSubStep guideSubStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideSubStep fieldValue = new GuideSubStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideSubStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          str = _reader.ReadString();
+          if (str != null)
+            guideSubStep.Key = str;
+          continue;
+        }
+        if (num != 3)
+        {
+        }
+        else
+        {
+          GuideSubStep guideSubStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideSubStep fieldValue = new GuideSubStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideSubStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          num1 = _reader.ReadInt32();
+          guideSubStep.Force = (int) num1;
+          continue;
+        }
+        if (num != 4)
+        {
+        }
+        else
+        {
+          GuideSubStep guideSubStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideSubStep fieldValue = new GuideSubStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideSubStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          num1 = _reader.ReadInt32();
+          guideSubStep.ShowBG = (int) num1;
+          continue;
+        }
+        if (num != 5)
+        {
+        }
+        else
+        {
+          GuideSubStep guideSubStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideSubStep fieldValue = new GuideSubStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideSubStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          num1 = _reader.ReadInt32();
+          guideSubStep.Remember = (int) num1;
+          continue;
+        }
+        if (num != 6)
+        {
+        }
+        else
+        {
+          GuideSubStep guideSubStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideSubStep fieldValue = new GuideSubStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideSubStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          num1 = _reader.ReadInt32();
+          guideSubStep.OpenLV = (int) num1;
+          continue;
+        }
+        if (num != 7)
+        {
+        }
+        else
+        {
+          GuideSubStep guideSubStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideSubStep fieldValue = new GuideSubStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideSubStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          num1 = _reader.ReadInt32();
+          guideSubStep.SceneORMenu = (int) num1;
+          continue;
+        }
+        if (num != 8)
+        {
+        }
+        else
+        {
+          GuideSubStep guideSubStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideSubStep fieldValue = new GuideSubStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideSubStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          // Tips reads only the unpacked form, one string per field-8 header, matching how Write
+          // emits it. As with SubStep, a null list is replaced by a local list that is never
+          // assigned back to the object in the code shown.
+          List<string> list = guideSubStep.Tips;
+          if (list == null)
+            list = new List<string>();
+          // The current field number is captured so that TryReadFieldHeader only consumes the
+          // immediately following headers that repeat field 8.
+          num1 = _reader.FieldNumber;
+          do
+          {
+            string fieldValue = _reader.ReadString();
+            list.Add(fieldValue);
+          }
+          while (_reader.TryReadFieldHeader(num1));
+          continue;
+        }
+        if (num != 9)
+        {
+        }
+        else
+        {
+          GuideSubStep guideSubStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideSubStep fieldValue = new GuideSubStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideSubStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          str = _reader.ReadString();
+          if (str != null)
+            guideSubStep.HandPosAndSize = str;
+          continue;
+        }
+        if (num != 10)
+        {
+        }
+        else
+        {
+          GuideSubStep guideSubStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideSubStep fieldValue = new GuideSubStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideSubStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          num1 = _reader.ReadInt32();
+          guideSubStep.HandAnchor = (int) num1;
+          continue;
+        }
+        if (num != 11)
+        {
+        }
+        else
+        {
+          GuideSubStep guideSubStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideSubStep fieldValue = new GuideSubStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideSubStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          str = _reader.ReadString();
+          if (str != null)
+            guideSubStep.TipsPos = str;
+          continue;
+        }
+        if (num != 12)
+        {
+        }
+        else
+        {
+          GuideSubStep guideSubStep = isBasic;
+          if (isBasic == null)
+          {
+            GuideSubStep fieldValue = new GuideSubStep();
+            ProtoReader.NoteObject((object) fieldValue, _reader);
+            guideSubStep = fieldValue;
+            isBasic = fieldValue;
+          }
+          num1 = _reader.ReadInt32();
+          guideSubStep.Sound = (int) num1;
+          continue;
+        }
+        GuideSubStep extensible1 = isBasic;
+        if (isBasic == null)
+        {
+          GuideSubStep fieldValue = new GuideSubStep();
+          ProtoReader.NoteObject((object) fieldValue, _reader);
+          extensible1 = fieldValue;
+          isBasic = fieldValue;
+        }
+        // Unknown field numbers (anything outside 1 to 12) are kept as extension data; Write
+        // re-emits them after the known fields via AppendExtensionData.
+        _reader.AppendExtensionData((IExtensible) extensible1);
+      }
+      // As with GuideStep, an empty input produces a new default GuideSubStep, never null.
+      GuideSubStep basic1 = isBasic;
+      if (isBasic == null)
+      {
+        GuideSubStep basic2 = new GuideSubStep();
+        ProtoReader.NoteObject((object) basic2, _reader);
+        GuideSubStep basic3 = basic2;
+        basic1 = basic2;
+        isBasic = basic3;
+      }
+      return basic1;
+    }
+  }
+}

@@ -1,0 +1,776 @@
+namespace QualeTra.DB
+{
+    using ProtoBuf;
+    using ProtoBuf.Meta;
+    
+    
+    public sealed partial class DBSerializer : TypeModel
+    {
+        /// <summary>
+        /// Writes one RoleBase.EnumKeys value as field 1 of the current message, using the number
+        /// this switch pairs with it rather than trusting the enum's own underlying value. The
+        /// switch is on (int)value, so each case label is the numeric value of the named member.
+        /// Keys that have no case never produce output for the value and go to ThrowEnumException
+        /// instead.
+        /// </summary>
+        private static void Write(RoleBase.EnumKeys value, ProtoBuf.ProtoWriter dest)
+        {
+            // The field header goes out before the switch, so an unknown key has already had field
+            // 1 and the Variant wire type written to dest when the default case throws. Whatever
+            // caller handles that exception should treat the partly written destination as
+            // unusable rather than try to continue writing into it.
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            // Two keys that share one numeric value would give duplicate case labels, and C#
+            // rejects duplicate labels at compile time. An enum that gains an alias therefore
+            // breaks the build here instead of silently writing the wrong number.
+            switch ((int)value)
+            {
+                // The numbers from 1 to 143 are given by position in this list. They only equal
+                // the enum values if the members happen to be declared in the same order, and this
+                // code does not check that. Any reader of this data expects exactly these numbers,
+                // so a case's written number must never change once data has been stored with it.
+                // New keys should be given new numbers, and existing cases should not be
+                // renumbered.
+                case ((int)(RoleBase.EnumKeys.EACH_MAP_OWNBUILDINGKEYS_V2)) :
+                    ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_MAP_ENEMYBUILDINGKEYS_V2)) :
+                    ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_MAP_NPCBUILDINGKEYS_V2)) :
+                    ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_MAP_ENEMYCAMPKEYS_V2)) :
+                    ProtoWriter.WriteInt32(4, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_MAP_OWNUNITKEYS_V2)) :
+                    ProtoWriter.WriteInt32(5, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_MAP_ENEMYUNITKEYS_V2)) :
+                    ProtoWriter.WriteInt32(6, dest);
+                    break;
+                // EACH_ROLE_MAIL_KEYS and EACH_ROLE_MAIL_KEYS_V2, which writes 48, are separate
+                // keys with separate numbers. In the same way, a V2 or V3 name never reuses the
+                // number of the name it shares a stem with.
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_MAIL_KEYS)) :
+                    ProtoWriter.WriteInt32(7, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_BAG)) :
+                    ProtoWriter.WriteInt32(8, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_TRAVELCARDPART)) :
+                    ProtoWriter.WriteInt32(9, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_TRAVELCARDPART_SCHEME)) :
+                    ProtoWriter.WriteInt32(10, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.TRAVEL_SECTION)) :
+                    ProtoWriter.WriteInt32(11, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.FRIEND)) :
+                    ProtoWriter.WriteInt32(12, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.TRAIN_ATTRIBUTE_SECTION)) :
+                    ProtoWriter.WriteInt32(13, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.BATTLE_UNIT)) :
+                    ProtoWriter.WriteInt32(14, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.BATTLE_UNIT_SECTION)) :
+                    ProtoWriter.WriteInt32(15, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.WEEKLY_ACTIVITY_LOG_SECTION)) :
+                    ProtoWriter.WriteInt32(16, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.BUFFER_GIFT)) :
+                    ProtoWriter.WriteInt32(17, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.POST_COMMENT_SECTION)) :
+                    ProtoWriter.WriteInt32(18, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_ITEMS)) :
+                    ProtoWriter.WriteInt32(19, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_CARDS)) :
+                    ProtoWriter.WriteInt32(20, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EMPLOY_SECTION)) :
+                    ProtoWriter.WriteInt32(21, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.LOCAL_CELL_ETC_SECTION)) :
+                    ProtoWriter.WriteInt32(22, dest);
+                    break;
+                // From here on most keys carry a version suffix. An unsuffixed name placed among
+                // them, for example BLACK_MARKET_ITEM_BUYING_TIME_TABLE at 79, still keeps its own
+                // number. Do not rename it to match its neighbours, because the numbers are tied
+                // to the members and not to the pattern of the names.
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_TRAVELCARDPART_SCHEME_V2)) :
+                    ProtoWriter.WriteInt32(23, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_TRAVELCARDPART_V2)) :
+                    ProtoWriter.WriteInt32(24, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_ITEMS_V2)) :
+                    ProtoWriter.WriteInt32(25, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_CARDS_V2)) :
+                    ProtoWriter.WriteInt32(26, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_BUILDINGS_V2)) :
+                    ProtoWriter.WriteInt32(27, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.TRAVEL_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(28, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.TRAIN_ATTRIBUTE_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(29, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.BATTLE_UNIT_V2)) :
+                    ProtoWriter.WriteInt32(30, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.BATTLE_UNIT_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(31, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.WEEKLY_ACTIVITY_LOG_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(32, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_PACKAGE_V2)) :
+                    ProtoWriter.WriteInt32(33, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.FRIEND_V2)) :
+                    ProtoWriter.WriteInt32(34, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.POST_COMMENT_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(35, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.SIGNIN_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(36, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EMPLOY_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(37, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.ROLE_NOTICE_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(38, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.CHATROOM_INPUT_NUM_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(39, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.LOCAL_CELL_ETC_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(40, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_ITEMS_V3)) :
+                    ProtoWriter.WriteInt32(41, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_CARDS_V3)) :
+                    ProtoWriter.WriteInt32(42, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_BUILDINGS_V3)) :
+                    ProtoWriter.WriteInt32(43, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_TECHS_V2)) :
+                    ProtoWriter.WriteInt32(44, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_BONUS_ITEMS_V2)) :
+                    ProtoWriter.WriteInt32(45, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.POST_V2)) :
+                    ProtoWriter.WriteInt32(46, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_PACKAGE_V3)) :
+                    ProtoWriter.WriteInt32(47, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_MAIL_KEYS_V2)) :
+                    ProtoWriter.WriteInt32(48, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_MAIL_V2)) :
+                    ProtoWriter.WriteInt32(49, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_LEAGUE_MAIL_V2)) :
+                    ProtoWriter.WriteInt32(50, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_PERSONAL_MAIL_TAG_V2)) :
+                    ProtoWriter.WriteInt32(51, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_LEAGUE_MAIL_TAG_V2)) :
+                    ProtoWriter.WriteInt32(52, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_LATEST_MAIL_V2)) :
+                    ProtoWriter.WriteInt32(53, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_SPAN_SRL_CHARGE_LOG_V2)) :
+                    ProtoWriter.WriteInt32(54, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ORDER_EXCEPTION_LOG_V2)) :
+                    ProtoWriter.WriteInt32(55, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.WEAL_LIST_ITEM_V2)) :
+                    ProtoWriter.WriteInt32(56, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_DELEGATE_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(57, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.POST_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(58, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.QQVIP_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(59, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_YELLOWVIP_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(60, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ORDER_GIFT_LOG_V2)) :
+                    ProtoWriter.WriteInt32(61, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.DONATE_ITEM_KEYS_V2)) :
+                    ProtoWriter.WriteInt32(62, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.SIGNIN_SECTION_V3)) :
+                    ProtoWriter.WriteInt32(63, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_MAP_ALLBUILDINGKEYS_V2)) :
+                    ProtoWriter.WriteInt32(64, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_MAP_ALLUNIT_KEYS_V2)) :
+                    ProtoWriter.WriteInt32(65, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.BUILDING_TIME_IDLE_TABLE_V2)) :
+                    ProtoWriter.WriteInt32(66, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.UNIT_TIME_IDLE_TABLE_V2)) :
+                    ProtoWriter.WriteInt32(67, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.MARKET_ITEM_SELLING_TIME_TABLE_V2)) :
+                    ProtoWriter.WriteInt32(68, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.MARKET_ITEM_EXPIRED_TIME_TABLE_V2)) :
+                    ProtoWriter.WriteInt32(69, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.MARKET_ITEM_BUYING_TIME_TABLE_V2)) :
+                    ProtoWriter.WriteInt32(70, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.MARKET_CARD_SELLING_TIME_TABLE_V2)) :
+                    ProtoWriter.WriteInt32(71, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.MARKET_CARD_EXPIRED_TIME_TABLE_V2)) :
+                    ProtoWriter.WriteInt32(72, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.MARKET_CARD_BUYING_TIME_TABLE_V2)) :
+                    ProtoWriter.WriteInt32(73, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.NPC_CARD_RECRUITE_TIME_TABLE_V2)) :
+                    ProtoWriter.WriteInt32(74, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.FETTER_TRAINING_COMPLETE_TABLE_V2)) :
+                    ProtoWriter.WriteInt32(75, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.CARD_TECH_TRAINING_COMPLETE_TABLE_V2)) :
+                    ProtoWriter.WriteInt32(76, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.CARD_SOUL_TRAINING_COMPLETE_TABLE_V2)) :
+                    ProtoWriter.WriteInt32(77, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.BLACK_MARKET_CARD_RECRUITE_TIME_TABLE_V2)) :
+                    ProtoWriter.WriteInt32(78, dest);
+                    break;
+                // This member has no _V2 suffix even though it sits among V2 keys. Its number is
+                // 79 whatever its name suggests.
+                case ((int)(RoleBase.EnumKeys.BLACK_MARKET_ITEM_BUYING_TIME_TABLE)) :
+                    ProtoWriter.WriteInt32(79, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_PLAYER_KILL_V2)) :
+                    ProtoWriter.WriteInt32(80, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.AUCTION_REWARD_TABLE_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(81, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_AUCTION_REWARDS_V2)) :
+                    ProtoWriter.WriteInt32(82, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.AUCTION_MY_BIDS_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(83, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_LINEUP_SCHEME_NAME_V2)) :
+                    ProtoWriter.WriteInt32(84, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_LINEUP_SCHEME_POSITION_V2)) :
+                    ProtoWriter.WriteInt32(85, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.YELLOWVIP_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(86, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.POWER_SCORE_HISTORY_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(87, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_WEALLIST_ITEM_V2)) :
+                    ProtoWriter.WriteInt32(88, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.LEAGUE_V2)) :
+                    ProtoWriter.WriteInt32(89, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.NEWCOMER_WELFARE_V2)) :
+                    ProtoWriter.WriteInt32(90, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_MAVIP_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(91, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.KINGWAR_BAG_V2)) :
+                    ProtoWriter.WriteInt32(92, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_PLAYER_BOMBCARD_LIST_V2)) :
+                    ProtoWriter.WriteInt32(93, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.BEGINNER_WEAL_V2)) :
+                    ProtoWriter.WriteInt32(94, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_TIME_WEAL_LIST_ITEM_V2)) :
+                    ProtoWriter.WriteInt32(95, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.SCHEME_TRAVELCARDPART_V2)) :
+                    ProtoWriter.WriteInt32(96, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.LINEUP_SCHEME_NAME_V2)) :
+                    ProtoWriter.WriteInt32(97, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.ROLE_MISC_INFO_V2)) :
+                    ProtoWriter.WriteInt32(98, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.SYSTEM_MISC_INFO_V2)) :
+                    ProtoWriter.WriteInt32(99, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.BROADCAST_V2)) :
+                    ProtoWriter.WriteInt32(100, dest);
+                    break;
+                // MINIGAME_LOGIN_AWARD at 101 and MINIGAME_LOGIN_AWARD_SEND_COUNT at 105 have no
+                // version suffix either. They are written as listed.
+                case ((int)(RoleBase.EnumKeys.MINIGAME_LOGIN_AWARD)) :
+                    ProtoWriter.WriteInt32(101, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_PAY_FOR_FRIEND_LOG_V2)) :
+                    ProtoWriter.WriteInt32(102, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_PAY_FOR_FRIEND_UID_REWARD_LOG_V2)) :
+                    ProtoWriter.WriteInt32(103, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.MINIGAME_LOGIN_AWARD_DRAW_LIST_V2)) :
+                    ProtoWriter.WriteInt32(104, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.MINIGAME_LOGIN_AWARD_SEND_COUNT)) :
+                    ProtoWriter.WriteInt32(105, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.COUNSEL_MAINPAGE_LIST_V2)) :
+                    ProtoWriter.WriteInt32(106, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.COUNSEL_MY_QUESTION_LIST_DATA_V2)) :
+                    ProtoWriter.WriteInt32(107, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.CALLBACK_FRIENDSHIP_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(108, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.CHAT_BLACKLIST_WORLD_ROOM_SEND_INFO_V2)) :
+                    ProtoWriter.WriteInt32(109, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.CHAT_BLACKLIST_ROLE_ROOM_SEND_INFO_V2)) :
+                    ProtoWriter.WriteInt32(110, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.CHAT_BLACKLIST_LEAGUE_ROOM_SEND_INFO_V2)) :
+                    ProtoWriter.WriteInt32(111, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.FIRSTCHARGE_REWARD_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(112, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.MY_CAMP_ASSIST_USER_V2)) :
+                    ProtoWriter.WriteInt32(113, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_CELL_CAMP_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(114, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.DAILY_ACTIVE_POINT_V2)) :
+                    ProtoWriter.WriteInt32(115, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.TODAY_DAILY_ACTIVE_TASK_V2)) :
+                    ProtoWriter.WriteInt32(116, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.SERIES_MISSION_STATE_V2)) :
+                    ProtoWriter.WriteInt32(117, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.TODAY_SERIES_MISSION_STATE_V2)) :
+                    ProtoWriter.WriteInt32(118, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.TODAY_ONLINE_AWARD_STATE_V2)) :
+                    ProtoWriter.WriteInt32(119, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.PREVIEWS_MISSION_ALL_INFO_V2)) :
+                    ProtoWriter.WriteInt32(120, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_ACTIVITY_ORACLE_V2)) :
+                    ProtoWriter.WriteInt32(121, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_ORACLE_MEMBER_V2)) :
+                    ProtoWriter.WriteInt32(122, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_DT_MEMBER_V2)) :
+                    ProtoWriter.WriteInt32(123, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ORACLE_ACTIVITY_LOG_V2)) :
+                    ProtoWriter.WriteInt32(124, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ORACLE_PASSED_LOG_V2)) :
+                    ProtoWriter.WriteInt32(125, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ORACLE_FETTER_ITEM_V2)) :
+                    ProtoWriter.WriteInt32(126, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_ROLE_ORACLE_MEMBER_V3)) :
+                    ProtoWriter.WriteInt32(127, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.ENERGY_RELATED_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(128, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_PARTNERINFO_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(129, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.SACKING_CITY_STATE_V2)) :
+                    ProtoWriter.WriteInt32(130, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.SACKING_USER_LIST_INFO_DATA_V2)) :
+                    ProtoWriter.WriteInt32(131, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_SUPPLY_GIFT_USER_SENDED_V2)) :
+                    ProtoWriter.WriteInt32(132, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.BUY_ENHANCED_RANK_LEFT_TIMES_V2)) :
+                    ProtoWriter.WriteInt32(133, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.BUY_ENHANCED_RANK_USER_HAS_SUBSCRIBED_V2)) :
+                    ProtoWriter.WriteInt32(134, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.BUY_ENHANCED_RANK_USER_HAS_BOUGHT_V2)) :
+                    ProtoWriter.WriteInt32(135, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.BEGINNERGUIDE_DONE_STEP_SECTION_V2)) :
+                    ProtoWriter.WriteInt32(136, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.NATIONALDAY_ACTIVITY_MAIN_REWARD_V2)) :
+                    ProtoWriter.WriteInt32(137, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.NATIONALDAY_CONTINUE_REWARD_V2)) :
+                    ProtoWriter.WriteInt32(138, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.MILITARYRANK_ACTIVITY_STATE_V2)) :
+                    ProtoWriter.WriteInt32(139, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EACH_VIPPACK_CDTIME_START_V2)) :
+                    ProtoWriter.WriteInt32(140, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.EQUIP_SPECIAL_ATTR_STATE_V2)) :
+                    ProtoWriter.WriteInt32(141, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.TOWER_MONSTERTOWER_STATE_V2)) :
+                    ProtoWriter.WriteInt32(142, dest);
+                    break;
+                case ((int)(RoleBase.EnumKeys.TOWER_MONSTERTOWER_RECRUIT_STATE_V2)) :
+                    ProtoWriter.WriteInt32(143, dest);
+                    break;
+                // From 144 onward the case labels are integer literals, not named members. A value
+                // the enum does not name still serializes when it falls in these ranges, and it
+                // passes through unchanged: value 150 writes 150. Casting any int into
+                // RoleBase.EnumKeys is therefore enough to reach these cases.
+                case ((int)(144)) :
+                    ProtoWriter.WriteInt32(144, dest);
+                    break;
+                case ((int)(145)) :
+                    ProtoWriter.WriteInt32(145, dest);
+                    break;
+                case ((int)(146)) :
+                    ProtoWriter.WriteInt32(146, dest);
+                    break;
+                case ((int)(147)) :
+                    ProtoWriter.WriteInt32(147, dest);
+                    break;
+                case ((int)(148)) :
+                    ProtoWriter.WriteInt32(148, dest);
+                    break;
+                case ((int)(149)) :
+                    ProtoWriter.WriteInt32(149, dest);
+                    break;
+                case ((int)(150)) :
+                    ProtoWriter.WriteInt32(150, dest);
+                    break;
+                case ((int)(151)) :
+                    ProtoWriter.WriteInt32(151, dest);
+                    break;
+                case ((int)(152)) :
+                    ProtoWriter.WriteInt32(152, dest);
+                    break;
+                case ((int)(153)) :
+                    ProtoWriter.WriteInt32(153, dest);
+                    break;
+                case ((int)(154)) :
+                    ProtoWriter.WriteInt32(154, dest);
+                    break;
+                case ((int)(155)) :
+                    ProtoWriter.WriteInt32(155, dest);
+                    break;
+                case ((int)(156)) :
+                    ProtoWriter.WriteInt32(156, dest);
+                    break;
+                // The numbers 157 to 160 have no case. A key whose value is in that gap ends up in
+                // the default branch and throws, even though the values on both sides of it are
+                // accepted.
+                case ((int)(161)) :
+                    ProtoWriter.WriteInt32(161, dest);
+                    break;
+                case ((int)(162)) :
+                    ProtoWriter.WriteInt32(162, dest);
+                    break;
+                case ((int)(163)) :
+                    ProtoWriter.WriteInt32(163, dest);
+                    break;
+                case ((int)(164)) :
+                    ProtoWriter.WriteInt32(164, dest);
+                    break;
+                case ((int)(165)) :
+                    ProtoWriter.WriteInt32(165, dest);
+                    break;
+                case ((int)(166)) :
+                    ProtoWriter.WriteInt32(166, dest);
+                    break;
+                case ((int)(167)) :
+                    ProtoWriter.WriteInt32(167, dest);
+                    break;
+                case ((int)(168)) :
+                    ProtoWriter.WriteInt32(168, dest);
+                    break;
+                case ((int)(169)) :
+                    ProtoWriter.WriteInt32(169, dest);
+                    break;
+                case ((int)(170)) :
+                    ProtoWriter.WriteInt32(170, dest);
+                    break;
+                case ((int)(171)) :
+                    ProtoWriter.WriteInt32(171, dest);
+                    break;
+                case ((int)(172)) :
+                    ProtoWriter.WriteInt32(172, dest);
+                    break;
+                case ((int)(173)) :
+                    ProtoWriter.WriteInt32(173, dest);
+                    break;
+                case ((int)(174)) :
+                    ProtoWriter.WriteInt32(174, dest);
+                    break;
+                case ((int)(175)) :
+                    ProtoWriter.WriteInt32(175, dest);
+                    break;
+                case ((int)(176)) :
+                    ProtoWriter.WriteInt32(176, dest);
+                    break;
+                case ((int)(177)) :
+                    ProtoWriter.WriteInt32(177, dest);
+                    break;
+                case ((int)(178)) :
+                    ProtoWriter.WriteInt32(178, dest);
+                    break;
+                case ((int)(179)) :
+                    ProtoWriter.WriteInt32(179, dest);
+                    break;
+                case ((int)(180)) :
+                    ProtoWriter.WriteInt32(180, dest);
+                    break;
+                case ((int)(181)) :
+                    ProtoWriter.WriteInt32(181, dest);
+                    break;
+                case ((int)(182)) :
+                    ProtoWriter.WriteInt32(182, dest);
+                    break;
+                case ((int)(183)) :
+                    ProtoWriter.WriteInt32(183, dest);
+                    break;
+                case ((int)(184)) :
+                    ProtoWriter.WriteInt32(184, dest);
+                    break;
+                case ((int)(185)) :
+                    ProtoWriter.WriteInt32(185, dest);
+                    break;
+                case ((int)(186)) :
+                    ProtoWriter.WriteInt32(186, dest);
+                    break;
+                case ((int)(187)) :
+                    ProtoWriter.WriteInt32(187, dest);
+                    break;
+                case ((int)(188)) :
+                    ProtoWriter.WriteInt32(188, dest);
+                    break;
+                case ((int)(189)) :
+                    ProtoWriter.WriteInt32(189, dest);
+                    break;
+                case ((int)(190)) :
+                    ProtoWriter.WriteInt32(190, dest);
+                    break;
+                case ((int)(191)) :
+                    ProtoWriter.WriteInt32(191, dest);
+                    break;
+                case ((int)(192)) :
+                    ProtoWriter.WriteInt32(192, dest);
+                    break;
+                case ((int)(193)) :
+                    ProtoWriter.WriteInt32(193, dest);
+                    break;
+                case ((int)(194)) :
+                    ProtoWriter.WriteInt32(194, dest);
+                    break;
+                case ((int)(195)) :
+                    ProtoWriter.WriteInt32(195, dest);
+                    break;
+                case ((int)(196)) :
+                    ProtoWriter.WriteInt32(196, dest);
+                    break;
+                case ((int)(197)) :
+                    ProtoWriter.WriteInt32(197, dest);
+                    break;
+                case ((int)(198)) :
+                    ProtoWriter.WriteInt32(198, dest);
+                    break;
+                case ((int)(199)) :
+                    ProtoWriter.WriteInt32(199, dest);
+                    break;
+                case ((int)(200)) :
+                    ProtoWriter.WriteInt32(200, dest);
+                    break;
+                case ((int)(201)) :
+                    ProtoWriter.WriteInt32(201, dest);
+                    break;
+                case ((int)(202)) :
+                    ProtoWriter.WriteInt32(202, dest);
+                    break;
+                case ((int)(203)) :
+                    ProtoWriter.WriteInt32(203, dest);
+                    break;
+                case ((int)(204)) :
+                    ProtoWriter.WriteInt32(204, dest);
+                    break;
+                case ((int)(205)) :
+                    ProtoWriter.WriteInt32(205, dest);
+                    break;
+                case ((int)(206)) :
+                    ProtoWriter.WriteInt32(206, dest);
+                    break;
+                case ((int)(207)) :
+                    ProtoWriter.WriteInt32(207, dest);
+                    break;
+                case ((int)(208)) :
+                    ProtoWriter.WriteInt32(208, dest);
+                    break;
+                case ((int)(209)) :
+                    ProtoWriter.WriteInt32(209, dest);
+                    break;
+                case ((int)(210)) :
+                    ProtoWriter.WriteInt32(210, dest);
+                    break;
+                case ((int)(211)) :
+                    ProtoWriter.WriteInt32(211, dest);
+                    break;
+                case ((int)(212)) :
+                    ProtoWriter.WriteInt32(212, dest);
+                    break;
+                case ((int)(213)) :
+                    ProtoWriter.WriteInt32(213, dest);
+                    break;
+                case ((int)(214)) :
+                    ProtoWriter.WriteInt32(214, dest);
+                    break;
+                case ((int)(215)) :
+                    ProtoWriter.WriteInt32(215, dest);
+                    break;
+                case ((int)(216)) :
+                    ProtoWriter.WriteInt32(216, dest);
+                    break;
+                case ((int)(217)) :
+                    ProtoWriter.WriteInt32(217, dest);
+                    break;
+                case ((int)(218)) :
+                    ProtoWriter.WriteInt32(218, dest);
+                    break;
+                case ((int)(219)) :
+                    ProtoWriter.WriteInt32(219, dest);
+                    break;
+                case ((int)(220)) :
+                    ProtoWriter.WriteInt32(220, dest);
+                    break;
+                case ((int)(221)) :
+                    ProtoWriter.WriteInt32(221, dest);
+                    break;
+                case ((int)(222)) :
+                    ProtoWriter.WriteInt32(222, dest);
+                    break;
+                case ((int)(223)) :
+                    ProtoWriter.WriteInt32(223, dest);
+                    break;
+                case ((int)(224)) :
+                    ProtoWriter.WriteInt32(224, dest);
+                    break;
+                case ((int)(225)) :
+                    ProtoWriter.WriteInt32(225, dest);
+                    break;
+                case ((int)(226)) :
+                    ProtoWriter.WriteInt32(226, dest);
+                    break;
+                case ((int)(227)) :
+                    ProtoWriter.WriteInt32(227, dest);
+                    break;
+                case ((int)(228)) :
+                    ProtoWriter.WriteInt32(228, dest);
+                    break;
+                case ((int)(229)) :
+                    ProtoWriter.WriteInt32(229, dest);
+                    break;
+                case ((int)(230)) :
+                    ProtoWriter.WriteInt32(230, dest);
+                    break;
+                case ((int)(231)) :
+                    ProtoWriter.WriteInt32(231, dest);
+                    break;
+                case ((int)(232)) :
+                    ProtoWriter.WriteInt32(232, dest);
+                    break;
+                case ((int)(233)) :
+                    ProtoWriter.WriteInt32(233, dest);
+                    break;
+                case ((int)(234)) :
+                    ProtoWriter.WriteInt32(234, dest);
+                    break;
+                case ((int)(235)) :
+                    ProtoWriter.WriteInt32(235, dest);
+                    break;
+                case ((int)(236)) :
+                    ProtoWriter.WriteInt32(236, dest);
+                    break;
+                case ((int)(237)) :
+                    ProtoWriter.WriteInt32(237, dest);
+                    break;
+                case ((int)(238)) :
+                    ProtoWriter.WriteInt32(238, dest);
+                    break;
+                case ((int)(239)) :
+                    ProtoWriter.WriteInt32(239, dest);
+                    break;
+                case ((int)(240)) :
+                    ProtoWriter.WriteInt32(240, dest);
+                    break;
+                case ((int)(241)) :
+                    ProtoWriter.WriteInt32(241, dest);
+                    break;
+                case ((int)(242)) :
+                    ProtoWriter.WriteInt32(242, dest);
+                    break;
+                // Anything outside the listed cases reaches here. That covers 0, negative values,
+                // 157 to 160, anything above 242, and a named member whose value is not one of the
+                // labels. ThrowEnumException reports the value, and the break after it is never
+                // reached if the call throws, which is the usual behaviour of protobuf-net.
+                default:
+                    ProtoWriter.ThrowEnumException(dest, value);
+                    break;
+            }
+        }
+    }
+}
