@@ -1,14 +1,14 @@
 namespace QualeTra.Protocol {
 
-	[global::System.Serializable, global::OneBuf.ProtoContract(Name="NGReqTrialsBattleSubmit")]
-	public class NGReqTrialsBattleSubmit : global::OneBuf.IExtensible {
-	  private global::OneBuf.IExtension extensionObject;
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="NGReqTrialsBattleSubmit")]
+	public class NGReqTrialsBattleSubmit : global::ProtoBuf.IExtensible {
+	  private global::ProtoBuf.IExtension extensionObject;
 	  private ulong _unEnemyUserID = (ulong)0;
 	  private ushort _buffLen = (ushort)0;
 	  private byte[] _buff = null;
 	  public NGReqTrialsBattleSubmit() {}
 
-	  [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"unEnemyUserID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+	  [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"unEnemyUserID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  [global::System.ComponentModel.DefaultValue(default(ulong))]
 	  public ulong unEnemyUserID {
 	    get { return _unEnemyUserID; }
@@ -20,7 +20,7 @@ namespace QualeTra.Protocol {
 	  /// here.
 	  /// </summary>
 	  [global::System.ComponentModel.DefaultValue(default(ushort))]
-	  [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"buffLen", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+	  [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"buffLen", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public ushort buffLen {
 	    get { return _buffLen; }
 	    set { _buffLen = value; }
@@ -30,7 +30,7 @@ namespace QualeTra.Protocol {
 	  /// Optional field 3; a null array is treated as the default, and nothing here ties its length
 	  /// to buffLen, so callers must keep the two consistent.
 	  /// </summary>
-	  [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"buff", DataFormat = global::OneBuf.DataFormat.Default)]
+	  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"buff", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	  [global::System.ComponentModel.DefaultValue(null)]
 	  public byte[] buff {
 	    get { return _buff; }
@@ -39,8 +39,8 @@ namespace QualeTra.Protocol {
 	  /// <summary>
 	  /// Holds any fields not listed here, so unknown tags survive a read and write round trip.
 	  /// </summary>
-	  global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
-		return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+		return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
       }
 	}
 }

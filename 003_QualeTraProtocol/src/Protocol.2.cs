@@ -1,4 +1,4 @@
-using OneBuf;
+using ProtoBuf;
 using System;
 using System.Collections.Generic;
 
@@ -10,9 +10,9 @@ namespace QualeTra.Protocol
     /// property is harmless on the wire, but renumbering or reusing a number makes old and new
     /// builds misread each other.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGAckTrials")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGAckTrials")]
     [global::System.Serializable]
-    public class NGAckTrials : global::OneBuf.IExtensible
+    public class NGAckTrials : global::ProtoBuf.IExtensible
     {
         private byte _nHistoryCount = default(byte);
         /// <summary>
@@ -20,7 +20,7 @@ namespace QualeTra.Protocol
         /// still reads back as zero. The two must stay equal, or a receiver would see a different
         /// value than the sender held.
         /// </summary>
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"nHistoryCount", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"nHistoryCount", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte))]
         public byte nHistoryCount
         {
@@ -33,7 +33,7 @@ namespace QualeTra.Protocol
         /// TwosComplement is kept identical on both ends for this field. Switching the DataFormat
         /// changes the byte encoding, and the peer would decode a different number.
         /// </summary>
-        [global::OneBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"unDropBoxID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"unDropBoxID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unDropBoxID
         {
@@ -42,7 +42,7 @@ namespace QualeTra.Protocol
         }
         
         private byte _nBoxState = default(byte);
-        [global::OneBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"nBoxState", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"nBoxState", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte))]
         public byte nBoxState
         {
@@ -55,7 +55,7 @@ namespace QualeTra.Protocol
         /// A ushort can carry 0 to 65535. A wider value from the peer does not fit this property,
         /// so widening the type has to happen on both sides together.
         /// </summary>
-        [global::OneBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"nZone", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"nZone", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ushort))]
         public ushort nZone
         {
@@ -64,7 +64,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _unZoneRank = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"unZoneRank", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"unZoneRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unZoneRank
         {
@@ -77,7 +77,7 @@ namespace QualeTra.Protocol
         /// relives used) must stay in that range, or the sender has to change the type.
         /// </summary>
         private byte _nFreeReliveUsedCount = default(byte);
-        [global::OneBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"nFreeReliveUsedCount", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"nFreeReliveUsedCount", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte))]
         public byte nFreeReliveUsedCount
         {
@@ -86,7 +86,7 @@ namespace QualeTra.Protocol
         }
         
         private ushort _reliveNum = default(ushort);
-        [global::OneBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"reliveNum", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"reliveNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ushort))]
         public ushort reliveNum
         {
@@ -95,7 +95,7 @@ namespace QualeTra.Protocol
         }
         
         private ushort _nhelpCount = default(ushort);
-        [global::OneBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"nhelpCount", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"nhelpCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ushort))]
         public ushort nhelpCount
         {
@@ -104,7 +104,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _lasttpoint = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"lasttpoint", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"lasttpoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint lasttpoint
         {
@@ -113,7 +113,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _sweetcount = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"sweetcount", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"sweetcount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint sweetcount
         {
@@ -131,7 +131,7 @@ namespace QualeTra.Protocol
         /// Repeated fields have no IsRequired or DefaultValue. An empty list means "no records",
         /// with nothing written for it.
         /// </summary>
-        [global::OneBuf.ProtoMemberAttribute(11, Name=@"TrialsRecordList", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(11, Name=@"TrialsRecordList", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::QualeTra.Protocol.TTrialsRecod> TrialsRecordList
         {
             get { return _TrialsRecordList; }
@@ -142,21 +142,21 @@ namespace QualeTra.Protocol
         /// be decoded and re-encoded without dropping data from a newer definition. The object is
         /// created on demand through GetExtensionObject.
         /// </summary>
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Client request whose single nType field selects what is asked for. Zero is the default and
     /// is indistinguishable from "not sent".
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGReqTrials")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGReqTrials")]
     [global::System.Serializable]
-    public class NGReqTrials : global::OneBuf.IExtensible
+    public class NGReqTrials : global::ProtoBuf.IExtensible
     {
         private byte _nType = default(byte);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"nType", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"nType", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte))]
         public byte nType
         {
@@ -164,21 +164,21 @@ namespace QualeTra.Protocol
             set { _nType = value; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Asks for one opponent's details by user id. The id is a ulong on both this request and the
     /// matching ack, so it round-trips without narrowing.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGReqTrialsItemDetail")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGReqTrialsItemDetail")]
     [global::System.Serializable]
-    public class NGReqTrialsItemDetail : global::OneBuf.IExtensible
+    public class NGReqTrialsItemDetail : global::ProtoBuf.IExtensible
     {
         private ulong _unEnemyUserID = default(ulong);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unEnemyUserID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unEnemyUserID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong unEnemyUserID
         {
@@ -186,21 +186,21 @@ namespace QualeTra.Protocol
             set { _unEnemyUserID = value; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Opponent profile returned for NGReqTrialsItemDetail. unUserID echoes the requested id, which
     /// lets the receiver match the answer to its request.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGAckTrialsItemDetail")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGAckTrialsItemDetail")]
     [global::System.Serializable]
-    public class NGAckTrialsItemDetail : global::OneBuf.IExtensible
+    public class NGAckTrialsItemDetail : global::ProtoBuf.IExtensible
     {
         private ulong _unUserID = default(ulong);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unUserID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unUserID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong unUserID
         {
@@ -209,7 +209,7 @@ namespace QualeTra.Protocol
         }
         
         private ushort _nLevel = default(ushort);
-        [global::OneBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"nLevel", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"nLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ushort))]
         public ushort nLevel
         {
@@ -218,7 +218,7 @@ namespace QualeTra.Protocol
         }
         
         private ushort _nZone = default(ushort);
-        [global::OneBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"nZone", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"nZone", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ushort))]
         public ushort nZone
         {
@@ -227,7 +227,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _unZoneRank = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"unZoneRank", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"unZoneRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unZoneRank
         {
@@ -236,7 +236,7 @@ namespace QualeTra.Protocol
         }
         
         private byte _nVipLevel = default(byte);
-        [global::OneBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"nVipLevel", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"nVipLevel", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte))]
         public byte nVipLevel
         {
@@ -245,7 +245,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _unBattlePower = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"unBattlePower", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"unBattlePower", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unBattlePower
         {
@@ -254,7 +254,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _unPicID = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"unPicID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"unPicID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unPicID
         {
@@ -263,7 +263,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _umMount = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"umMount", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"umMount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint umMount
         {
@@ -272,7 +272,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _unCampTitle = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"unCampTitle", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"unCampTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unCampTitle
         {
@@ -285,7 +285,7 @@ namespace QualeTra.Protocol
         /// after construction, and an empty name can be omitted on the wire.
         /// </summary>
         private string _szName = "";
-        [global::OneBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"szName", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"szName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string szName
         {
@@ -294,7 +294,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _nspeed = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(11, IsRequired = false, Name=@"nspeed", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(11, IsRequired = false, Name=@"nspeed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint nspeed
         {
@@ -307,27 +307,27 @@ namespace QualeTra.Protocol
         /// empty list decodes as empty, never null.
         /// </summary>
         private readonly global::System.Collections.Generic.List<global::QualeTra.Protocol.TTrialsAttr> _CampHeroTIDList = new global::System.Collections.Generic.List<global::QualeTra.Protocol.TTrialsAttr>();
-        [global::OneBuf.ProtoMemberAttribute(12, Name=@"CampHeroTIDList", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(12, Name=@"CampHeroTIDList", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::QualeTra.Protocol.TTrialsAttr> CampHeroTIDList
         {
             get { return _CampHeroTIDList; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// One hero's state inside trials. It is shared by the opponent detail and the stored team
     /// data, so a change here affects both messages.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"TTrialsAttr")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"TTrialsAttr")]
     [global::System.Serializable]
-    public class TTrialsAttr : global::OneBuf.IExtensible
+    public class TTrialsAttr : global::ProtoBuf.IExtensible
     {
         private uint _unHeroTid = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unHeroTid", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unHeroTid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unHeroTid
         {
@@ -336,7 +336,7 @@ namespace QualeTra.Protocol
         }
         
         private byte _npos = default(byte);
-        [global::OneBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"npos", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"npos", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte))]
         public byte npos
         {
@@ -349,7 +349,7 @@ namespace QualeTra.Protocol
         /// most nOriHp, so any such rule has to be checked by the code that fills or reads them.
         /// </summary>
         private uint _nOriHp = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"nOriHp", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"nOriHp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint nOriHp
         {
@@ -358,7 +358,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _nCurHp = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"nCurHp", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"nCurHp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint nCurHp
         {
@@ -367,7 +367,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _nAnger = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"nAnger", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"nAnger", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint nAnger
         {
@@ -376,7 +376,7 @@ namespace QualeTra.Protocol
         }
         
         private ushort _nLevel = default(ushort);
-        [global::OneBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"nLevel", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"nLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ushort))]
         public ushort nLevel
         {
@@ -385,7 +385,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _nevolvoid = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"nevolvoid", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"nevolvoid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint nevolvoid
         {
@@ -394,7 +394,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _awakeLv = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"awakeLv", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"awakeLv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint awakeLv
         {
@@ -403,7 +403,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _armsLv = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"armsLv", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"armsLv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint armsLv
         {
@@ -411,21 +411,21 @@ namespace QualeTra.Protocol
             set { _armsLv = value; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Starts a fight against the opponent given by unEnemyUserID. The result arrives as
     /// NGAckTrialsFight carrying the same id.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGReqTrialsFight")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGReqTrialsFight")]
     [global::System.Serializable]
-    public class NGReqTrialsFight : global::OneBuf.IExtensible
+    public class NGReqTrialsFight : global::ProtoBuf.IExtensible
     {
         private ulong _unEnemyUserID = default(ulong);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unEnemyUserID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unEnemyUserID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong unEnemyUserID
         {
@@ -433,17 +433,17 @@ namespace QualeTra.Protocol
             set { _unEnemyUserID = value; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGAckTrialsFight")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGAckTrialsFight")]
     [global::System.Serializable]
-    public class NGAckTrialsFight : global::OneBuf.IExtensible
+    public class NGAckTrialsFight : global::ProtoBuf.IExtensible
     {
         private ulong _unEnemyUserID = default(ulong);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unEnemyUserID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unEnemyUserID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong unEnemyUserID
         {
@@ -456,7 +456,7 @@ namespace QualeTra.Protocol
         /// this class.
         /// </summary>
         private byte _nBattleResult = default(byte);
-        [global::OneBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"nBattleResult", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"nBattleResult", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte))]
         public byte nBattleResult
         {
@@ -468,7 +468,7 @@ namespace QualeTra.Protocol
         /// A ushort, so one fight reports at most 65535 added points.
         /// </summary>
         private ushort _nAddExploit = default(ushort);
-        [global::OneBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"nAddExploit", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"nAddExploit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ushort))]
         public ushort nAddExploit
         {
@@ -482,7 +482,7 @@ namespace QualeTra.Protocol
         /// wire.
         /// </summary>
         private byte[] _cBattleReportBuf = null;
-        [global::OneBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"cBattleReportBuf", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"cBattleReportBuf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public byte[] cBattleReportBuf
         {
@@ -490,21 +490,21 @@ namespace QualeTra.Protocol
             set { _cBattleReportBuf = value; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Stored team data for one user. vecAttr uses the same TTrialsAttr layout as the opponent
     /// line-up.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGAckTrialsStoreData")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGAckTrialsStoreData")]
     [global::System.Serializable]
-    public class NGAckTrialsStoreData : global::OneBuf.IExtensible
+    public class NGAckTrialsStoreData : global::ProtoBuf.IExtensible
     {
         private ulong _unUserID = default(ulong);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unUserID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unUserID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong unUserID
         {
@@ -513,27 +513,27 @@ namespace QualeTra.Protocol
         }
         
         private readonly global::System.Collections.Generic.List<global::QualeTra.Protocol.TTrialsAttr> _vecAttr = new global::System.Collections.Generic.List<global::QualeTra.Protocol.TTrialsAttr>();
-        [global::OneBuf.ProtoMemberAttribute(2, Name=@"vecAttr", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(2, Name=@"vecAttr", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::QualeTra.Protocol.TTrialsAttr> vecAttr
         {
             get { return _vecAttr; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Request for the stored data of the user in unUserID. The answer is NGAckTrialsStoreData with
     /// that id.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGReqTrialsStoreData")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGReqTrialsStoreData")]
     [global::System.Serializable]
-    public class NGReqTrialsStoreData : global::OneBuf.IExtensible
+    public class NGReqTrialsStoreData : global::ProtoBuf.IExtensible
     {
         private ulong _unUserID = default(ulong);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unUserID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unUserID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong unUserID
         {
@@ -541,78 +541,78 @@ namespace QualeTra.Protocol
             set { _unUserID = value; }
         }
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Sets the team as a plain list of uint values. Order and duplicates are kept exactly as sent,
     /// because this class neither sorts nor de-duplicates them.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGReqTrialsSetCamp")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGReqTrialsSetCamp")]
     [global::System.Serializable]
-    public class NGReqTrialsSetCamp : global::OneBuf.IExtensible
+    public class NGReqTrialsSetCamp : global::ProtoBuf.IExtensible
     {
         /// <summary>
         /// Repeated uint using TwosComplement. The element format must match the peer's, since it
         /// governs how each entry is encoded.
         /// </summary>
         private readonly global::System.Collections.Generic.List<uint> _userCamp = new global::System.Collections.Generic.List<uint>();
-        [global::OneBuf.ProtoMemberAttribute(1, Name=@"userCamp", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, Name=@"userCamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> userCamp
         {
             get { return _userCamp; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Has no fields. Receiving the message is itself the acknowledgement, so the type must still
     /// be registered on both ends.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGAckTrialsSetCamp")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGAckTrialsSetCamp")]
     [global::System.Serializable]
-    public class NGAckTrialsSetCamp : global::OneBuf.IExtensible
+    public class NGAckTrialsSetCamp : global::ProtoBuf.IExtensible
     {
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Empty request. The message type alone carries the meaning.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGReqTrialsRest")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGReqTrialsRest")]
     [global::System.Serializable]
-    public class NGReqTrialsRest : global::OneBuf.IExtensible
+    public class NGReqTrialsRest : global::ProtoBuf.IExtensible
     {
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGAckTrialsRest")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGAckTrialsRest")]
     [global::System.Serializable]
-    public class NGAckTrialsRest : global::OneBuf.IExtensible
+    public class NGAckTrialsRest : global::ProtoBuf.IExtensible
     {
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// One entry of camp history: a hero id with the HP and anger recorded for it.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"TTrialsCampHistory")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"TTrialsCampHistory")]
     [global::System.Serializable]
-    public class TTrialsCampHistory : global::OneBuf.IExtensible
+    public class TTrialsCampHistory : global::ProtoBuf.IExtensible
     {
         private uint _unHeroID = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unHeroID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unHeroID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unHeroID
         {
@@ -621,7 +621,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _unCurHP = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"unCurHP", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"unCurHP", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unCurHP
         {
@@ -630,7 +630,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _unAnger = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"unAnger", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"unAnger", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unAnger
         {
@@ -638,57 +638,57 @@ namespace QualeTra.Protocol
             set { _unAnger = value; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Empty request for the camp history list. The contract name keeps its spelling because the
     /// peer resolves the type by that exact name.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGReqGetTrialsCampHostoryList")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGReqGetTrialsCampHostoryList")]
     [global::System.Serializable]
-    public class NGReqGetTrialsCampHostoryList : global::OneBuf.IExtensible
+    public class NGReqGetTrialsCampHostoryList : global::ProtoBuf.IExtensible
     {
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Note that the request and response spell "History" differently in their contract names. Both
     /// spellings are part of the wire contract as shown.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGAckGetTrialsCampHistoryList")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGAckGetTrialsCampHistoryList")]
     [global::System.Serializable]
-    public class NGAckGetTrialsCampHistoryList : global::OneBuf.IExtensible
+    public class NGAckGetTrialsCampHistoryList : global::ProtoBuf.IExtensible
     {
         /// <summary>
         /// The field name is spelled as given in the contract. Only the number 1 decides decoding,
         /// so the spelling has no effect on the bytes.
         /// </summary>
         private readonly global::System.Collections.Generic.List<global::QualeTra.Protocol.TTrialsCampHistory> _vecCampHistroyList = new global::System.Collections.Generic.List<global::QualeTra.Protocol.TTrialsCampHistory>();
-        [global::OneBuf.ProtoMemberAttribute(1, Name=@"vecCampHistroyList", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, Name=@"vecCampHistroyList", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::QualeTra.Protocol.TTrialsCampHistory> vecCampHistroyList
         {
             get { return _vecCampHistroyList; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Echoes the box id that was opened. A zero here is the same as the field being absent.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGAckOpenBox")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGAckOpenBox")]
     [global::System.Serializable]
-    public class NGAckOpenBox : global::OneBuf.IExtensible
+    public class NGAckOpenBox : global::ProtoBuf.IExtensible
     {
         private uint _unBoxID = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unBoxID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unBoxID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unBoxID
         {
@@ -696,17 +696,17 @@ namespace QualeTra.Protocol
             set { _unBoxID = value; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGReqOpenBox")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGReqOpenBox")]
     [global::System.Serializable]
-    public class NGReqOpenBox : global::OneBuf.IExtensible
+    public class NGReqOpenBox : global::ProtoBuf.IExtensible
     {
         private uint _unBoxID = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unBoxID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"unBoxID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unBoxID
         {
@@ -714,21 +714,21 @@ namespace QualeTra.Protocol
             set { _unBoxID = value; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// The number of revives to buy. Zero is the default and is not written, so the receiver cannot
     /// tell zero from "not sent".
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGReqBuyRelive")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGReqBuyRelive")]
     [global::System.Serializable]
-    public class NGReqBuyRelive : global::OneBuf.IExtensible
+    public class NGReqBuyRelive : global::ProtoBuf.IExtensible
     {
         private ushort _nBuyCount = default(ushort);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"nBuyCount", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"nBuyCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ushort))]
         public ushort nBuyCount
         {
@@ -736,21 +736,21 @@ namespace QualeTra.Protocol
             set { _nBuyCount = value; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Returns a purchase count in the same ushort field as the request. Comparing it with the
     /// requested amount shows what was granted.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGAckBuyRelive")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGAckBuyRelive")]
     [global::System.Serializable]
-    public class NGAckBuyRelive : global::OneBuf.IExtensible
+    public class NGAckBuyRelive : global::ProtoBuf.IExtensible
     {
         private ushort _nBuyCount = default(ushort);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"nBuyCount", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"nBuyCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ushort))]
         public ushort nBuyCount
         {
@@ -758,21 +758,21 @@ namespace QualeTra.Protocol
             set { _nBuyCount = value; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Live state of one hero in the current team. Field numbers 1 to 4 must match the peer's
     /// definition.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGTTrialsCurCampInfo")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGTTrialsCurCampInfo")]
     [global::System.Serializable]
-    public class NGTTrialsCurCampInfo : global::OneBuf.IExtensible
+    public class NGTTrialsCurCampInfo : global::ProtoBuf.IExtensible
     {
         private uint _tid = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"tid", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"tid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint tid
         {
@@ -781,7 +781,7 @@ namespace QualeTra.Protocol
         }
         
         private uint _curHP = default(uint);
-        [global::OneBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"curHP", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"curHP", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint curHP
         {
@@ -795,7 +795,7 @@ namespace QualeTra.Protocol
         /// and 1.
         /// </summary>
         private byte _isMainHero = default(byte);
-        [global::OneBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"isMainHero", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"isMainHero", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte))]
         public byte isMainHero
         {
@@ -804,7 +804,7 @@ namespace QualeTra.Protocol
         }
         
         private byte _isRelive = default(byte);
-        [global::OneBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"isRelive", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"isRelive", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte))]
         public byte isRelive
         {
@@ -812,29 +812,29 @@ namespace QualeTra.Protocol
             set { _isRelive = value; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
     /// Notification pushing the whole current team. The list is filled in place on decode, the same
     /// as the other repeated fields.
     /// </summary>
-    [global::OneBuf.ProtoContractAttribute(Name=@"NGNtyTrialsCurCampInfo")]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"NGNtyTrialsCurCampInfo")]
     [global::System.Serializable]
-    public class NGNtyTrialsCurCampInfo : global::OneBuf.IExtensible
+    public class NGNtyTrialsCurCampInfo : global::ProtoBuf.IExtensible
     {
         private readonly global::System.Collections.Generic.List<global::QualeTra.Protocol.NGTTrialsCurCampInfo> _curCampInfoList = new global::System.Collections.Generic.List<global::QualeTra.Protocol.NGTTrialsCurCampInfo>();
-        [global::OneBuf.ProtoMemberAttribute(1, Name=@"curCampInfoList", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, Name=@"curCampInfoList", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::QualeTra.Protocol.NGTTrialsCurCampInfo> curCampInfoList
         {
             get { return _curCampInfoList; }
         }
     
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
 }

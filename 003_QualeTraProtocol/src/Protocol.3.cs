@@ -1,6 +1,6 @@
 namespace QualeTra.Protocol
 {
-	using pb = OneBuf;
+	using pb = ProtoBuf;
 	/// <summary>
 	/// Every message in this file follows the same contract. The number in each member attribute is
 	/// the field's identity on the wire, and the Name string labels the contract. Changing a number

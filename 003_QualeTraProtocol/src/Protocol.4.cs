@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using OneBuf;
+using ProtoBuf;
 
 namespace QualeTra.Protocol
 {

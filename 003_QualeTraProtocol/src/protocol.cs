@@ -4,8 +4,8 @@ namespace QualeTra.Protocol
     /// Marked Serializable as well as ProtoContract. The contract Name must stay identical on both
     /// ends, since it names the message rather than the C# class.
     /// </summary>
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"MSGHead")]
-    public class MSGHead : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"MSGHead")]
+    public class MSGHead : global::ProtoBuf.IExtensible
     {
         /// <summary>
         /// Fields are declared in a different order from their tag numbers (type and cmd first
@@ -25,7 +25,7 @@ namespace QualeTra.Protocol
         /// even if the properties are reordered, since both client and servers read the header by
         /// tag.
         /// </summary>
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"uMsgSize", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uMsgSize", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint uMsgSize
         {
@@ -33,7 +33,7 @@ namespace QualeTra.Protocol
             set { _uMsgSize = value; }
         }
 
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"uMsgMagic", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"uMsgMagic", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint uMsgMagic
         {
@@ -45,7 +45,7 @@ namespace QualeTra.Protocol
         /// The type and command are ushort, so each holds 0 to 65535. A value above that cannot be
         /// assigned without an explicit cast, which silently truncates.
         /// </summary>
-        [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"uMsgType", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"uMsgType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ushort))]
         public ushort uMsgType
         {
@@ -53,7 +53,7 @@ namespace QualeTra.Protocol
             set { _uMsgType = value; }
         }
 
-        [global::OneBuf.ProtoMember(4, IsRequired = false, Name=@"uMsgCmd", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"uMsgCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ushort))]
         public ushort uMsgCmd
         {
@@ -66,7 +66,7 @@ namespace QualeTra.Protocol
         /// An errno of 0 is also the default, so a header with no error set and one that explicitly
         /// reports 0 look the same to the receiver.
         /// </summary>
-        [global::OneBuf.ProtoMember(5, IsRequired = false, Name=@"uMsgErrno", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"uMsgErrno", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint uMsgErrno
         {
@@ -74,7 +74,7 @@ namespace QualeTra.Protocol
             set { _uMsgErrno = value; }
         }
 
-        [global::OneBuf.ProtoMember(6, IsRequired = false, Name=@"uMsgParams1", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"uMsgParams1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint uMsgParams1
         {
@@ -82,7 +82,7 @@ namespace QualeTra.Protocol
             set { _uMsgParams1 = value; }
         }
 
-        [global::OneBuf.ProtoMember(7, IsRequired = false, Name=@"uMsgParams2", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"uMsgParams2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint uMsgParams2
         {
@@ -94,13 +94,13 @@ namespace QualeTra.Protocol
         /// Each instance keeps its own extension slot. It stays null until GetExtensionObject is
         /// called with createIfMissing set, so reading without that flag may yield null.
         /// </summary>
-        private global::OneBuf.IExtension extensionObject;
+        private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
         /// Implemented explicitly, so this is reachable only through an IExtensible reference, not
         /// as a public method of the class.
         /// </summary>
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -108,13 +108,13 @@ namespace QualeTra.Protocol
     /// matching DefaultValue attribute, and a fixed tag number. When adding a member, keep the
     /// default and the field initializer equal and pick an unused tag.
     /// </summary>
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NLReqMsgLoginLobby")]
-    public class NLReqMsgLoginLobby : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NLReqMsgLoginLobby")]
+    public class NLReqMsgLoginLobby : global::ProtoBuf.IExtensible
     {
         /// <summary>
         /// gameServerType defaults to 0, which a receiver cannot distinguish from an explicit 0.
         /// </summary>
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"gameServerType", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"gameServerType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint gameServerType
         {
@@ -128,7 +128,7 @@ namespace QualeTra.Protocol
         /// whoever fills them, and sender and receiver must use the same one or the bytes will not
         /// match.
         /// </summary>
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"strAccount", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"strAccount", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strAccount
         {
@@ -141,7 +141,7 @@ namespace QualeTra.Protocol
         /// </summary>
         private byte[] _strAccount = default(byte[]);
 
-        [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"strPassword", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"strPassword", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strPassword
         {
@@ -150,18 +150,18 @@ namespace QualeTra.Protocol
         }
         private byte[] _strPassword = default(byte[]);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
     /// All five members default to 0, so a reply that carries nothing reads as user 0 with port 0.
     /// </summary>
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NLAckMsgLoginLobby")]
-    public class NLAckMsgLoginLobby : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NLAckMsgLoginLobby")]
+    public class NLAckMsgLoginLobby : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint userID
         {
@@ -170,7 +170,7 @@ namespace QualeTra.Protocol
         }
         private uint _userID = default(uint);
 
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"userKey", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"userKey", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint userKey
         {
@@ -183,7 +183,7 @@ namespace QualeTra.Protocol
         /// sessionID is tag 3 here but tag 2 in NGReqLoginGame; see the note there before assuming
         /// the two messages share a layout.
         /// </summary>
-        [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"sessionID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"sessionID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint sessionID
         {
@@ -196,7 +196,7 @@ namespace QualeTra.Protocol
         /// The address travels as a single uint rather than text; both ends must agree on how its
         /// four bytes are ordered, since nothing here converts it.
         /// </summary>
-        [global::OneBuf.ProtoMember(4, IsRequired = false, Name=@"gameServerIP", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"gameServerIP", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint gameServerIP
         {
@@ -210,7 +210,7 @@ namespace QualeTra.Protocol
         /// uint. A port of 0 is also the default, so it cannot be told apart from a port that was
         /// never set.
         /// </summary>
-        [global::OneBuf.ProtoMember(5, IsRequired = false, Name=@"gameServerPort", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"gameServerPort", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ushort))]
         public ushort gameServerPort
         {
@@ -219,15 +219,15 @@ namespace QualeTra.Protocol
         }
         private ushort _gameServerPort = default(ushort);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NLReqMsgRegisterAccount")]
-    public class NLReqMsgRegisterAccount : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NLReqMsgRegisterAccount")]
+    public class NLReqMsgRegisterAccount : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"strAccount", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"strAccount", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strAccount
         {
@@ -236,7 +236,7 @@ namespace QualeTra.Protocol
         }
         private byte[] _strAccount = default(byte[]);
 
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"strPassword", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"strPassword", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strPassword
         {
@@ -249,7 +249,7 @@ namespace QualeTra.Protocol
         /// The invite number and the two guest fields are optional byte arrays; any of them may
         /// arrive null when the sender did not set it.
         /// </summary>
-        [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"strInviteNumber", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"strInviteNumber", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strInviteNumber
         {
@@ -258,7 +258,7 @@ namespace QualeTra.Protocol
         }
         private byte[] _strInviteNumber = default(byte[]);
 
-        [global::OneBuf.ProtoMember(4, IsRequired = false, Name=@"strGuestUniqueID", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"strGuestUniqueID", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strGuestUniqueID
         {
@@ -267,7 +267,7 @@ namespace QualeTra.Protocol
         }
         private byte[] _strGuestUniqueID = default(byte[]);
 
-        [global::OneBuf.ProtoMember(5, IsRequired = false, Name=@"strGuestPassword", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"strGuestPassword", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strGuestPassword
         {
@@ -276,15 +276,15 @@ namespace QualeTra.Protocol
         }
         private byte[] _strGuestPassword = default(byte[]);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NLReqMsgAccountBindEmail")]
-    public class NLReqMsgAccountBindEmail : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NLReqMsgAccountBindEmail")]
+    public class NLReqMsgAccountBindEmail : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"strAccount", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"strAccount", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strAccount
         {
@@ -293,7 +293,7 @@ namespace QualeTra.Protocol
         }
         private byte[] _strAccount = default(byte[]);
 
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"strPassword", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"strPassword", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strPassword
         {
@@ -302,7 +302,7 @@ namespace QualeTra.Protocol
         }
         private byte[] _strPassword = default(byte[]);
 
-        [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"strEmail", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"strEmail", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strEmail
         {
@@ -311,15 +311,15 @@ namespace QualeTra.Protocol
         }
         private byte[] _strEmail = default(byte[]);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NLReqMsgAccountChangePwd")]
-    public class NLReqMsgAccountChangePwd : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NLReqMsgAccountChangePwd")]
+    public class NLReqMsgAccountChangePwd : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"strAccount", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"strAccount", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strAccount
         {
@@ -332,7 +332,7 @@ namespace QualeTra.Protocol
         /// Old and new passwords are separate tags 2 and 3. Swapping their numbers would make the
         /// receiver check the new password as the old one.
         /// </summary>
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"strOldPassword", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"strOldPassword", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strOldPassword
         {
@@ -341,7 +341,7 @@ namespace QualeTra.Protocol
         }
         private byte[] _strOldPassword = default(byte[]);
 
-        [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"strNewPassword", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"strNewPassword", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strNewPassword
         {
@@ -350,18 +350,18 @@ namespace QualeTra.Protocol
         }
         private byte[] _strNewPassword = default(byte[]);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NLReqMsgAccountFindPwd")]
-    public class NLReqMsgAccountFindPwd : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NLReqMsgAccountFindPwd")]
+    public class NLReqMsgAccountFindPwd : global::ProtoBuf.IExtensible
     {
         /// <summary>
         /// Only the account is sent for recovery; no password or e-mail travels in this request.
         /// </summary>
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"strAccount", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"strAccount", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strAccount
         {
@@ -370,15 +370,15 @@ namespace QualeTra.Protocol
         }
         private byte[] _strAccount = default(byte[]);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NLReqMsgCheckAccount")]
-    public class NLReqMsgCheckAccount : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NLReqMsgCheckAccount")]
+    public class NLReqMsgCheckAccount : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"strAccount", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"strAccount", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strAccount
         {
@@ -387,7 +387,7 @@ namespace QualeTra.Protocol
         }
         private byte[] _strAccount = default(byte[]);
 
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"strPassword", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"strPassword", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] strPassword
         {
@@ -396,19 +396,19 @@ namespace QualeTra.Protocol
         }
         private byte[] _strPassword = default(byte[]);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
     /// unUserID and unDitchUserID are both uint and sit at tags 1 and 3, with the byte unDitchID
     /// between them at tag 2.
     /// </summary>
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NLServerRecordDitchInfo")]
-    public class NLServerRecordDitchInfo : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NLServerRecordDitchInfo")]
+    public class NLServerRecordDitchInfo : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"unUserID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"unUserID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unUserID
         {
@@ -422,7 +422,7 @@ namespace QualeTra.Protocol
         /// DataFormat.Default instead of TwosComplement. Its range is 0 to 255, and changing its
         /// type or format alters how both ends read tag 2.
         /// </summary>
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"unDitchID", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"unDitchID", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte))]
         public byte unDitchID
         {
@@ -431,7 +431,7 @@ namespace QualeTra.Protocol
         }
         private byte _unDitchID = default(byte);
 
-        [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"unDitchUserID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"unDitchUserID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unDitchUserID
         {
@@ -440,15 +440,15 @@ namespace QualeTra.Protocol
         }
         private uint _unDitchUserID = default(uint);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NGReqLoginGame")]
-    public class NGReqLoginGame : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NGReqLoginGame")]
+    public class NGReqLoginGame : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint userID
         {
@@ -457,7 +457,7 @@ namespace QualeTra.Protocol
         }
         private uint _userID = default(uint);
 
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"sessionID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"sessionID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint sessionID
         {
@@ -471,7 +471,7 @@ namespace QualeTra.Protocol
         /// userKey is 2 and sessionID is 3. Copy the lobby reply into this request by property
         /// name, never by tag position.
         /// </summary>
-        [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"userKey", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"userKey", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint userKey
         {
@@ -480,18 +480,18 @@ namespace QualeTra.Protocol
         }
         private uint _userKey = default(uint);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
     /// Only userID and the card list are carried; the list may be empty.
     /// </summary>
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NGAckLoginGame")]
-    public class NGAckLoginGame : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NGAckLoginGame")]
+    public class NGAckLoginGame : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint userID
         {
@@ -504,7 +504,7 @@ namespace QualeTra.Protocol
         /// This repeated member has no IsRequired or DefaultValue setting like the scalar members,
         /// so an empty list is its only "unset" state.
         /// </summary>
-        [global::OneBuf.ProtoMember(2, Name=@"cardIDList", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(2, Name=@"cardIDList", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> cardIDList { get { return _cardIDList; } }
         /// <summary>
         /// The list is created once per instance and has no setter, so it is never null and starts
@@ -512,18 +512,18 @@ namespace QualeTra.Protocol
         /// </summary>
         private readonly global::System.Collections.Generic.List<uint> _cardIDList = new global::System.Collections.Generic.List<uint>();
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NGReqCreateRole")]
-    public class NGReqCreateRole : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NGReqCreateRole")]
+    public class NGReqCreateRole : global::ProtoBuf.IExtensible
     {
         /// <summary>
         /// selectID defaults to 0, so leaving it unset and choosing 0 send the same thing.
         /// </summary>
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"selectID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"selectID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint selectID
         {
@@ -536,7 +536,7 @@ namespace QualeTra.Protocol
         /// The nickname is raw bytes with no length limit enforced here; any limit must be checked
         /// elsewhere.
         /// </summary>
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"nickName", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"nickName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] nickName
         {
@@ -545,15 +545,15 @@ namespace QualeTra.Protocol
         }
         private byte[] _nickName = default(byte[]);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NGAckCreateRole")]
-    public class NGAckCreateRole : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NGAckCreateRole")]
+    public class NGAckCreateRole : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint userID
         {
@@ -562,19 +562,19 @@ namespace QualeTra.Protocol
         }
         private uint _userID = default(uint);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NGSetGetCreateRoleTime")]
-    public class NGSetGetCreateRoleTime : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NGSetGetCreateRoleTime")]
+    public class NGSetGetCreateRoleTime : global::ProtoBuf.IExtensible
     {
         /// <summary>
         /// createTime is a uint; its unit and epoch are not set by this class, and 0 is also the
         /// unset default.
         /// </summary>
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"createTime", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"createTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint createTime
         {
@@ -583,15 +583,15 @@ namespace QualeTra.Protocol
         }
         private uint _createTime = default(uint);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NGReqKeepAlive")]
-    public class NGReqKeepAlive : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NGReqKeepAlive")]
+    public class NGReqKeepAlive : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint userID
         {
@@ -600,15 +600,15 @@ namespace QualeTra.Protocol
         }
         private uint _userID = default(uint);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NGAckKeepAlive")]
-    public class NGAckKeepAlive : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NGAckKeepAlive")]
+    public class NGAckKeepAlive : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint userID
         {
@@ -621,7 +621,7 @@ namespace QualeTra.Protocol
         /// nowTime and nowToday are both uint with 0 as default, so a reply that omits them reads
         /// as 0 rather than as missing.
         /// </summary>
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"nowTime", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"nowTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint nowTime
         {
@@ -630,7 +630,7 @@ namespace QualeTra.Protocol
         }
         private uint _nowTime = default(uint);
 
-        [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"nowToday", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"nowToday", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint nowToday
         {
@@ -639,15 +639,15 @@ namespace QualeTra.Protocol
         }
         private uint _nowToday = default(uint);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NGReqMsgLogoutGame")]
-    public class NGReqMsgLogoutGame : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NGReqMsgLogoutGame")]
+    public class NGReqMsgLogoutGame : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint userID
         {
@@ -656,15 +656,15 @@ namespace QualeTra.Protocol
         }
         private uint _userID = default(uint);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NGAckMsgLogoutGame")]
-    public class NGAckMsgLogoutGame : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NGAckMsgLogoutGame")]
+    public class NGAckMsgLogoutGame : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint userID
         {
@@ -673,19 +673,19 @@ namespace QualeTra.Protocol
         }
         private uint _userID = default(uint);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NGReqBattlePVE")]
-    public class NGReqBattlePVE : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NGReqBattlePVE")]
+    public class NGReqBattlePVE : global::ProtoBuf.IExtensible
     {
         /// <summary>
         /// type and id both default to 0; a receiver sees no difference between an unset value and
         /// an explicit 0.
         /// </summary>
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint type
         {
@@ -694,7 +694,7 @@ namespace QualeTra.Protocol
         }
         private uint _type = default(uint);
 
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"id", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint id
         {
@@ -707,7 +707,7 @@ namespace QualeTra.Protocol
         /// chapterID and sceneID follow type and id at tags 3 and 4. NGReqCarbonBattleGround uses
         /// tags 2 and 3 for the same names.
         /// </summary>
-        [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"chapterID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"chapterID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint chapterID
         {
@@ -716,7 +716,7 @@ namespace QualeTra.Protocol
         }
         private uint _chapterID = default(uint);
 
-        [global::OneBuf.ProtoMember(4, IsRequired = false, Name=@"sceneID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"sceneID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint sceneID
         {
@@ -725,15 +725,15 @@ namespace QualeTra.Protocol
         }
         private uint _sceneID = default(uint);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NGAckBattlePVE")]
-    public class NGAckBattlePVE : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NGAckBattlePVE")]
+    public class NGAckBattlePVE : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint type
         {
@@ -746,7 +746,7 @@ namespace QualeTra.Protocol
         /// Tag 2 is userID in this reply, while tag 2 of NGReqBattlePVE is id. The reply does not
         /// echo the request's id or sceneID.
         /// </summary>
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"userID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint userID
         {
@@ -755,7 +755,7 @@ namespace QualeTra.Protocol
         }
         private uint _userID = default(uint);
 
-        [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"chapterID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"chapterID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint chapterID
         {
@@ -768,7 +768,7 @@ namespace QualeTra.Protocol
         /// The report is carried as opaque bytes; its inner layout is not defined by this contract.
         /// A null array is the default and means no report was set.
         /// </summary>
-        [global::OneBuf.ProtoMember(4, IsRequired = false, Name=@"reportBuff", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"reportBuff", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
         public byte[] reportBuff
         {
@@ -777,15 +777,15 @@ namespace QualeTra.Protocol
         }
         private byte[] _reportBuff = default(byte[]);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::OneBuf.ProtoContract(Name = @"NGReqCarbonBattleGround")]
-    public class NGReqCarbonBattleGround : global::OneBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NGReqCarbonBattleGround")]
+    public class NGReqCarbonBattleGround : global::ProtoBuf.IExtensible
     {
-        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint type
         {
@@ -798,7 +798,7 @@ namespace QualeTra.Protocol
         /// In this request chapterID is tag 2 and sceneID tag 3, one lower than in NGReqBattlePVE,
         /// because there is no id member. Code shared between the two must map by name.
         /// </summary>
-        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"chapterID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"chapterID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint chapterID
         {
@@ -807,7 +807,7 @@ namespace QualeTra.Protocol
         }
         private uint _chapterID = default(uint);
 
-        [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"sceneID", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"sceneID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint sceneID
         {
@@ -816,8 +816,8 @@ namespace QualeTra.Protocol
         }
         private uint _sceneID = default(uint);
 
-        private global::OneBuf.IExtension extensionObject;
-        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 }

@@ -1,5 +1,3 @@
-using MapEvent;
-using Protocol;
 using UnityEngine;
 
 
