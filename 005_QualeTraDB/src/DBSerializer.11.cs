@@ -5,12 +5,12 @@ namespace QualeTra.DB {
             /// the first field arrives. If the stream holds no fields at all, the object is created
             /// after the loop instead, so a non-null record is always returned.
             /// </summary>
-            private static global::QualeTraDB.Campages.CampThroughItem Read(global::QualeTraDB.Campages.CampThroughItem instance, global::ProtoBuf.ProtoReader source) {
+            private static global::QualeTra.DB.CampThroughItem Read(global::QualeTra.DB.CampThroughItem instance, global::ProtoBuf.ProtoReader source) {
                 int num;
                 while((num = source.ReadFieldHeader()) > 0) {
                     if(num == 1) {
                         if(instance == null) {
-                            global::QualeTraDB.Campages.CampThroughItem newObj = new global::QualeTraDB.Campages.CampThroughItem();
+                            global::QualeTra.DB.CampThroughItem newObj = new global::QualeTra.DB.CampThroughItem();
                             // NoteObject registers the new object with the reader before any field
                             // is read into it. This keeps reference tracking in order if the same
                             // object is met again in the stream.
@@ -22,7 +22,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 2) {
                         if(instance == null) {
-                            global::QualeTraDB.Campages.CampThroughItem newObj = new global::QualeTraDB.Campages.CampThroughItem();
+                            global::QualeTra.DB.CampThroughItem newObj = new global::QualeTra.DB.CampThroughItem();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -31,7 +31,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 3) {
                         if(instance == null) {
-                            global::QualeTraDB.Campages.CampThroughItem newObj = new global::QualeTraDB.Campages.CampThroughItem();
+                            global::QualeTra.DB.CampThroughItem newObj = new global::QualeTra.DB.CampThroughItem();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -40,7 +40,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 4) {
                         if(instance == null) {
-                            global::QualeTraDB.Campages.CampThroughItem newObj = new global::QualeTraDB.Campages.CampThroughItem();
+                            global::QualeTra.DB.CampThroughItem newObj = new global::QualeTra.DB.CampThroughItem();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -67,7 +67,7 @@ namespace QualeTra.DB {
                     // dropped. This lets a record written by a newer schema round-trip without
                     // losing fields.
                     if(instance == null) {
-                        global::QualeTraDB.Campages.CampThroughItem newObj = new global::QualeTraDB.Campages.CampThroughItem();
+                        global::QualeTra.DB.CampThroughItem newObj = new global::QualeTra.DB.CampThroughItem();
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         instance = newObj;
                     }
@@ -75,7 +75,7 @@ namespace QualeTra.DB {
                 }
                 // An empty message still yields a default-constructed record, never null.
                 if(instance == null) {
-                    global::QualeTraDB.Campages.CampThroughItem newObj = new global::QualeTraDB.Campages.CampThroughItem();
+                    global::QualeTra.DB.CampThroughItem newObj = new global::QualeTra.DB.CampThroughItem();
                     global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                     instance = newObj;
                 }
@@ -87,11 +87,11 @@ namespace QualeTra.DB {
             /// Writes a prize-wheel entry. Every int field is written even when it is zero, so zero
             /// values take space on the wire and are read back explicitly.
             /// </summary>
-            private static void Write(global::QualeTraDB.Campages.CampTurntable obj, global::ProtoBuf.ProtoWriter dest) {
+            private static void Write(global::QualeTra.DB.CampTurntable obj, global::ProtoBuf.ProtoWriter dest) {
                 // Only the exact type is accepted. A subclass instance throws here instead of
                 // silently losing its extra members.
-                if((object) obj.GetType() != (object) typeof(global::QualeTraDB.Campages.CampTurntable)) {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTraDB.Campages.CampTurntable), obj.GetType());
+                if((object) obj.GetType() != (object) typeof(global::QualeTra.DB.CampTurntable)) {
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampTurntable), obj.GetType());
                 }
                 {
                     int val = obj.ID;
@@ -131,12 +131,12 @@ namespace QualeTra.DB {
             /// Reads a prize-wheel entry. Fields may arrive in any order. A field that repeats
             /// overwrites the earlier value, so the last one wins.
             /// </summary>
-            private static global::QualeTraDB.Campages.CampTurntable Read(global::QualeTraDB.Campages.CampTurntable instance, global::ProtoBuf.ProtoReader source) {
+            private static global::QualeTra.DB.CampTurntable Read(global::QualeTra.DB.CampTurntable instance, global::ProtoBuf.ProtoReader source) {
                 int num;
                 while((num = source.ReadFieldHeader()) > 0) {
                     if(num == 1) {
                         if(instance == null) {
-                            global::QualeTraDB.Campages.CampTurntable newObj = new global::QualeTraDB.Campages.CampTurntable();
+                            global::QualeTra.DB.CampTurntable newObj = new global::QualeTra.DB.CampTurntable();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -145,7 +145,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 2) {
                         if(instance == null) {
-                            global::QualeTraDB.Campages.CampTurntable newObj = new global::QualeTraDB.Campages.CampTurntable();
+                            global::QualeTra.DB.CampTurntable newObj = new global::QualeTra.DB.CampTurntable();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -154,7 +154,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 3) {
                         if(instance == null) {
-                            global::QualeTraDB.Campages.CampTurntable newObj = new global::QualeTraDB.Campages.CampTurntable();
+                            global::QualeTra.DB.CampTurntable newObj = new global::QualeTra.DB.CampTurntable();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -163,7 +163,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 4) {
                         if(instance == null) {
-                            global::QualeTraDB.Campages.CampTurntable newObj = new global::QualeTraDB.Campages.CampTurntable();
+                            global::QualeTra.DB.CampTurntable newObj = new global::QualeTra.DB.CampTurntable();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -172,7 +172,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 5) {
                         if(instance == null) {
-                            global::QualeTraDB.Campages.CampTurntable newObj = new global::QualeTraDB.Campages.CampTurntable();
+                            global::QualeTra.DB.CampTurntable newObj = new global::QualeTra.DB.CampTurntable();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -181,7 +181,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 6) {
                         if(instance == null) {
-                            global::QualeTraDB.Campages.CampTurntable newObj = new global::QualeTraDB.Campages.CampTurntable();
+                            global::QualeTra.DB.CampTurntable newObj = new global::QualeTra.DB.CampTurntable();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -191,7 +191,7 @@ namespace QualeTra.DB {
                     // Unrecognised field numbers are stored as extension data instead of being
                     // skipped.
                     if(instance == null) {
-                        global::QualeTraDB.Campages.CampTurntable newObj = new global::QualeTraDB.Campages.CampTurntable();
+                        global::QualeTra.DB.CampTurntable newObj = new global::QualeTra.DB.CampTurntable();
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         instance = newObj;
                     }
@@ -199,7 +199,7 @@ namespace QualeTra.DB {
                 }
                 // A message with no fields still returns a new entry with default values.
                 if(instance == null) {
-                    global::QualeTraDB.Campages.CampTurntable newObj = new global::QualeTraDB.Campages.CampTurntable();
+                    global::QualeTra.DB.CampTurntable newObj = new global::QualeTra.DB.CampTurntable();
                     global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                     instance = newObj;
                 }
@@ -211,9 +211,9 @@ namespace QualeTra.DB {
             /// Writes a channel setting. Int fields are always emitted, while string fields are
             /// emitted only when they are non-null.
             /// </summary>
-            private static void Write(global::QualeTraDB.ChannelBase obj, global::ProtoBuf.ProtoWriter dest) {
-                if((object) obj.GetType() != (object) typeof(global::QualeTraDB.ChannelBase)) {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTraDB.ChannelBase), obj.GetType());
+            private static void Write(global::QualeTra.DB.ChannelBase obj, global::ProtoBuf.ProtoWriter dest) {
+                if((object) obj.GetType() != (object) typeof(global::QualeTra.DB.ChannelBase)) {
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ChannelBase), obj.GetType());
                 }
                 {
                     int val = obj.ID;
@@ -255,12 +255,12 @@ namespace QualeTra.DB {
             /// Reads a channel setting into the given instance, or into a new one created on the
             /// first field.
             /// </summary>
-            private static global::QualeTraDB.ChannelBase Read(global::QualeTraDB.ChannelBase instance, global::ProtoBuf.ProtoReader source) {
+            private static global::QualeTra.DB.ChannelBase Read(global::QualeTra.DB.ChannelBase instance, global::ProtoBuf.ProtoReader source) {
                 int num;
                 while((num = source.ReadFieldHeader()) > 0) {
                     if(num == 1) {
                         if(instance == null) {
-                            global::QualeTraDB.ChannelBase newObj = new global::QualeTraDB.ChannelBase();
+                            global::QualeTra.DB.ChannelBase newObj = new global::QualeTra.DB.ChannelBase();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -269,7 +269,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 2) {
                         if(instance == null) {
-                            global::QualeTraDB.ChannelBase newObj = new global::QualeTraDB.ChannelBase();
+                            global::QualeTra.DB.ChannelBase newObj = new global::QualeTra.DB.ChannelBase();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -281,7 +281,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 3) {
                         if(instance == null) {
-                            global::QualeTraDB.ChannelBase newObj = new global::QualeTraDB.ChannelBase();
+                            global::QualeTra.DB.ChannelBase newObj = new global::QualeTra.DB.ChannelBase();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -290,7 +290,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 4) {
                         if(instance == null) {
-                            global::QualeTraDB.ChannelBase newObj = new global::QualeTraDB.ChannelBase();
+                            global::QualeTra.DB.ChannelBase newObj = new global::QualeTra.DB.ChannelBase();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -300,7 +300,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 5) {
                         if(instance == null) {
-                            global::QualeTraDB.ChannelBase newObj = new global::QualeTraDB.ChannelBase();
+                            global::QualeTra.DB.ChannelBase newObj = new global::QualeTra.DB.ChannelBase();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -309,14 +309,14 @@ namespace QualeTra.DB {
                         continue;
                     }
                     if(instance == null) {
-                        global::QualeTraDB.ChannelBase newObj = new global::QualeTraDB.ChannelBase();
+                        global::QualeTra.DB.ChannelBase newObj = new global::QualeTra.DB.ChannelBase();
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         instance = newObj;
                     }
                     source.AppendExtensionData(instance);
                 }
                 if(instance == null) {
-                    global::QualeTraDB.ChannelBase newObj = new global::QualeTraDB.ChannelBase();
+                    global::QualeTra.DB.ChannelBase newObj = new global::QualeTra.DB.ChannelBase();
                     global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                     instance = newObj;
                 }
@@ -329,9 +329,9 @@ namespace QualeTra.DB {
             /// element. For example, NextChapters [3, 5] produces two field-4 entries with values 3
             /// and 5.
             /// </summary>
-            private static void Write(global::QualeTraDB.Chapters.Chapter obj, global::ProtoBuf.ProtoWriter dest) {
-                if((object) obj.GetType() != (object) typeof(global::QualeTraDB.Chapters.Chapter)) {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTraDB.Chapters.Chapter), obj.GetType());
+            private static void Write(global::QualeTra.DB.Chapter obj, global::ProtoBuf.ProtoWriter dest) {
+                if((object) obj.GetType() != (object) typeof(global::QualeTra.DB.Chapter)) {
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Chapter), obj.GetType());
                 }
                 {
                     int val = obj.ChapterID;
@@ -422,12 +422,12 @@ namespace QualeTra.DB {
             /// Reads a story chapter. Both packed and unpacked forms of the int list fields are
             /// accepted.
             /// </summary>
-            private static global::QualeTraDB.Chapters.Chapter Read(global::QualeTraDB.Chapters.Chapter instance, global::ProtoBuf.ProtoReader source) {
+            private static global::QualeTra.DB.Chapter Read(global::QualeTra.DB.Chapter instance, global::ProtoBuf.ProtoReader source) {
                 int num;
                 while((num = source.ReadFieldHeader()) > 0) {
                     if(num == 1) {
                         if(instance == null) {
-                            global::QualeTraDB.Chapters.Chapter newObj = new global::QualeTraDB.Chapters.Chapter();
+                            global::QualeTra.DB.Chapter newObj = new global::QualeTra.DB.Chapter();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -436,7 +436,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 2) {
                         if(instance == null) {
-                            global::QualeTraDB.Chapters.Chapter newObj = new global::QualeTraDB.Chapters.Chapter();
+                            global::QualeTra.DB.Chapter newObj = new global::QualeTra.DB.Chapter();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -445,7 +445,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 3) {
                         if(instance == null) {
-                            global::QualeTraDB.Chapters.Chapter newObj = new global::QualeTraDB.Chapters.Chapter();
+                            global::QualeTra.DB.Chapter newObj = new global::QualeTra.DB.Chapter();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -454,7 +454,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 4) {
                         if(instance == null) {
-                            global::QualeTraDB.Chapters.Chapter newObj = new global::QualeTraDB.Chapters.Chapter();
+                            global::QualeTra.DB.Chapter newObj = new global::QualeTra.DB.Chapter();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -478,7 +478,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 5) {
                         if(instance == null) {
-                            global::QualeTraDB.Chapters.Chapter newObj = new global::QualeTraDB.Chapters.Chapter();
+                            global::QualeTra.DB.Chapter newObj = new global::QualeTra.DB.Chapter();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -487,7 +487,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 6) {
                         if(instance == null) {
-                            global::QualeTraDB.Chapters.Chapter newObj = new global::QualeTraDB.Chapters.Chapter();
+                            global::QualeTra.DB.Chapter newObj = new global::QualeTra.DB.Chapter();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -496,7 +496,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 7) {
                         if(instance == null) {
-                            global::QualeTraDB.Chapters.Chapter newObj = new global::QualeTraDB.Chapters.Chapter();
+                            global::QualeTra.DB.Chapter newObj = new global::QualeTra.DB.Chapter();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -506,7 +506,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 8) {
                         if(instance == null) {
-                            global::QualeTraDB.Chapters.Chapter newObj = new global::QualeTraDB.Chapters.Chapter();
+                            global::QualeTra.DB.Chapter newObj = new global::QualeTra.DB.Chapter();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -516,7 +516,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 9) {
                         if(instance == null) {
-                            global::QualeTraDB.Chapters.Chapter newObj = new global::QualeTraDB.Chapters.Chapter();
+                            global::QualeTra.DB.Chapter newObj = new global::QualeTra.DB.Chapter();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -535,7 +535,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 10) {
                         if(instance == null) {
-                            global::QualeTraDB.Chapters.Chapter newObj = new global::QualeTraDB.Chapters.Chapter();
+                            global::QualeTra.DB.Chapter newObj = new global::QualeTra.DB.Chapter();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -555,7 +555,7 @@ namespace QualeTra.DB {
                     }
                     if(num == 11) {
                         if(instance == null) {
-                            global::QualeTraDB.Chapters.Chapter newObj = new global::QualeTraDB.Chapters.Chapter();
+                            global::QualeTra.DB.Chapter newObj = new global::QualeTra.DB.Chapter();
                             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             instance = newObj;
                         }
@@ -564,7 +564,7 @@ namespace QualeTra.DB {
                     }
                     // Unknown fields are kept as extension data so they are written back later.
                     if(instance == null) {
-                        global::QualeTraDB.Chapters.Chapter newObj = new global::QualeTraDB.Chapters.Chapter();
+                        global::QualeTra.DB.Chapter newObj = new global::QualeTra.DB.Chapter();
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         instance = newObj;
                     }
@@ -572,7 +572,7 @@ namespace QualeTra.DB {
                 }
                 // A chapter message with no fields still produces a default chapter.
                 if(instance == null) {
-                    global::QualeTraDB.Chapters.Chapter newObj = new global::QualeTraDB.Chapters.Chapter();
+                    global::QualeTra.DB.Chapter newObj = new global::QualeTra.DB.Chapter();
                     global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                     instance = newObj;
                 }

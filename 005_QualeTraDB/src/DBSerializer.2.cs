@@ -28,7 +28,7 @@ private static void Write(ActivityOpen value, ProtoBuf.ProtoWriter dest)
 		// Integer fields are always written, even when zero. Zero therefore shows up on the wire,
 		// and a reader that merges into an existing object gets it overwritten with zero.
 		num = value.OpenTime;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 	// A varint takes 1 byte up to 127 and 2 bytes up to 16383, so 300 takes 2 bytes. A negative
 	// Int32 is widened to 64 bits and always takes 10 bytes.
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -157,7 +157,7 @@ private static void Write(AllRank value, ProtoBuf.ProtoWriter dest)
 	int num;
 	string str;
 		num = value.ID;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 	str = value.Key;
 	// A null string is left out entirely, while an empty string is written as a zero-length field.
@@ -177,10 +177,10 @@ private static void Write(AllRank value, ProtoBuf.ProtoWriter dest)
 			ProtoBuf.ProtoWriter.WriteString(str, dest);
 	}
 		num = value.Title;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = value.OpenLv;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 	str = value.Des;
 	if (str != null) {
@@ -188,7 +188,7 @@ private static void Write(AllRank value, ProtoBuf.ProtoWriter dest)
 			ProtoBuf.ProtoWriter.WriteString(str, dest);
 	}
 		num = value.ClentValue;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 	str = value.Icon;
 	if (str != null) {
@@ -201,7 +201,7 @@ private static void Write(AllRank value, ProtoBuf.ProtoWriter dest)
 			ProtoBuf.ProtoWriter.WriteString(str, dest);
 	}
 		num = value.Show;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 if (value is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);}
 /// <summary>
@@ -356,13 +356,13 @@ private static void Write(Arena value, ProtoBuf.ProtoWriter dest)
 	int num;
 	string str;
 		num = value.ID;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = value.RobotGroupID;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = value.Level;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 	str = value.Name;
 	if (str != null) {
@@ -370,22 +370,22 @@ private static void Write(Arena value, ProtoBuf.ProtoWriter dest)
 			ProtoBuf.ProtoWriter.WriteString(str, dest);
 	}
 		num = value.Capacity;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = value.UpgradeArenaID;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = value.UpgradeNum;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = value.OutNum;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = value.RankNum;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = value.RankRewardID;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 	List<QualeTra.DB.IDCount> list1 = value.WinRewardValue;
 	if (list1 != null) {
@@ -585,7 +585,7 @@ private static void Write(ArenaBase value, ProtoBuf.ProtoWriter dest)
 	int num;
 	string str;
 		num = value.ID;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 	str = value.Key;
 	if (str != null) {
@@ -677,182 +677,182 @@ return value;
 /// existing files.
 /// </summary>
 private static void Write(ArenaBase.EnumKeys value, ProtoBuf.ProtoWriter dest)
-{ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+{ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 	// The chain compares against the members rather than casting. This makes the wire numbers
 	// independent of the underlying enum values, so the enum can be reordered without affecting
 	// stored data.
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_PUTONG) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.BEGIN_TIME) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_GAOJI) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.SUREEND_TIME) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_CHUJI) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.REACH_TIME) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_GAOJI_SHEZHI) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.UID) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_GAOJI_SAO_DANG) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.HERO_HEAD_ICO_ID) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_FIGHT_TIME_INTERVAL) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.NAME) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_OPEN_LEVEL) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ICON) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_START_SILVER_PUTONG) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CURRENCY) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_START_SILVER_GAOJI) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.RANK) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_START_SILVER_CHUJI) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.REAL_NAME) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_LEVEL_UP_SILVER_PUTONG) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.WIN_TIMES) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_LEVEL_UP_SILVER_GAOJI) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.LAST_TIMES) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_LEVEL_UP_SILVER_CHUJI) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.MAX_TIMES) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_GAOJI_UNLOCK_LEVEL) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.BUY_TIMES_SALE_VALUE) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_ARENA_CHUJI_UNLOCK_LEVEL) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.COLD_DOWN) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_REWARD_GRADE) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CLAIMED_GIFT) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_REWARD_PLACE) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.NEW_DAILY_REWARD) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_STAYTIME) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.ACHIEVEMENT) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE_REWARD_GRADE_JIFEN) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.POWER_ENERGY) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAEVERYDAYREWARDTYPE) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.AETHER_ENERGY) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAEVERYDAYREWARDID) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.FIGHT_PLACE) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAEVERYDAYREWARDNUM) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.GET_FIGHT_PLACE) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.RANKREWARDTYPE) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.BEGIN_DATE) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.RANKREWARDPLACERREUIRE) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.END_TIME) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.RANKREWARDID) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.NEW_ARENA_TOP_REWARDS) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.RANKREWARDNUM) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.WAIT_AWARDS) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.RANKREWARDMAIL) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.AWARDED) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_SELL_SILVER_BASENUM) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.BEGIN_ARENA_MSG) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_SELL_SILVER_PUTONG) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.OP_MODE) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_SELL_SILVER_GAOJI) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.HISTORY) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENA_SELL_SILVER_CHUJI) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.NEW_HISTORY) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAAUTOLEVELUPITEM) {
-		// Wire numbers follow the order of this chain. For example, ARENAAUTOLEVELUPITEM, which is
-		// 32, comes directly after ARENA_SELL_SILVER_CHUJI, which is 31.
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.DEFANSE_TEAM) {
+		// Wire numbers follow the order of this chain. For example, DEFANSE_TEAM, which is
+		// 32, comes directly after NEW_HISTORY, which is 31.
 		ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAOPENBOXTIME) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.GET_DEFANSE_TEAM) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAOPENBOXTREAUREMAXNUM) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.SET_DEFANSE_TEAM) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAOPENBOXTEXTRATIME) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAOPENBOXEXTRACOST) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.NEW_RECORDS) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENAOPENBOXTREASURENUM) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CLAIM_NEW_DAY_GIFT) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENARECORDNUMMAXT) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.CLAIM_ACHIEVEMENT) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.ARENATOPCHAMPIONID) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.DAILY_REWARDS) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.HOLDINGTIME) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.BUY_TIMES) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.HOLDINGTIMETIPSSEND) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.REFRESH) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.HOLDINGX) {
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.OPEN_POWER_ENERGY) {
 		ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
 	}
 	else
-	if(value == QualeTra.DB.ArenaBase.EnumKeys.HOLDINGZ) {
-		// HOLDINGZ, at 43, is the highest number written. Any member not listed here ends in the
+	if(value == QualeTra.DB.ArenaBase.EnumKeys.OPEN_AETHER_ENERGY) {
+		// OPEN_AETHER_ENERGY, at 43, is the highest number written. Any member not listed here ends in the
 		// exception below, after the field header has already been written.
 		ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
 	}

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 
 namespace QualeTra.DB
 {
-  public sealed class DBSerializer : TypeModel
+  public sealed partial class DBSerializer : TypeModel
   {
     /// <summary>
     /// Reads GuideStep fields into isBasic, creating the object lazily on the first field if none

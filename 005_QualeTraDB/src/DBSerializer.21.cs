@@ -10,7 +10,7 @@ namespace QualeTra.DB
     /// to the same key, so a number written here cannot be changed or reused once data has been
     /// saved or sent with it.
     /// </summary>
-    public sealed class DBSerializer : TypeModel
+    public sealed partial class DBSerializer : TypeModel
     {
         /// <summary>
         /// Writes the key as field 1 with wire type Variant. Each known key gets a fixed number,
@@ -26,341 +26,341 @@ namespace QualeTra.DB
             GuideSubStep.EnumKeys keys = obj;
             // The header must be written before the value, because a protobuf field is a tag
             // followed by its payload. Field 1 with wire type Variant encodes as tag byte (1 << 3)
-            // | 0 = 0x08. So Ekey_None goes out as the two bytes 08 01. Every branch below writes
+            // | 0 = 0x08. So Sei0_10_10_GUI goes out as the two bytes 08 01. Every branch below writes
             // exactly one Int32 after this header. A new branch that wrote nothing, or wrote
             // twice, would leave a malformed field.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The branches are tested in order, and the first match wins. Each key is listed once,
             // so the order does not change the result. A key added further down would be shadowed
             // if an earlier test matched the same underlying value.
-            if (keys == GuideSubStep.EnumKeys.Ekey_None)
+            if (keys == GuideSubStep.EnumKeys.Sei0_10_10_GUI)
             {
-                // Ekey_None is written as 1, not 0, so a present field never carries the zero
-                // varint. A reader must turn 1 back into Ekey_None.
+                // Sei0_10_10_GUI is written as 1, not 0, so a present field never carries the zero
+                // varint. A reader must turn 1 back into Sei0_10_10_GUI.
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enIsFightUseSpeedX2)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_10_GD00)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enIsOpenedDrawCard)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_10_GA00)
             {
                 ProtoWriter.WriteInt32(3, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enIsUsedChuxin)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_10_GKO0)
             {
                 ProtoWriter.WriteInt32(4, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enIsOpenedJiaoChang)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_20_GUI)
             {
                 // After 4 the numbers jump to 11. Values 5 to 10 have no branch and throw.
                 ProtoWriter.WriteInt32(11, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enDoingSloPlayerJankenpon)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_20_GD00)
             {
                 ProtoWriter.WriteInt32(12, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enDoingSloPlayerPae)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_20_GA00)
             {
                 ProtoWriter.WriteInt32(13, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enCheckAnyEquipmentInRefine)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_20_GKO0)
             {
                 ProtoWriter.WriteInt32(14, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enCheckEquipmentForgeSuccess)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_20_GSD00)
             {
                 ProtoWriter.WriteInt32(15, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enMindRecvTreasure)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_20_GSR0)
             {
                 // 0x10 is 16. The hex literals in this run stand for 16, 17, 18, then 21 to 24.
                 // Values 19 and 20 are skipped.
                 ProtoWriter.WriteInt32(0x10, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enStrengthenTreasureSuccessed)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_20_GCD00)
             {
                 ProtoWriter.WriteInt32(0x11, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enOpenedSloTreasureResultPanel)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_20_GSK0)
             {
                 ProtoWriter.WriteInt32(0x12, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enOpenedTreasureUI)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_30_GUI)
             {
                 // 0x15 is 21. The numbers then go on as 0x16 = 22, 0x17 = 23 and 0x18 = 24.
                 ProtoWriter.WriteInt32(0x15, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enOpenedTalentUI)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_30_GD00)
             {
                 ProtoWriter.WriteInt32(0x16, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enStrengthenTalentSuccessed)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_30_GA00)
             {
                 ProtoWriter.WriteInt32(0x17, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enUsedTalentPoint)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_30_GKO0)
             {
                 ProtoWriter.WriteInt32(0x18, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enIsOpenedDrawCard2)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_40_GUI)
             {
                 // The draw-card follow-on keys start at 31. Values 25 to 30 have no branch.
                 ProtoWriter.WriteInt32(31, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enIsOpenedDrawCard3)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_40_GD00)
             {
                 ProtoWriter.WriteInt32(32, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enIsOpenedDrawCard4)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_40_GA00)
             {
                 ProtoWriter.WriteInt32(33, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enIsOpenedDrawCard5)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_40_GKO0)
             {
                 ProtoWriter.WriteInt32(34, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enIsUsedCurtain)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_40_GSD00)
             {
                 ProtoWriter.WriteInt32(35, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enStrengthenEquipment)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_40_GSR0)
             {
                 ProtoWriter.WriteInt32(36, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enFormationChanged)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_40_GCD00)
             {
                 // 0x25 is 37, 0x26 is 38 and 0x27 is 39. They continue the run from 36, and 40 is
                 // skipped.
                 ProtoWriter.WriteInt32(0x25, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enOpenEnterDialogUI)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_40_GSK0)
             {
                 ProtoWriter.WriteInt32(0x26, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enCloseLeiTai)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_40_GSK1)
             {
                 ProtoWriter.WriteInt32(0x27, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enOpenLeiTai)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_50_GUI)
             {
                 ProtoWriter.WriteInt32(41, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enStrengthenXinFa)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_50_GD00)
             {
                 ProtoWriter.WriteInt32(42, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enIsOpenedDrawCard6)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_50_GA00)
             {
                 // 0x2b to 0x30 are 43 to 48 in decimal. Together with 41 and 42 they form one run
                 // from 41 to 48.
                 ProtoWriter.WriteInt32(0x2b, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enIsOpenedDrawCard7)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_50_GKO0)
             {
                 ProtoWriter.WriteInt32(0x2c, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enIsOpenedDrawCard8)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_50_GSD00)
             {
                 ProtoWriter.WriteInt32(0x2d, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enIsOpenedDrawCard9)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_50_GSR0)
             {
                 ProtoWriter.WriteInt32(0x2e, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enEquipedSwordPassive)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_50_GTD00)
             {
                 ProtoWriter.WriteInt32(0x2f, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enCheckDuelEquipHavenFenDuanShi)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_10_50_GSK0)
             {
                 ProtoWriter.WriteInt32(0x30, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enLeftButtonHideOpened)
+            else if (keys == GuideSubStep.EnumKeys.SeiECS_GUI)
             {
                 // 0x33 is 51 and 0x36 is 54. Values 49 and 50 are not written.
                 ProtoWriter.WriteInt32(0x33, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enRightButtonHideOpened)
+            else if (keys == GuideSubStep.EnumKeys.SeiECS_GD00)
             {
                 ProtoWriter.WriteInt32(0x34, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enRepairXinfaNotFullLevel)
+            else if (keys == GuideSubStep.EnumKeys.SeiECS_GA00)
             {
                 ProtoWriter.WriteInt32(0x35, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enOpenedWeeklyTask)
+            else if (keys == GuideSubStep.EnumKeys.SeiECS_GKO0)
             {
                 ProtoWriter.WriteInt32(0x36, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enXinfaAdvanceSuccess)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_10_GUI)
             {
                 // The run restarts at 61 after a gap from 55 to 60.
                 ProtoWriter.WriteInt32(61, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enOpenedComposeEquipment)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_10_GD00)
             {
                 ProtoWriter.WriteInt32(62, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enComposeEquipmentSuccessed)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_10_GA00)
             {
                 ProtoWriter.WriteInt32(63, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enEnterLaDunBtnEvent)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_10_GKO0)
             {
                 ProtoWriter.WriteInt32(64, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enStrengthenHorseLevelSuccess)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_20_GUI)
             {
                 // The next block starts at 71 and runs to 76. Values 65 to 70 throw.
                 ProtoWriter.WriteInt32(71, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enStrengthenPracticeSuccess)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_20_GD00)
             {
                 ProtoWriter.WriteInt32(72, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enEquipMountSuccess)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_20_GA00)
             {
                 ProtoWriter.WriteInt32(73, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enStrengthenMountSkillSuccess)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_20_GKO0)
             {
                 ProtoWriter.WriteInt32(74, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enOpened_BaoDi_JiangHuBaKuang)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_20_GSD00)
             {
                 ProtoWriter.WriteInt32(75, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enApprentice_BaiShi)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_20_GSR0)
             {
                 ProtoWriter.WriteInt32(76, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enOpenedInscriptionLevelupInterface)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_30_GUI)
             {
                 // This block runs from 81 to 84. Values 77 to 80 throw.
                 ProtoWriter.WriteInt32(81, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enNotify_Refresh_Apprentice_UI)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_30_GD00)
             {
                 ProtoWriter.WriteInt32(82, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enInscriptionScrollStrengthSuccess)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_30_GA00)
             {
                 ProtoWriter.WriteInt32(83, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enFriendHPMPChangeToFull)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_30_GKO0)
             {
                 ProtoWriter.WriteInt32(84, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enOpened_LaDun_PK)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_40_GUI)
             {
                 // Numbers 90 to 99 are one unbroken run, and 100 is skipped before 101.
                 ProtoWriter.WriteInt32(90, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enAttackNormal_BloodValue)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_40_GD00)
             {
                 ProtoWriter.WriteInt32(91, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enUseMedicine)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_40_GA00)
             {
                 ProtoWriter.WriteInt32(92, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enBattleResultBoxOpened)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_40_GKO0)
             {
                 ProtoWriter.WriteInt32(93, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enSkyFly)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_40_GSD00)
             {
                 ProtoWriter.WriteInt32(94, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enAttackNormal_Key)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_40_GSR0)
             {
                 ProtoWriter.WriteInt32(95, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enPickedItem)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_40_GCD00)
             {
                 ProtoWriter.WriteInt32(96, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enEnd_YaKuDaoZhu)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_40_GSK0)
             {
                 ProtoWriter.WriteInt32(97, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enSelected_LunHuiMuDi)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_40_GSK1)
             {
                 ProtoWriter.WriteInt32(98, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enLunHuiReStart)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_40_GSK2)
             {
                 ProtoWriter.WriteInt32(99, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enNKPlayer_Friend)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_50_GUI)
             {
                 // This block runs from 101 to 106.
                 ProtoWriter.WriteInt32(101, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enNKPlayer_Chat)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_50_GD00)
             {
                 ProtoWriter.WriteInt32(102, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enNKPlayer_Duel)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_50_GA00)
             {
                 ProtoWriter.WriteInt32(103, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enOpened_JiaXingZhuangtaiFrame_ScriptKey)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_50_GKO0)
             {
                 ProtoWriter.WriteInt32(104, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enDoSomethingSequence)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_50_GSD00)
             {
                 ProtoWriter.WriteInt32(105, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enSwitchQieCuoModel)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_20_50_GSR0)
             {
                 ProtoWriter.WriteInt32(106, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enEquipGem)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_30_10_GUI)
             {
                 // This block runs from 111 to 114. Values 107 to 110 throw.
                 ProtoWriter.WriteInt32(111, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enUpgradeInscriptionToFullLevel)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_30_10_GD00)
             {
                 ProtoWriter.WriteInt32(112, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enUpgradeInscriptionToNextLevel)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_30_10_GA00)
             {
                 ProtoWriter.WriteInt32(113, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enApplyLianhunRefine)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_30_10_GKO0)
             {
                 ProtoWriter.WriteInt32(114, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enApplyLianhunAsh)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_30_20_GUI)
             {
                 // The block from 121 to 127 is the last one written under enum member names.
                 ProtoWriter.WriteInt32(121, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enApplyLianhunReforge)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_30_20_GD00)
             {
                 ProtoWriter.WriteInt32(122, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enConfirmLianhunSure)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_30_20_GA00)
             {
                 ProtoWriter.WriteInt32(123, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enCancelLianhun)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_30_20_GKO0)
             {
                 ProtoWriter.WriteInt32(124, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enSelectBagIndex)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_30_20_GSD00)
             {
                 ProtoWriter.WriteInt32(125, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enClickBtnColor)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_30_20_GSR0)
             {
                 ProtoWriter.WriteInt32(126, writer);
             }
-            else if (keys == GuideSubStep.EnumKeys.enSelectBagIndexForFormation)
+            else if (keys == GuideSubStep.EnumKeys.Sei0_30_20_GCD00)
             {
                 // 127 is the largest value that fits in one varint byte. Every number up to here
                 // encodes as a single byte after the 0x08 tag.

@@ -454,10 +454,10 @@ namespace QualeTra.DB
             // example, ID = 150 gives the tag byte 8 ((1 << 3) | 0 for varint) and then the bytes
             // 0x96 0x01. A negative int32 takes ten bytes as a varint.
             int key1 = a.ID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(key1, b);
             int key2 = a.Type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(key2, b);
             string key3 = a.Key;
             // A null string writes no field at all, so after a round trip Key holds whatever the
@@ -598,7 +598,7 @@ namespace QualeTra.DB
             if (a.GetType() != typeof(GuildBattleCity))
                 TypeModel.ThrowUnexpectedSubtype(typeof(GuildBattleCity), a.GetType());
             int key1 = a.CityID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(key1, b);
             string key2 = a.CityName;
             if (key2 != null)
@@ -613,10 +613,10 @@ namespace QualeTra.DB
                 ProtoWriter.WriteString(key3, b);
             }
             int key4 = a.CityType;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(key4, b);
             int key5 = a.Shop;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(key5, b);
             string key6 = a.ShopName;
             if (key6 != null)
@@ -645,7 +645,7 @@ namespace QualeTra.DB
             // GateScore is written between two list fields to keep field numbers ascending: 7, 8,
             // 9, 10.
             int key8 = a.GateScore;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
             ProtoWriter.WriteInt32(key8, b);
             List<IDCount> key9 = a.SpotScore;
             if (key9 != null)
@@ -870,10 +870,10 @@ namespace QualeTra.DB
             // Field 1 gives tag byte 8 and field 2 gives tag byte 16. A value such as 300 is
             // encoded as 0xAC 0x02.
             int key1 = a.PersonalRank;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(key1, b);
             int key2 = a.PersonalRankRate;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(key2, b);
             ProtoWriter.AppendExtensionData((IExtensible)a, b);
         }
@@ -938,7 +938,7 @@ namespace QualeTra.DB
             if (a.GetType() != typeof(GuildBattleRank))
                 TypeModel.ThrowUnexpectedSubtype(typeof(GuildBattleRank), a.GetType());
             int key1 = a.GuildRank;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(key1, b);
             List<IDCount> key2 = a.Award;
             // Each Award entry becomes its own field-2 sub-message (tag 18). A null or empty list
@@ -956,7 +956,7 @@ namespace QualeTra.DB
             // GuildRate is always written, even when zero, and it is placed between the two lists
             // to keep field numbers ascending.
             int key3 = a.GuildRate;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(key3, b);
             List<IDCount> key4 = a.DropBox;
             // Each DropBox entry becomes its own field-4 sub-message (tag 34). Every element is

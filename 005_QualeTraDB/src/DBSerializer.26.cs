@@ -14,14 +14,14 @@ namespace QualeTra.DB
             if (o.GetType() != typeof(Hero)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Hero), o.GetType());
 
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 // WriteInt32 as a varint takes 1 byte for 0 to 127 but 10 bytes for any negative
                 // value, because the value is sign-extended to 64 bits. For example, -1 is written
                 // in 10 bytes.
                 ProtoBuf.ProtoWriter.WriteInt32(o.HeroID, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Display, writer);
             }
             // Strings are written only when not null, so a null Model reads back as the reader's
@@ -61,99 +61,99 @@ namespace QualeTra.DB
                 ProtoBuf.ProtoWriter.WriteString(o.SpecialDesID, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Country, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Job, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.StartStar, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.MaxStar, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.LevelBase, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.MaxLV, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.HP, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Atk, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.DEF, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Matk, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.MDEF, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Speed, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Hit, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Duck, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Crit, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.CounterCrit, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.CounterATK, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.DCounterATK, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Parry, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.DParry, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Anger, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.MaxAnger, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.SkillStartRate, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.SkillAddRate, writer);
             }
             // A null list and an empty list both write nothing, so a reader cannot tell them
@@ -165,37 +165,37 @@ namespace QualeTra.DB
                 // headers. Duplicates are written as they are.
                 foreach (int num2 in o.GiftID)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
                 }
             }
             {
                 // SkillID sits between the GiftID and Equips lists. Writing in field-number order
                 // keeps the output stable, though protobuf readers accept fields in any order.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.SkillID, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.CounterATKSkillID, writer);
             }
             if (o.Equips != null)
             {
                 foreach (int num3 in o.Equips)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
                 }
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.EvolutionId, writer);
             }
             if (o.Label != null)
             {
                 foreach (int num4 in o.Label)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
                 }
             }
@@ -203,7 +203,7 @@ namespace QualeTra.DB
             {
                 foreach (int num5 in o.SoulSkill)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
                 }
             }
@@ -211,12 +211,12 @@ namespace QualeTra.DB
             {
                 foreach (int num6 in o.HeroFetters)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
                 }
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Frag, writer);
             }
             if (o.ConvertItem != null)
@@ -236,22 +236,22 @@ namespace QualeTra.DB
                 }
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Scale, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.UIScale, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.UIRotate, writer);
             }
             if (o.NewScale != null)
             {
                 foreach (int num7 in o.NewScale)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
                 }
             }
@@ -259,7 +259,7 @@ namespace QualeTra.DB
             {
                 foreach (int num8 in o.ModelSoundID)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num8, writer);
                 }
             }
@@ -274,7 +274,7 @@ namespace QualeTra.DB
                 }
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Talent, writer);
             }
             if (o.TalentSkill != null)
@@ -290,47 +290,47 @@ namespace QualeTra.DB
                 }
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.AwakeID, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.ArmType, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.ArmProp, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.ExpIndex, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Valid, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Male, writer);
             }
             if (o.HeroSoul != null)
             {
                 foreach (int num9 in o.HeroSoul)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num9, writer);
                 }
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.Quality, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(59, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(59, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.HeroType, writer);
             }
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(60, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(60, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(o.ItemColor, writer);
             }
             // Field 61 is the highest number in use, and its header takes 2 bytes because numbers

@@ -9,153 +9,153 @@ namespace QualeTra.DB {
     /// numbers run 1 to 48 with no gaps; a new key must take a fresh number and the matching case
     /// in the reader below, or it lands in the default branch and throws.
     /// </summary>
-    private static void Write(global::HeroBase.EnumKeys value, ProtoWriter dest) {
+    private static void Write(global::QualeTra.DB.HeroBase.EnumKeys value, ProtoWriter dest) {
       // The header goes out before the switch, so an unmapped value throws after the header is
       // already in the stream; the writer's output should not be reused after that exception.
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(value) {
-        case global::HeroBase.EnumKeys.ATTACK_POINT:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COMMANDHP:
           ProtoWriter.WriteInt32((int)1, dest);
           break;
-        case global::HeroBase.EnumKeys.ATTACK_POINT_P12:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_POWERATK:
           ProtoWriter.WriteInt32((int)2, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_ATTACK_P9:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_POWERDEF:
           ProtoWriter.WriteInt32((int)3, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_DEFENSE_P10:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_IQMATK:
           ProtoWriter.WriteInt32((int)4, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_HP:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_IQMDEF:
           ProtoWriter.WriteInt32((int)5, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_HP_P11:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HPFTG:
           ProtoWriter.WriteInt32((int)6, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_INTELLIGENCE_P8:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_ATKFTG:
           ProtoWriter.WriteInt32((int)7, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_POWERFUL_P7:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DEFFTG:
           ProtoWriter.WriteInt32((int)8, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_POWERPL_KP13:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_MATKFTG:
           ProtoWriter.WriteInt32((int)9, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_POWER_P6:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_MDEFFTG:
           ProtoWriter.WriteInt32((int)10, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_WIA_P14:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_SPFTG:
           ProtoWriter.WriteInt32((int)11, dest);
           break;
-        case global::HeroBase.EnumKeys.CRITICAL_POINT_P1:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HITFTG:
           ProtoWriter.WriteInt32((int)12, dest);
           break;
-        case global::HeroBase.EnumKeys.CRITICAL_RESISTANCE_P2:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DUCKFTG:
           ProtoWriter.WriteInt32((int)13, dest);
           break;
-        case global::HeroBase.EnumKeys.DEFENSE_POINT:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_CRITFTG:
           ProtoWriter.WriteInt32((int)14, dest);
           break;
-        case global::HeroBase.EnumKeys.DEFENSE_POINT_P15:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERCRITFTG:
           ProtoWriter.WriteInt32((int)15, dest);
           break;
-        case global::HeroBase.EnumKeys.FORM_ARMY:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERATKFTG:
           ProtoWriter.WriteInt32((int)16, dest);
           break;
-        case global::HeroBase.EnumKeys.FORM_DISTRIBUTION:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DCOUNTERATKFTG:
           ProtoWriter.WriteInt32((int)17, dest);
           break;
-        case global::HeroBase.EnumKeys.INTELLIGENCE_POINT:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_PARRYFTG:
           ProtoWriter.WriteInt32((int)18, dest);
           break;
-        case global::HeroBase.EnumKeys.INTELLIGENCE_POINT_P16:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DPARRYFTG:
           ProtoWriter.WriteInt32((int)19, dest);
           break;
-        case global::HeroBase.EnumKeys.MOBILE_SPEED:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_EQUIPLVLIMIT:
           ProtoWriter.WriteInt32((int)20, dest);
           break;
-        case global::HeroBase.EnumKeys.MOBILE_SPEED_P17:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_TREASURELVLIMIT:
           ProtoWriter.WriteInt32((int)21, dest);
           break;
-        case global::HeroBase.EnumKeys.MORALE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_UPGRADEOPENLEVEL:
           ProtoWriter.WriteInt32((int)22, dest);
           break;
-        case global::HeroBase.EnumKeys.MP_LIMIT:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_BREAKUPOPENLEVEL:
           ProtoWriter.WriteInt32((int)23, dest);
           break;
-        case global::HeroBase.EnumKeys.RESISTANCE_POINT_P3:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HITREAL:
           ProtoWriter.WriteInt32((int)24, dest);
           break;
-        case global::HeroBase.EnumKeys.SPECIAL_ATTACK_P4:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DUCKREAL:
           ProtoWriter.WriteInt32((int)25, dest);
           break;
-        case global::HeroBase.EnumKeys.SPECIAL_DEFENSE_P5:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_CRITREAL:
           ProtoWriter.WriteInt32((int)26, dest);
           break;
-        case global::HeroBase.EnumKeys.STRENGTH_POINT:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERCRITREAL:
           ProtoWriter.WriteInt32((int)27, dest);
           break;
-        case global::HeroBase.EnumKeys.STRENGTH_POINT_P18:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERATKREAL:
           ProtoWriter.WriteInt32((int)28, dest);
           break;
-        case global::HeroBase.EnumKeys.TROOPS:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DCOUNTERATKREAL:
           ProtoWriter.WriteInt32((int)29, dest);
           break;
-        case global::HeroBase.EnumKeys.CURRENT_HP:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_PARRYREAL:
           ProtoWriter.WriteInt32((int)30, dest);
           break;
-        case global::HeroBase.EnumKeys.CURRENT_MP:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DPARRYREAL:
           ProtoWriter.WriteInt32((int)31, dest);
           break;
-        case global::HeroBase.EnumKeys.CURRENT_POWER:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HITLIMIT:
           ProtoWriter.WriteInt32((int)32, dest);
           break;
-        case global::HeroBase.EnumKeys.ATTACK_POINT_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DUCKLIMIT:
           ProtoWriter.WriteInt32((int)33, dest);
           break;
-        case global::HeroBase.EnumKeys.ATTACK_POINT_P12_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_CRITLIMIT:
           ProtoWriter.WriteInt32((int)34, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_ATTACK_P9_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERCRITLIMIT:
           ProtoWriter.WriteInt32((int)35, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_DEFENSE_P10_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERATKLIMIT:
           ProtoWriter.WriteInt32((int)36, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_HP_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DCOUNTERATKLIMIT:
           ProtoWriter.WriteInt32((int)37, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_HP_P11_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_PARRYLIMIT:
           ProtoWriter.WriteInt32((int)38, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_INTELLIGENCE_P8_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DPARRYLIMIT:
           ProtoWriter.WriteInt32((int)39, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_POWERFUL_P7_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_PROMPTOPEN:
           ProtoWriter.WriteInt32((int)40, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_POWERPL_KP13_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HEROSTAROPEN:
           ProtoWriter.WriteInt32((int)41, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_POWER_P6_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_FRAGITEM:
           ProtoWriter.WriteInt32((int)42, dest);
           break;
-        case global::HeroBase.EnumKeys.BATTLE_WIA_P14_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_EQUIPOPEN:
           ProtoWriter.WriteInt32((int)43, dest);
           break;
-        case global::HeroBase.EnumKeys.CRITICAL_POINT_P1_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_SKILLOPEN:
           ProtoWriter.WriteInt32((int)44, dest);
           break;
-        case global::HeroBase.EnumKeys.CRITICAL_RESISTANCE_P2_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HEROSTARUNLOCKLV:
           ProtoWriter.WriteInt32((int)45, dest);
           break;
-        case global::HeroBase.EnumKeys.DEFENSE_POINT_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_SKILLPROMPTOPENLEVEL:
           ProtoWriter.WriteInt32((int)46, dest);
           break;
-        case global::HeroBase.EnumKeys.RESISTANCE_POINT_P3_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_UPGRADEPROMPTOPENLEVEL:
           ProtoWriter.WriteInt32((int)47, dest);
           break;
-        case global::HeroBase.EnumKeys.SPECIAL_ATTACK_P4_ADVANCE:
+        case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_SKILLSHOW:
           ProtoWriter.WriteInt32((int)48, dest);
           break;
         // Any member without a case here, including one added to the enum later, cannot be saved
@@ -167,65 +167,65 @@ namespace QualeTra.DB {
     }
     /// <summary>
     /// Mirror of the writer: each wire number maps back to exactly one member, and the pairs must
-    /// stay identical on both sides. Example: stored 33 reads back as ATTACK_POINT_ADVANCE whatever
+    /// stay identical on both sides. Example: stored 33 reads back as HEROBASE_DUCKLIMIT whatever
     /// integer that member has in code.
     /// </summary>
-    private static global::HeroBase.EnumKeys Read(global::HeroBase.EnumKeys value, ProtoReader source) {
+    private static global::QualeTra.DB.HeroBase.EnumKeys Read(global::QualeTra.DB.HeroBase.EnumKeys value, ProtoReader source) {
       // Only the value is read here; the caller has already consumed the field header.
       int tmp = source.ReadInt32();
       switch(tmp) {
-        case 1: value = global::HeroBase.EnumKeys.ATTACK_POINT; break;
-        case 2: value = global::HeroBase.EnumKeys.ATTACK_POINT_P12; break;
-        case 3: value = global::HeroBase.EnumKeys.BATTLE_ATTACK_P9; break;
-        case 4: value = global::HeroBase.EnumKeys.BATTLE_DEFENSE_P10; break;
-        case 5: value = global::HeroBase.EnumKeys.BATTLE_HP; break;
-        case 6: value = global::HeroBase.EnumKeys.BATTLE_HP_P11; break;
-        case 7: value = global::HeroBase.EnumKeys.BATTLE_INTELLIGENCE_P8; break;
-        case 8: value = global::HeroBase.EnumKeys.BATTLE_POWERFUL_P7; break;
-        case 9: value = global::HeroBase.EnumKeys.BATTLE_POWERPL_KP13; break;
-        case 10: value = global::HeroBase.EnumKeys.BATTLE_POWER_P6; break;
-        case 11: value = global::HeroBase.EnumKeys.BATTLE_WIA_P14; break;
-        case 12: value = global::HeroBase.EnumKeys.CRITICAL_POINT_P1; break;
-        case 13: value = global::HeroBase.EnumKeys.CRITICAL_RESISTANCE_P2; break;
-        case 14: value = global::HeroBase.EnumKeys.DEFENSE_POINT; break;
-        case 15: value = global::HeroBase.EnumKeys.DEFENSE_POINT_P15; break;
-        case 16: value = global::HeroBase.EnumKeys.FORM_ARMY; break;
-        case 17: value = global::HeroBase.EnumKeys.FORM_DISTRIBUTION; break;
-        case 18: value = global::HeroBase.EnumKeys.INTELLIGENCE_POINT; break;
-        case 19: value = global::HeroBase.EnumKeys.INTELLIGENCE_POINT_P16; break;
-        case 20: value = global::HeroBase.EnumKeys.MOBILE_SPEED; break;
-        case 21: value = global::HeroBase.EnumKeys.MOBILE_SPEED_P17; break;
-        case 22: value = global::HeroBase.EnumKeys.MORALE; break;
-        case 23: value = global::HeroBase.EnumKeys.MP_LIMIT; break;
-        case 24: value = global::HeroBase.EnumKeys.RESISTANCE_POINT_P3; break;
-        case 25: value = global::HeroBase.EnumKeys.SPECIAL_ATTACK_P4; break;
-        case 26: value = global::HeroBase.EnumKeys.SPECIAL_DEFENSE_P5; break;
-        case 27: value = global::HeroBase.EnumKeys.STRENGTH_POINT; break;
-        case 28: value = global::HeroBase.EnumKeys.STRENGTH_POINT_P18; break;
-        case 29: value = global::HeroBase.EnumKeys.TROOPS; break;
-        case 30: value = global::HeroBase.EnumKeys.CURRENT_HP; break;
-        case 31: value = global::HeroBase.EnumKeys.CURRENT_MP; break;
-        case 32: value = global::HeroBase.EnumKeys.CURRENT_POWER; break;
-        case 33: value = global::HeroBase.EnumKeys.ATTACK_POINT_ADVANCE; break;
-        case 34: value = global::HeroBase.EnumKeys.ATTACK_POINT_P12_ADVANCE; break;
-        case 35: value = global::HeroBase.EnumKeys.BATTLE_ATTACK_P9_ADVANCE; break;
-        case 36: value = global::HeroBase.EnumKeys.BATTLE_DEFENSE_P10_ADVANCE; break;
-        case 37: value = global::HeroBase.EnumKeys.BATTLE_HP_ADVANCE; break;
-        case 38: value = global::HeroBase.EnumKeys.BATTLE_HP_P11_ADVANCE; break;
-        case 39: value = global::HeroBase.EnumKeys.BATTLE_INTELLIGENCE_P8_ADVANCE; break;
-        case 40: value = global::HeroBase.EnumKeys.BATTLE_POWERFUL_P7_ADVANCE; break;
-        case 41: value = global::HeroBase.EnumKeys.BATTLE_POWERPL_KP13_ADVANCE; break;
-        case 42: value = global::HeroBase.EnumKeys.BATTLE_POWER_P6_ADVANCE; break;
-        case 43: value = global::HeroBase.EnumKeys.BATTLE_WIA_P14_ADVANCE; break;
-        case 44: value = global::HeroBase.EnumKeys.CRITICAL_POINT_P1_ADVANCE; break;
-        case 45: value = global::HeroBase.EnumKeys.CRITICAL_RESISTANCE_P2_ADVANCE; break;
-        case 46: value = global::HeroBase.EnumKeys.DEFENSE_POINT_ADVANCE; break;
-        case 47: value = global::HeroBase.EnumKeys.RESISTANCE_POINT_P3_ADVANCE; break;
-        case 48: value = global::HeroBase.EnumKeys.SPECIAL_ATTACK_P4_ADVANCE; break;
+        case 1: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COMMANDHP; break;
+        case 2: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_POWERATK; break;
+        case 3: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_POWERDEF; break;
+        case 4: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_IQMATK; break;
+        case 5: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_IQMDEF; break;
+        case 6: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HPFTG; break;
+        case 7: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_ATKFTG; break;
+        case 8: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DEFFTG; break;
+        case 9: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_MATKFTG; break;
+        case 10: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_MDEFFTG; break;
+        case 11: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_SPFTG; break;
+        case 12: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HITFTG; break;
+        case 13: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DUCKFTG; break;
+        case 14: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_CRITFTG; break;
+        case 15: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERCRITFTG; break;
+        case 16: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERATKFTG; break;
+        case 17: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DCOUNTERATKFTG; break;
+        case 18: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_PARRYFTG; break;
+        case 19: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DPARRYFTG; break;
+        case 20: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_EQUIPLVLIMIT; break;
+        case 21: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_TREASURELVLIMIT; break;
+        case 22: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_UPGRADEOPENLEVEL; break;
+        case 23: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_BREAKUPOPENLEVEL; break;
+        case 24: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HITREAL; break;
+        case 25: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DUCKREAL; break;
+        case 26: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_CRITREAL; break;
+        case 27: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERCRITREAL; break;
+        case 28: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERATKREAL; break;
+        case 29: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DCOUNTERATKREAL; break;
+        case 30: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_PARRYREAL; break;
+        case 31: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DPARRYREAL; break;
+        case 32: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HITLIMIT; break;
+        case 33: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DUCKLIMIT; break;
+        case 34: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_CRITLIMIT; break;
+        case 35: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERCRITLIMIT; break;
+        case 36: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERATKLIMIT; break;
+        case 37: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DCOUNTERATKLIMIT; break;
+        case 38: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_PARRYLIMIT; break;
+        case 39: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DPARRYLIMIT; break;
+        case 40: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_PROMPTOPEN; break;
+        case 41: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HEROSTAROPEN; break;
+        case 42: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_FRAGITEM; break;
+        case 43: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_EQUIPOPEN; break;
+        case 44: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_SKILLOPEN; break;
+        case 45: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HEROSTARUNLOCKLV; break;
+        case 46: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_SKILLPROMPTOPENLEVEL; break;
+        case 47: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_UPGRADEPROMPTOPENLEVEL; break;
+        case 48: value = global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_SKILLSHOW; break;
         // A stored number this build does not know, such as 49 or 0, throws rather than falling
         // back to the incoming value, so older readers fail loudly on newer data.
         default:
-          source.ThrowEnumException(typeof(global::HeroBase.EnumKeys), tmp);
+          source.ThrowEnumException(typeof(global::QualeTra.DB.HeroBase.EnumKeys), tmp);
           break;
       }
       return value;
@@ -236,10 +236,10 @@ namespace QualeTra.DB {
     /// read method switches on these same numbers, so a number must never be reassigned to a
     /// different member.
     /// </summary>
-    private static void Write(global::HeroEvolution obj, ProtoWriter dest) {
+    private static void Write(global::QualeTra.DB.HeroEvolution obj, ProtoWriter dest) {
       // Only the exact type is accepted; a derived instance would lose its extra members silently,
       // so it is rejected here.
-      if(obj.GetType() != typeof(global::HeroEvolution)) TypeModel.ThrowUnexpectedSubtype(typeof(global::HeroEvolution), obj.GetType());
+      if(obj.GetType() != typeof(global::QualeTra.DB.HeroEvolution)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.HeroEvolution), obj.GetType());
         // Integer fields are written on every call, even when zero, so a reader always sees them
         // explicitly.
         int num = obj.EvolutionID;
@@ -256,9 +256,9 @@ namespace QualeTra.DB {
         ProtoWriter.WriteInt32(num, dest);
         // A null list writes nothing, and so does an empty one; both read back as an absent field,
         // and the reader leaves the property as it was.
-        global::System.Collections.Generic.List<global::IDCount> lstTmp = obj.EvolutionPropId;
+        global::System.Collections.Generic.List<global::QualeTra.DB.IDCount> lstTmp = obj.EvolutionPropId;
         if(lstTmp != null) {
-        global::System.Collections.Generic.List<global::IDCount>.Enumerator enumerator = lstTmp.GetEnumerator();
+        global::System.Collections.Generic.List<global::QualeTra.DB.IDCount>.Enumerator enumerator = lstTmp.GetEnumerator();
         try {
         while(enumerator.MoveNext())
           {
@@ -280,7 +280,7 @@ namespace QualeTra.DB {
         ProtoWriter.WriteInt32(num, dest);
         lstTmp = obj.RequiredItem;
         if(lstTmp != null) {
-        global::System.Collections.Generic.List<global::IDCount>.Enumerator enumerator = lstTmp.GetEnumerator();
+        global::System.Collections.Generic.List<global::QualeTra.DB.IDCount>.Enumerator enumerator = lstTmp.GetEnumerator();
         try {
         while(enumerator.MoveNext())
           {
@@ -295,7 +295,7 @@ namespace QualeTra.DB {
         }
         lstTmp = obj.RequiredResource;
         if(lstTmp != null) {
-        global::System.Collections.Generic.List<global::IDCount>.Enumerator enumerator = lstTmp.GetEnumerator();
+        global::System.Collections.Generic.List<global::QualeTra.DB.IDCount>.Enumerator enumerator = lstTmp.GetEnumerator();
         try {
         while(enumerator.MoveNext())
           {
@@ -317,12 +317,12 @@ namespace QualeTra.DB {
     /// the earlier one. The object is created lazily on the first field and registered with the
     /// reader before its members are filled.
     /// </summary>
-    private static global::HeroEvolution Read(global::HeroEvolution obj, ProtoReader source) {
+    private static global::QualeTra.DB.HeroEvolution Read(global::QualeTra.DB.HeroEvolution obj, ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
         switch (fieldNumber) {
           case 1: if(obj == null) {
-                obj = new global::HeroEvolution();
+                obj = new global::QualeTra.DB.HeroEvolution();
                 // Registering the new instance right away lets the reader resolve references to it
                 // while it is still being filled.
                 ProtoReader.NoteObject(obj, source);
@@ -330,42 +330,42 @@ namespace QualeTra.DB {
               obj.EvolutionID = source.ReadInt32();
             break;
           case 2: if(obj == null) {
-                obj = new global::HeroEvolution();
+                obj = new global::QualeTra.DB.HeroEvolution();
                 ProtoReader.NoteObject(obj, source);
               }
               obj.NextID = source.ReadInt32();
             break;
           case 3: if(obj == null) {
-                obj = new global::HeroEvolution();
+                obj = new global::QualeTra.DB.HeroEvolution();
                 ProtoReader.NoteObject(obj, source);
               }
               obj.EvolutionLv = source.ReadInt32();
             break;
           case 4: if(obj == null) {
-                obj = new global::HeroEvolution();
+                obj = new global::QualeTra.DB.HeroEvolution();
                 ProtoReader.NoteObject(obj, source);
               }
               obj.UnlockSkillID = source.ReadInt32();
             break;
           case 5: if(obj == null) {
-                obj = new global::HeroEvolution();
+                obj = new global::QualeTra.DB.HeroEvolution();
                 ProtoReader.NoteObject(obj, source);
               }
               {
                    // New elements are appended to whatever list the property already holds, so
                    // reading into an existing object merges rather than replaces.
-                   global::System.Collections.Generic.List<global::IDCount> lstTmp = obj.EvolutionPropId;
+                   global::System.Collections.Generic.List<global::QualeTra.DB.IDCount> lstTmp = obj.EvolutionPropId;
                    // A list created here is filled but never assigned back to EvolutionPropId, so
                    // when the property starts null the read elements are kept only if the property
                    // getter itself supplies the list.
-                   if(lstTmp == null) lstTmp = new global::System.Collections.Generic.List<global::IDCount>();
+                   if(lstTmp == null) lstTmp = new global::System.Collections.Generic.List<global::QualeTra.DB.IDCount>();
                    // Remembered so the loop keeps consuming consecutive headers with this same
                    // number as further elements of the list.
                    int index = source.FieldNumber;
                    do {
-                     global::System.Collections.Generic.List<global::IDCount> lstTmp2 = lstTmp;
+                     global::System.Collections.Generic.List<global::QualeTra.DB.IDCount> lstTmp2 = lstTmp;
                      SubItemToken lstTmp3 = ProtoReader.StartSubItem(source);
-                     global::IDCount lstTmp4 = Read((global::IDCount)null, source);
+                     global::QualeTra.DB.IDCount lstTmp4 = Read((global::QualeTra.DB.IDCount)null, source);
                      ProtoReader.EndSubItem(lstTmp3, source);
                      // TryReadFieldHeader only advances when the next header matches; otherwise it
                      // leaves the header for the outer loop.
@@ -373,42 +373,42 @@ namespace QualeTra.DB {
               }
             break;
           case 6: if(obj == null) {
-                obj = new global::HeroEvolution();
+                obj = new global::QualeTra.DB.HeroEvolution();
                 ProtoReader.NoteObject(obj, source);
               }
               obj.RequiredFateLv = source.ReadInt32();
             break;
           case 7: if(obj == null) {
-                obj = new global::HeroEvolution();
+                obj = new global::QualeTra.DB.HeroEvolution();
                 ProtoReader.NoteObject(obj, source);
               }
               {
                    // Same merge rule as field 5: appends to the current RequiredItem list; a
                    // locally created list is not stored on the object.
-                   global::System.Collections.Generic.List<global::IDCount> lstTmp = obj.RequiredItem;
-                   if(lstTmp == null) lstTmp = new global::System.Collections.Generic.List<global::IDCount>();
+                   global::System.Collections.Generic.List<global::QualeTra.DB.IDCount> lstTmp = obj.RequiredItem;
+                   if(lstTmp == null) lstTmp = new global::System.Collections.Generic.List<global::QualeTra.DB.IDCount>();
                    int index = source.FieldNumber;
                    do {
-                     global::System.Collections.Generic.List<global::IDCount> lstTmp2 = lstTmp;
+                     global::System.Collections.Generic.List<global::QualeTra.DB.IDCount> lstTmp2 = lstTmp;
                      SubItemToken lstTmp3 = ProtoReader.StartSubItem(source);
-                     global::IDCount lstTmp4 = Read((global::IDCount)null, source);
+                     global::QualeTra.DB.IDCount lstTmp4 = Read((global::QualeTra.DB.IDCount)null, source);
                      ProtoReader.EndSubItem(lstTmp3, source);
                      lstTmp2.Add(lstTmp4);} while (source.TryReadFieldHeader(index));
               }
             break;
           case 8: if(obj == null) {
-                obj = new global::HeroEvolution();
+                obj = new global::QualeTra.DB.HeroEvolution();
                 ProtoReader.NoteObject(obj, source);
               }
               {
                    // Same merge rule as field 5, applied to RequiredResource.
-                   global::System.Collections.Generic.List<global::IDCount> lstTmp = obj.RequiredResource;
-                   if(lstTmp == null) lstTmp = new global::System.Collections.Generic.List<global::IDCount>();
+                   global::System.Collections.Generic.List<global::QualeTra.DB.IDCount> lstTmp = obj.RequiredResource;
+                   if(lstTmp == null) lstTmp = new global::System.Collections.Generic.List<global::QualeTra.DB.IDCount>();
                    int index = source.FieldNumber;
                    do {
-                     global::System.Collections.Generic.List<global::IDCount> lstTmp2 = lstTmp;
+                     global::System.Collections.Generic.List<global::QualeTra.DB.IDCount> lstTmp2 = lstTmp;
                      SubItemToken lstTmp3 = ProtoReader.StartSubItem(source);
-                     global::IDCount lstTmp4 = Read((global::IDCount)null, source);
+                     global::QualeTra.DB.IDCount lstTmp4 = Read((global::QualeTra.DB.IDCount)null, source);
                      ProtoReader.EndSubItem(lstTmp3, source);
                      lstTmp2.Add(lstTmp4);} while (source.TryReadFieldHeader(index));
               }
@@ -417,7 +417,7 @@ namespace QualeTra.DB {
           // writer can emit them again.
           default:
             if(obj == null) {
-              obj = new global::HeroEvolution();
+              obj = new global::QualeTra.DB.HeroEvolution();
               ProtoReader.NoteObject(obj, source);
             }
             source.AppendExtensionData(obj);
@@ -425,7 +425,7 @@ namespace QualeTra.DB {
       }
       // An empty record, with no fields at all, still yields a default instance instead of null.
       if(obj == null) {
-        obj = new global::HeroEvolution();
+        obj = new global::QualeTra.DB.HeroEvolution();
         ProtoReader.NoteObject(obj, source);
       }
       return obj;
@@ -434,8 +434,8 @@ namespace QualeTra.DB {
     /// Field layout for an evolution colour tier: 1 EvolutionLv, 2 Square, 3 Color, 4 Addition, 5
     /// DesLangId.
     /// </summary>
-    private static void Write(global::HeroEvolutionColor obj, ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::HeroEvolutionColor)) TypeModel.ThrowUnexpectedSubtype(typeof(global::HeroEvolutionColor), obj.GetType());
+    private static void Write(global::QualeTra.DB.HeroEvolutionColor obj, ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::QualeTra.DB.HeroEvolutionColor)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.HeroEvolutionColor), obj.GetType());
         int num = obj.EvolutionLv;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
@@ -464,18 +464,18 @@ namespace QualeTra.DB {
     /// <summary>
     /// Same lazy creation and last-write-wins rules as the evolution reader.
     /// </summary>
-    private static global::HeroEvolutionColor Read(global::HeroEvolutionColor obj, ProtoReader source) {
+    private static global::QualeTra.DB.HeroEvolutionColor Read(global::QualeTra.DB.HeroEvolutionColor obj, ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
         switch (fieldNumber) {
           case 1: if(obj == null) {
-                obj = new global::HeroEvolutionColor();
+                obj = new global::QualeTra.DB.HeroEvolutionColor();
                 ProtoReader.NoteObject(obj, source);
               }
               obj.EvolutionLv = source.ReadInt32();
             break;
           case 2: if(obj == null) {
-                obj = new global::HeroEvolutionColor();
+                obj = new global::QualeTra.DB.HeroEvolutionColor();
                 ProtoReader.NoteObject(obj, source);
               }
               {
@@ -486,13 +486,13 @@ namespace QualeTra.DB {
               }
             break;
           case 3: if(obj == null) {
-                obj = new global::HeroEvolutionColor();
+                obj = new global::QualeTra.DB.HeroEvolutionColor();
                 ProtoReader.NoteObject(obj, source);
               }
               obj.Color = source.ReadInt32();
             break;
           case 4: if(obj == null) {
-                obj = new global::HeroEvolutionColor();
+                obj = new global::QualeTra.DB.HeroEvolutionColor();
                 ProtoReader.NoteObject(obj, source);
               }
               {
@@ -501,7 +501,7 @@ namespace QualeTra.DB {
               }
             break;
           case 5: if(obj == null) {
-                obj = new global::HeroEvolutionColor();
+                obj = new global::QualeTra.DB.HeroEvolutionColor();
                 ProtoReader.NoteObject(obj, source);
               }
               {
@@ -511,14 +511,14 @@ namespace QualeTra.DB {
             break;
           default:
             if(obj == null) {
-              obj = new global::HeroEvolutionColor();
+              obj = new global::QualeTra.DB.HeroEvolutionColor();
               ProtoReader.NoteObject(obj, source);
             }
             source.AppendExtensionData(obj);
             break;
       }
       if(obj == null) {
-        obj = new global::HeroEvolutionColor();
+        obj = new global::QualeTra.DB.HeroEvolutionColor();
         ProtoReader.NoteObject(obj, source);
       }
       return obj;
@@ -527,8 +527,8 @@ namespace QualeTra.DB {
     /// Field layout for a level experience row: 1 ExpID, 2 ExpIndex, 3 Level, 4 BaseRoleLv, 5 Exp,
     /// 6 RecycleExp, all plain int32 varints.
     /// </summary>
-    private static void Write(global::HeroExp obj, ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::HeroExp)) TypeModel.ThrowUnexpectedSubtype(typeof(global::HeroExp), obj.GetType());
+    private static void Write(global::QualeTra.DB.HeroExp obj, ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::QualeTra.DB.HeroExp)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.HeroExp), obj.GetType());
         int num = obj.ExpID;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // WriteInt32 on a negative value takes the full ten-byte varint form, so negative values
@@ -555,56 +555,56 @@ namespace QualeTra.DB {
     /// Any of the six fields may be absent; an absent one keeps the instance's default value rather
     /// than being reset.
     /// </summary>
-    private static global::HeroExp Read(global::HeroExp obj, ProtoReader source) {
+    private static global::QualeTra.DB.HeroExp Read(global::QualeTra.DB.HeroExp obj, ProtoReader source) {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
         switch (fieldNumber) {
           case 1: if(obj == null) {
-                obj = new global::HeroExp();
+                obj = new global::QualeTra.DB.HeroExp();
                 ProtoReader.NoteObject(obj, source);
               }
               obj.ExpID = source.ReadInt32();
             break;
           case 2: if(obj == null) {
-                obj = new global::HeroExp();
+                obj = new global::QualeTra.DB.HeroExp();
                 ProtoReader.NoteObject(obj, source);
               }
               obj.ExpIndex = source.ReadInt32();
             break;
           case 3: if(obj == null) {
-                obj = new global::HeroExp();
+                obj = new global::QualeTra.DB.HeroExp();
                 ProtoReader.NoteObject(obj, source);
               }
               obj.Level = source.ReadInt32();
             break;
           case 4: if(obj == null) {
-                obj = new global::HeroExp();
+                obj = new global::QualeTra.DB.HeroExp();
                 ProtoReader.NoteObject(obj, source);
               }
               obj.BaseRoleLv = source.ReadInt32();
             break;
           case 5: if(obj == null) {
-                obj = new global::HeroExp();
+                obj = new global::QualeTra.DB.HeroExp();
                 ProtoReader.NoteObject(obj, source);
               }
               obj.Exp = source.ReadInt32();
             break;
           case 6: if(obj == null) {
-                obj = new global::HeroExp();
+                obj = new global::QualeTra.DB.HeroExp();
                 ProtoReader.NoteObject(obj, source);
               }
               obj.RecycleExp = source.ReadInt32();
             break;
           default:
             if(obj == null) {
-              obj = new global::HeroExp();
+              obj = new global::QualeTra.DB.HeroExp();
               ProtoReader.NoteObject(obj, source);
             }
             source.AppendExtensionData(obj);
             break;
       }
       if(obj == null) {
-        obj = new global::HeroExp();
+        obj = new global::QualeTra.DB.HeroExp();
         ProtoReader.NoteObject(obj, source);
       }
       return obj;

@@ -12,7 +12,7 @@ namespace QualeTra.DB
 		/// member, so the member's numeric value in the enum does not have to match the wire
 		/// number. Reordering the enum is safe; changing this mapping is not.
 		/// </summary>
-		private static global::ArenaBase.EnumKeys Read(global::ArenaBase.EnumKeys obj, global::ProtoBuf.ProtoReader reader)
+		private static global::QualeTra.DB.ArenaBase.EnumKeys Read(global::QualeTra.DB.ArenaBase.EnumKeys obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num = reader.ReadInt32();
 			// 1 maps to BEGIN_TIME, 2 to SUREEND_TIME, and so on, ascending inward, up to 43 for
@@ -106,230 +106,230 @@ namespace QualeTra.DB
 																																														// Any wire value outside 1–43, including 0 and
 																																														// negatives, throws here instead of producing an
 																																														// undefined enum value.
-																																														reader.ThrowEnumException(typeof(global::ArenaBase.EnumKeys), num);
+																																														reader.ThrowEnumException(typeof(global::QualeTra.DB.ArenaBase.EnumKeys), num);
 																																													}
 																																													else
 																																													{
-																																														obj = global::ArenaBase.EnumKeys.OPEN_AETHER_ENERGY;
+																																														obj = global::QualeTra.DB.ArenaBase.EnumKeys.OPEN_AETHER_ENERGY;
 																																													}
 																																												}
 																																												else
 																																												{
-																																													obj = global::ArenaBase.EnumKeys.OPEN_POWER_ENERGY;
+																																													obj = global::QualeTra.DB.ArenaBase.EnumKeys.OPEN_POWER_ENERGY;
 																																												}
 																																											}
 																																											else
 																																											{
-																																												obj = global::ArenaBase.EnumKeys.REFRESH;
+																																												obj = global::QualeTra.DB.ArenaBase.EnumKeys.REFRESH;
 																																											}
 																																										}
 																																										else
 																																										{
-																																											obj = global::ArenaBase.EnumKeys.BUY_TIMES;
+																																											obj = global::QualeTra.DB.ArenaBase.EnumKeys.BUY_TIMES;
 																																										}
 																																									}
 																																									else
 																																									{
-																																										obj = global::ArenaBase.EnumKeys.DAILY_REWARDS;
+																																										obj = global::QualeTra.DB.ArenaBase.EnumKeys.DAILY_REWARDS;
 																																									}
 																																								}
 																																								else
 																																								{
-																																									obj = global::ArenaBase.EnumKeys.CLAIM_ACHIEVEMENT;
+																																									obj = global::QualeTra.DB.ArenaBase.EnumKeys.CLAIM_ACHIEVEMENT;
 																																								}
 																																							}
 																																							else
 																																							{
-																																								obj = global::ArenaBase.EnumKeys.CLAIM_NEW_DAY_GIFT;
+																																								obj = global::QualeTra.DB.ArenaBase.EnumKeys.CLAIM_NEW_DAY_GIFT;
 																																							}
 																																						}
 																																						else
 																																						{
-																																							obj = global::ArenaBase.EnumKeys.NEW_RECORDS;
+																																							obj = global::QualeTra.DB.ArenaBase.EnumKeys.NEW_RECORDS;
 																																						}
 																																					}
 																																					else
 																																					{
-																																						obj = global::ArenaBase.EnumKeys.CHALLENGE;
+																																						obj = global::QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE;
 																																					}
 																																				}
 																																				else
 																																				{
-																																					obj = global::ArenaBase.EnumKeys.SET_DEFANSE_TEAM;
+																																					obj = global::QualeTra.DB.ArenaBase.EnumKeys.SET_DEFANSE_TEAM;
 																																				}
 																																			}
 																																			else
 																																			{
-																																				obj = global::ArenaBase.EnumKeys.GET_DEFANSE_TEAM;
+																																				obj = global::QualeTra.DB.ArenaBase.EnumKeys.GET_DEFANSE_TEAM;
 																																			}
 																																		}
 																																		else
 																																		{
-																																			obj = global::ArenaBase.EnumKeys.DEFANSE_TEAM;
+																																			obj = global::QualeTra.DB.ArenaBase.EnumKeys.DEFANSE_TEAM;
 																																		}
 																																	}
 																																	else
 																																	{
-																																		obj = global::ArenaBase.EnumKeys.NEW_HISTORY;
+																																		obj = global::QualeTra.DB.ArenaBase.EnumKeys.NEW_HISTORY;
 																																	}
 																																}
 																																else
 																																{
-																																	obj = global::ArenaBase.EnumKeys.HISTORY;
+																																	obj = global::QualeTra.DB.ArenaBase.EnumKeys.HISTORY;
 																																}
 																															}
 																															else
 																															{
-																																obj = global::ArenaBase.EnumKeys.OP_MODE;
+																																obj = global::QualeTra.DB.ArenaBase.EnumKeys.OP_MODE;
 																															}
 																														}
 																														else
 																														{
-																															obj = global::ArenaBase.EnumKeys.BEGIN_ARENA_MSG;
+																															obj = global::QualeTra.DB.ArenaBase.EnumKeys.BEGIN_ARENA_MSG;
 																														}
 																													}
 																													else
 																													{
-																														obj = global::ArenaBase.EnumKeys.AWARDED;
+																														obj = global::QualeTra.DB.ArenaBase.EnumKeys.AWARDED;
 																													}
 																												}
 																												else
 																												{
-																													obj = global::ArenaBase.EnumKeys.WAIT_AWARDS;
+																													obj = global::QualeTra.DB.ArenaBase.EnumKeys.WAIT_AWARDS;
 																												}
 																											}
 																											else
 																											{
-																												obj = global::ArenaBase.EnumKeys.NEW_ARENA_TOP_REWARDS;
+																												obj = global::QualeTra.DB.ArenaBase.EnumKeys.NEW_ARENA_TOP_REWARDS;
 																											}
 																										}
 																										else
 																										{
-																											obj = global::ArenaBase.EnumKeys.END_TIME;
+																											obj = global::QualeTra.DB.ArenaBase.EnumKeys.END_TIME;
 																										}
 																									}
 																									else
 																									{
-																										obj = global::ArenaBase.EnumKeys.BEGIN_DATE;
+																										obj = global::QualeTra.DB.ArenaBase.EnumKeys.BEGIN_DATE;
 																									}
 																								}
 																								else
 																								{
-																									obj = global::ArenaBase.EnumKeys.GET_FIGHT_PLACE;
+																									obj = global::QualeTra.DB.ArenaBase.EnumKeys.GET_FIGHT_PLACE;
 																								}
 																							}
 																							else
 																							{
-																								obj = global::ArenaBase.EnumKeys.FIGHT_PLACE;
+																								obj = global::QualeTra.DB.ArenaBase.EnumKeys.FIGHT_PLACE;
 																							}
 																						}
 																						else
 																						{
-																							obj = global::ArenaBase.EnumKeys.AETHER_ENERGY;
+																							obj = global::QualeTra.DB.ArenaBase.EnumKeys.AETHER_ENERGY;
 																						}
 																					}
 																					else
 																					{
-																						obj = global::ArenaBase.EnumKeys.POWER_ENERGY;
+																						obj = global::QualeTra.DB.ArenaBase.EnumKeys.POWER_ENERGY;
 																					}
 																				}
 																				else
 																				{
-																					obj = global::ArenaBase.EnumKeys.ACHIEVEMENT;
+																					obj = global::QualeTra.DB.ArenaBase.EnumKeys.ACHIEVEMENT;
 																				}
 																			}
 																			else
 																			{
-																				obj = global::ArenaBase.EnumKeys.NEW_DAILY_REWARD;
+																				obj = global::QualeTra.DB.ArenaBase.EnumKeys.NEW_DAILY_REWARD;
 																			}
 																		}
 																		else
 																		{
-																			obj = global::ArenaBase.EnumKeys.CLAIMED_GIFT;
+																			obj = global::QualeTra.DB.ArenaBase.EnumKeys.CLAIMED_GIFT;
 																		}
 																	}
 																	else
 																	{
-																		obj = global::ArenaBase.EnumKeys.COLD_DOWN;
+																		obj = global::QualeTra.DB.ArenaBase.EnumKeys.COLD_DOWN;
 																	}
 																}
 																else
 																{
-																	obj = global::ArenaBase.EnumKeys.BUY_TIMES_SALE_VALUE;
+																	obj = global::QualeTra.DB.ArenaBase.EnumKeys.BUY_TIMES_SALE_VALUE;
 																}
 															}
 															else
 															{
-																obj = global::ArenaBase.EnumKeys.MAX_TIMES;
+																obj = global::QualeTra.DB.ArenaBase.EnumKeys.MAX_TIMES;
 															}
 														}
 														else
 														{
-															obj = global::ArenaBase.EnumKeys.LAST_TIMES;
+															obj = global::QualeTra.DB.ArenaBase.EnumKeys.LAST_TIMES;
 														}
 													}
 													else
 													{
-														obj = global::ArenaBase.EnumKeys.WIN_TIMES;
+														obj = global::QualeTra.DB.ArenaBase.EnumKeys.WIN_TIMES;
 													}
 												}
 												else
 												{
-													obj = global::ArenaBase.EnumKeys.REAL_NAME;
+													obj = global::QualeTra.DB.ArenaBase.EnumKeys.REAL_NAME;
 												}
 											}
 											else
 											{
-												obj = global::ArenaBase.EnumKeys.RANK;
+												obj = global::QualeTra.DB.ArenaBase.EnumKeys.RANK;
 											}
 										}
 										else
 										{
-											obj = global::ArenaBase.EnumKeys.CURRENCY;
+											obj = global::QualeTra.DB.ArenaBase.EnumKeys.CURRENCY;
 										}
 									}
 									else
 									{
-										obj = global::ArenaBase.EnumKeys.ICON;
+										obj = global::QualeTra.DB.ArenaBase.EnumKeys.ICON;
 									}
 								}
 								else
 								{
-									obj = global::ArenaBase.EnumKeys.NAME;
+									obj = global::QualeTra.DB.ArenaBase.EnumKeys.NAME;
 								}
 							}
 							else
 							{
-								obj = global::ArenaBase.EnumKeys.HERO_HEAD_ICO_ID;
+								obj = global::QualeTra.DB.ArenaBase.EnumKeys.HERO_HEAD_ICO_ID;
 							}
 						}
 						else
 						{
-							obj = global::ArenaBase.EnumKeys.UID;
+							obj = global::QualeTra.DB.ArenaBase.EnumKeys.UID;
 						}
 					}
 					else
 					{
-						obj = global::ArenaBase.EnumKeys.REACH_TIME;
+						obj = global::QualeTra.DB.ArenaBase.EnumKeys.REACH_TIME;
 					}
 				}
 				else
 				{
-					obj = global::ArenaBase.EnumKeys.SUREEND_TIME;
+					obj = global::QualeTra.DB.ArenaBase.EnumKeys.SUREEND_TIME;
 				}
 			}
 			else
 			{
-				obj = global::ArenaBase.EnumKeys.BEGIN_TIME;
+				obj = global::QualeTra.DB.ArenaBase.EnumKeys.BEGIN_TIME;
 			}
 			return obj;
 		}
-		private static void Write(global::ArenaReward obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(global::QualeTra.DB.ArenaReward obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			// Only the exact ArenaReward type is written; a derived instance throws through
 			// ThrowUnexpectedSubtype. Subclass fields have no field numbers here and would
 			// otherwise be silently lost.
-			if ((object.ReferenceEquals(obj.GetType(), typeof(global::ArenaReward))))
+			if ((object.ReferenceEquals(obj.GetType(), typeof(global::QualeTra.DB.ArenaReward))))
 			{
 				int num = obj.ID;
 				// Field numbers 1–8 are the wire contract shared with Read below. Renumbering or
@@ -346,13 +346,13 @@ namespace QualeTra.DB
 				int num3 = obj.Rank;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
-				List<global::IDCount> numGet = obj.NumGet;
+				List<global::QualeTra.DB.IDCount> numGet = obj.NumGet;
 				// A null list writes nothing and an empty list also writes nothing. On read both
 				// come back the same way (the property untouched or a new list), so null and empty
 				// are indistinguishable after a round trip.
 				if (numGet != null)
 				{
-					foreach (global::IDCount current in numGet)
+					foreach (global::QualeTra.DB.IDCount current in numGet)
 					{
 						// Each list element gets its own length-delimited field 4 entry, so the
 						// list order is kept. StartSubItem and EndSubItem fill in the element's
@@ -363,10 +363,10 @@ namespace QualeTra.DB
 						global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 					}
 				}
-				List<global::IDCount> numGet2 = obj.NumGet1;
+				List<global::QualeTra.DB.IDCount> numGet2 = obj.NumGet1;
 				if (numGet2 != null)
 				{
-					foreach (global::IDCount current2 in numGet2)
+					foreach (global::QualeTra.DB.IDCount current2 in numGet2)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
 						global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(current2, writer);
@@ -374,10 +374,10 @@ namespace QualeTra.DB
 						global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
 					}
 				}
-				List<global::IDCount> rewardNum = obj.RewardNum;
+				List<global::QualeTra.DB.IDCount> rewardNum = obj.RewardNum;
 				if (rewardNum != null)
 				{
-					foreach (global::IDCount current3 in rewardNum)
+					foreach (global::QualeTra.DB.IDCount current3 in rewardNum)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
 						global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(current3, writer);
@@ -385,10 +385,10 @@ namespace QualeTra.DB
 						global::ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
 					}
 				}
-				List<global::IDCount> rewardItem = obj.RewardItem;
+				List<global::QualeTra.DB.IDCount> rewardItem = obj.RewardItem;
 				if (rewardItem != null)
 				{
-					foreach (global::IDCount current4 in rewardItem)
+					foreach (global::QualeTra.DB.IDCount current4 in rewardItem)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
 						global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(current4, writer);
@@ -404,9 +404,9 @@ namespace QualeTra.DB
 				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 				return;
 			}
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ArenaReward), obj.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ArenaReward), obj.GetType());
 		}
-		private static global::ArenaReward Read(global::ArenaReward obj, global::ProtoBuf.ProtoReader reader)
+		private static global::QualeTra.DB.ArenaReward Read(global::QualeTra.DB.ArenaReward obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			// ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, which
@@ -437,7 +437,7 @@ namespace QualeTra.DB
 												// understand.
 												if (obj == null)
 												{
-													global::ArenaReward arenaReward = new global::ArenaReward();
+													global::QualeTra.DB.ArenaReward arenaReward = new global::QualeTra.DB.ArenaReward();
 													// NoteObject registers the new instance with the
 													// reader before any field is assigned. The reader's
 													// reference tracking can then resolve references
@@ -451,7 +451,7 @@ namespace QualeTra.DB
 											{
 												if (obj == null)
 												{
-													global::ArenaReward arenaReward = new global::ArenaReward();
+													global::QualeTra.DB.ArenaReward arenaReward = new global::QualeTra.DB.ArenaReward();
 													global::ProtoBuf.ProtoReader.NoteObject(arenaReward, reader);
 													obj = arenaReward;
 												}
@@ -463,7 +463,7 @@ namespace QualeTra.DB
 										{
 											if (obj == null)
 											{
-												global::ArenaReward arenaReward = new global::ArenaReward();
+												global::QualeTra.DB.ArenaReward arenaReward = new global::QualeTra.DB.ArenaReward();
 												global::ProtoBuf.ProtoReader.NoteObject(arenaReward, reader);
 												obj = arenaReward;
 											}
@@ -471,12 +471,12 @@ namespace QualeTra.DB
 											// replaced, so merging into a populated obj adds to
 											// its items. When the property is null a fresh list is
 											// built here.
-											List<global::IDCount> list = obj.RewardItem;
+											List<global::QualeTra.DB.IDCount> list = obj.RewardItem;
 											if (list == null)
 											{
-												list = new List<global::IDCount>();
+												list = new List<global::QualeTra.DB.IDCount>();
 											}
-											List<global::IDCount> items = list;
+											List<global::QualeTra.DB.IDCount> items = list;
 											// num now holds the field number for the
 											// TryReadFieldHeader loop. Since the outer while
 											// reassigns num before testing it, reusing the
@@ -494,7 +494,7 @@ namespace QualeTra.DB
 												// Passing null makes the IDCount reader create a new
 												// element for each sub-message, so no two list
 												// entries share an instance.
-												items.Add(DBSerializer.Read((global::IDCount)null, reader));
+												items.Add(DBSerializer.Read((global::QualeTra.DB.IDCount)null, reader));
 												global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 											}
 											while (reader.TryReadFieldHeader(num));
@@ -504,21 +504,21 @@ namespace QualeTra.DB
 									{
 										if (obj == null)
 										{
-											global::ArenaReward arenaReward = new global::ArenaReward();
+											global::QualeTra.DB.ArenaReward arenaReward = new global::QualeTra.DB.ArenaReward();
 											global::ProtoBuf.ProtoReader.NoteObject(arenaReward, reader);
 											obj = arenaReward;
 										}
-										List<global::IDCount> list = obj.RewardNum;
+										List<global::QualeTra.DB.IDCount> list = obj.RewardNum;
 										if (list == null)
 										{
-											list = new List<global::IDCount>();
+											list = new List<global::QualeTra.DB.IDCount>();
 										}
-										List<global::IDCount> items = list;
+										List<global::QualeTra.DB.IDCount> items = list;
 										num = reader.FieldNumber;
 										do
 										{
 											global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-											items.Add(DBSerializer.Read((global::IDCount)null, reader));
+											items.Add(DBSerializer.Read((global::QualeTra.DB.IDCount)null, reader));
 											global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
 										}
 										while (reader.TryReadFieldHeader(num));
@@ -528,21 +528,21 @@ namespace QualeTra.DB
 								{
 									if (obj == null)
 									{
-										global::ArenaReward arenaReward = new global::ArenaReward();
+										global::QualeTra.DB.ArenaReward arenaReward = new global::QualeTra.DB.ArenaReward();
 										global::ProtoBuf.ProtoReader.NoteObject(arenaReward, reader);
 										obj = arenaReward;
 									}
-									List<global::IDCount> list = obj.NumGet1;
+									List<global::QualeTra.DB.IDCount> list = obj.NumGet1;
 									if (list == null)
 									{
-										list = new List<global::IDCount>();
+										list = new List<global::QualeTra.DB.IDCount>();
 									}
-									List<global::IDCount> items = list;
+									List<global::QualeTra.DB.IDCount> items = list;
 									num = reader.FieldNumber;
 									do
 									{
 										global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-										items.Add(DBSerializer.Read((global::IDCount)null, reader));
+										items.Add(DBSerializer.Read((global::QualeTra.DB.IDCount)null, reader));
 										global::ProtoBuf.ProtoReader.EndSubItem(token3, reader);
 									}
 									while (reader.TryReadFieldHeader(num));
@@ -552,21 +552,21 @@ namespace QualeTra.DB
 							{
 								if (obj == null)
 								{
-									global::ArenaReward arenaReward = new global::ArenaReward();
+									global::QualeTra.DB.ArenaReward arenaReward = new global::QualeTra.DB.ArenaReward();
 									global::ProtoBuf.ProtoReader.NoteObject(arenaReward, reader);
 									obj = arenaReward;
 								}
-								List<global::IDCount> list = obj.NumGet;
+								List<global::QualeTra.DB.IDCount> list = obj.NumGet;
 								if (list == null)
 								{
-									list = new List<global::IDCount>();
+									list = new List<global::QualeTra.DB.IDCount>();
 								}
-								List<global::IDCount> items = list;
+								List<global::QualeTra.DB.IDCount> items = list;
 								num = reader.FieldNumber;
 								do
 								{
 									global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-									items.Add(DBSerializer.Read((global::IDCount)null, reader));
+									items.Add(DBSerializer.Read((global::QualeTra.DB.IDCount)null, reader));
 									global::ProtoBuf.ProtoReader.EndSubItem(token4, reader);
 								}
 								while (reader.TryReadFieldHeader(num));
@@ -576,7 +576,7 @@ namespace QualeTra.DB
 						{
 							if (obj == null)
 							{
-								global::ArenaReward arenaReward = new global::ArenaReward();
+								global::QualeTra.DB.ArenaReward arenaReward = new global::QualeTra.DB.ArenaReward();
 								global::ProtoBuf.ProtoReader.NoteObject(arenaReward, reader);
 								obj = arenaReward;
 							}
@@ -588,7 +588,7 @@ namespace QualeTra.DB
 					{
 						if (obj == null)
 						{
-							global::ArenaReward arenaReward = new global::ArenaReward();
+							global::QualeTra.DB.ArenaReward arenaReward = new global::QualeTra.DB.ArenaReward();
 							global::ProtoBuf.ProtoReader.NoteObject(arenaReward, reader);
 							obj = arenaReward;
 						}
@@ -600,7 +600,7 @@ namespace QualeTra.DB
 				{
 					if (obj == null)
 					{
-						global::ArenaReward arenaReward = new global::ArenaReward();
+						global::QualeTra.DB.ArenaReward arenaReward = new global::QualeTra.DB.ArenaReward();
 						global::ProtoBuf.ProtoReader.NoteObject(arenaReward, reader);
 						obj = arenaReward;
 					}
@@ -612,17 +612,17 @@ namespace QualeTra.DB
 			// ArenaReward, never null. Callers can rely on a non-null result.
 			if (obj == null)
 			{
-				global::ArenaReward arenaReward = new global::ArenaReward();
+				global::QualeTra.DB.ArenaReward arenaReward = new global::QualeTra.DB.ArenaReward();
 				global::ProtoBuf.ProtoReader.NoteObject(arenaReward, reader);
 				obj = arenaReward;
 			}
 			return obj;
 		}
-		private static void Write(global::ArenaTopReward obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(global::QualeTra.DB.ArenaTopReward obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			// ArenaTopReward uses fields 1–3 (ID, Rank, DiamondReward), all varints. The same
 			// exact-type check applies.
-			if ((object.ReferenceEquals(obj.GetType(), typeof(global::ArenaTopReward))))
+			if ((object.ReferenceEquals(obj.GetType(), typeof(global::QualeTra.DB.ArenaTopReward))))
 			{
 				int num = obj.ID;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -636,13 +636,13 @@ namespace QualeTra.DB
 				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 				return;
 			}
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ArenaTopReward), obj.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ArenaTopReward), obj.GetType());
 		}
 		/// <summary>
 		/// Same pattern as ArenaReward: any field order, last value wins for scalars, unknown
 		/// fields go to extension data, and an empty message gives a default instance.
 		/// </summary>
-		private static global::ArenaTopReward Read(global::ArenaTopReward obj, global::ProtoBuf.ProtoReader reader)
+		private static global::QualeTra.DB.ArenaTopReward Read(global::QualeTra.DB.ArenaTopReward obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -655,7 +655,7 @@ namespace QualeTra.DB
 						{
 							if (obj == null)
 							{
-								global::ArenaTopReward arenaTopReward = new global::ArenaTopReward();
+								global::QualeTra.DB.ArenaTopReward arenaTopReward = new global::QualeTra.DB.ArenaTopReward();
 								global::ProtoBuf.ProtoReader.NoteObject(arenaTopReward, reader);
 								obj = arenaTopReward;
 							}
@@ -665,7 +665,7 @@ namespace QualeTra.DB
 						{
 							if (obj == null)
 							{
-								global::ArenaTopReward arenaTopReward = new global::ArenaTopReward();
+								global::QualeTra.DB.ArenaTopReward arenaTopReward = new global::QualeTra.DB.ArenaTopReward();
 								global::ProtoBuf.ProtoReader.NoteObject(arenaTopReward, reader);
 								obj = arenaTopReward;
 							}
@@ -677,7 +677,7 @@ namespace QualeTra.DB
 					{
 						if (obj == null)
 						{
-							global::ArenaTopReward arenaTopReward = new global::ArenaTopReward();
+							global::QualeTra.DB.ArenaTopReward arenaTopReward = new global::QualeTra.DB.ArenaTopReward();
 							global::ProtoBuf.ProtoReader.NoteObject(arenaTopReward, reader);
 							obj = arenaTopReward;
 						}
@@ -689,7 +689,7 @@ namespace QualeTra.DB
 				{
 					if (obj == null)
 					{
-						global::ArenaTopReward arenaTopReward = new global::ArenaTopReward();
+						global::QualeTra.DB.ArenaTopReward arenaTopReward = new global::QualeTra.DB.ArenaTopReward();
 						global::ProtoBuf.ProtoReader.NoteObject(arenaTopReward, reader);
 						obj = arenaTopReward;
 					}
@@ -699,7 +699,7 @@ namespace QualeTra.DB
 			}
 			if (obj == null)
 			{
-				global::ArenaTopReward arenaTopReward = new global::ArenaTopReward();
+				global::QualeTra.DB.ArenaTopReward arenaTopReward = new global::QualeTra.DB.ArenaTopReward();
 				global::ProtoBuf.ProtoReader.NoteObject(arenaTopReward, reader);
 				obj = arenaTopReward;
 			}
@@ -709,9 +709,9 @@ namespace QualeTra.DB
 		/// Arms writes fields 1–10. Integers always go out, even when zero, while strings and lists
 		/// go out only when non-null.
 		/// </summary>
-		private static void Write(global::Arms obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(global::QualeTra.DB.Arms obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if ((object.ReferenceEquals(obj.GetType(), typeof(global::Arms))))
+			if ((object.ReferenceEquals(obj.GetType(), typeof(global::QualeTra.DB.Arms))))
 			{
 				int num = obj.Id;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -749,10 +749,10 @@ namespace QualeTra.DB
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
 					global::ProtoBuf.ProtoWriter.WriteString(armIconFight, writer);
 				}
-				List<global::IDCount> costMaterial = obj.CostMaterial;
+				List<global::QualeTra.DB.IDCount> costMaterial = obj.CostMaterial;
 				if (costMaterial != null)
 				{
-					foreach (global::IDCount current in costMaterial)
+					foreach (global::QualeTra.DB.IDCount current in costMaterial)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
@@ -760,10 +760,10 @@ namespace QualeTra.DB
 						global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 					}
 				}
-				List<global::IDCount> recycleItem = obj.RecycleItem;
+				List<global::QualeTra.DB.IDCount> recycleItem = obj.RecycleItem;
 				if (recycleItem != null)
 				{
-					foreach (global::IDCount current2 in recycleItem)
+					foreach (global::QualeTra.DB.IDCount current2 in recycleItem)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
 						global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(current2, writer);
@@ -777,13 +777,13 @@ namespace QualeTra.DB
 				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 				return;
 			}
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arms), obj.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Arms), obj.GetType());
 		}
 		/// <summary>
 		/// Reads Arms fields 1–10. Repeated fields 8 and 9 append to the existing CostMaterial and
 		/// RecycleItem lists.
 		/// </summary>
-		private static global::Arms Read(global::Arms obj, global::ProtoBuf.ProtoReader reader)
+		private static global::QualeTra.DB.Arms Read(global::QualeTra.DB.Arms obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -810,7 +810,7 @@ namespace QualeTra.DB
 													{
 														if (obj == null)
 														{
-															global::Arms arms = new global::Arms();
+															global::QualeTra.DB.Arms arms = new global::QualeTra.DB.Arms();
 															global::ProtoBuf.ProtoReader.NoteObject(arms, reader);
 															obj = arms;
 														}
@@ -820,7 +820,7 @@ namespace QualeTra.DB
 													{
 														if (obj == null)
 														{
-															global::Arms arms = new global::Arms();
+															global::QualeTra.DB.Arms arms = new global::QualeTra.DB.Arms();
 															global::ProtoBuf.ProtoReader.NoteObject(arms, reader);
 															obj = arms;
 														}
@@ -832,21 +832,21 @@ namespace QualeTra.DB
 												{
 													if (obj == null)
 													{
-														global::Arms arms = new global::Arms();
+														global::QualeTra.DB.Arms arms = new global::QualeTra.DB.Arms();
 														global::ProtoBuf.ProtoReader.NoteObject(arms, reader);
 														obj = arms;
 													}
-													List<global::IDCount> list = obj.RecycleItem;
+													List<global::QualeTra.DB.IDCount> list = obj.RecycleItem;
 													if (list == null)
 													{
-														list = new List<global::IDCount>();
+														list = new List<global::QualeTra.DB.IDCount>();
 													}
-													List<global::IDCount> items = list;
+													List<global::QualeTra.DB.IDCount> items = list;
 													num = reader.FieldNumber;
 													do
 													{
 														global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-														items.Add(DBSerializer.Read((global::IDCount)null, reader));
+														items.Add(DBSerializer.Read((global::QualeTra.DB.IDCount)null, reader));
 														global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 													}
 													while (reader.TryReadFieldHeader(num));
@@ -856,21 +856,21 @@ namespace QualeTra.DB
 											{
 												if (obj == null)
 												{
-													global::Arms arms = new global::Arms();
+													global::QualeTra.DB.Arms arms = new global::QualeTra.DB.Arms();
 													global::ProtoBuf.ProtoReader.NoteObject(arms, reader);
 													obj = arms;
 												}
-												List<global::IDCount> list = obj.CostMaterial;
+												List<global::QualeTra.DB.IDCount> list = obj.CostMaterial;
 												if (list == null)
 												{
-													list = new List<global::IDCount>();
+													list = new List<global::QualeTra.DB.IDCount>();
 												}
-												List<global::IDCount> items = list;
+												List<global::QualeTra.DB.IDCount> items = list;
 												num = reader.FieldNumber;
 												do
 												{
 													global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-													items.Add(DBSerializer.Read((global::IDCount)null, reader));
+													items.Add(DBSerializer.Read((global::QualeTra.DB.IDCount)null, reader));
 													global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
 												}
 												while (reader.TryReadFieldHeader(num));
@@ -880,7 +880,7 @@ namespace QualeTra.DB
 										{
 											if (obj == null)
 											{
-												global::Arms arms = new global::Arms();
+												global::QualeTra.DB.Arms arms = new global::QualeTra.DB.Arms();
 												global::ProtoBuf.ProtoReader.NoteObject(arms, reader);
 												obj = arms;
 											}
@@ -898,7 +898,7 @@ namespace QualeTra.DB
 									{
 										if (obj == null)
 										{
-											global::Arms arms = new global::Arms();
+											global::QualeTra.DB.Arms arms = new global::QualeTra.DB.Arms();
 											global::ProtoBuf.ProtoReader.NoteObject(arms, reader);
 											obj = arms;
 										}
@@ -913,7 +913,7 @@ namespace QualeTra.DB
 								{
 									if (obj == null)
 									{
-										global::Arms arms = new global::Arms();
+										global::QualeTra.DB.Arms arms = new global::QualeTra.DB.Arms();
 										global::ProtoBuf.ProtoReader.NoteObject(arms, reader);
 										obj = arms;
 									}
@@ -928,7 +928,7 @@ namespace QualeTra.DB
 							{
 								if (obj == null)
 								{
-									global::Arms arms = new global::Arms();
+									global::QualeTra.DB.Arms arms = new global::QualeTra.DB.Arms();
 									global::ProtoBuf.ProtoReader.NoteObject(arms, reader);
 									obj = arms;
 								}
@@ -943,7 +943,7 @@ namespace QualeTra.DB
 						{
 							if (obj == null)
 							{
-								global::Arms arms = new global::Arms();
+								global::QualeTra.DB.Arms arms = new global::QualeTra.DB.Arms();
 								global::ProtoBuf.ProtoReader.NoteObject(arms, reader);
 								obj = arms;
 							}
@@ -955,7 +955,7 @@ namespace QualeTra.DB
 					{
 						if (obj == null)
 						{
-							global::Arms arms = new global::Arms();
+							global::QualeTra.DB.Arms arms = new global::QualeTra.DB.Arms();
 							global::ProtoBuf.ProtoReader.NoteObject(arms, reader);
 							obj = arms;
 						}
@@ -967,7 +967,7 @@ namespace QualeTra.DB
 				{
 					if (obj == null)
 					{
-						global::Arms arms = new global::Arms();
+						global::QualeTra.DB.Arms arms = new global::QualeTra.DB.Arms();
 						global::ProtoBuf.ProtoReader.NoteObject(arms, reader);
 						obj = arms;
 					}
@@ -977,7 +977,7 @@ namespace QualeTra.DB
 			}
 			if (obj == null)
 			{
-				global::Arms arms = new global::Arms();
+				global::QualeTra.DB.Arms arms = new global::QualeTra.DB.Arms();
 				global::ProtoBuf.ProtoReader.NoteObject(arms, reader);
 				obj = arms;
 			}
@@ -987,9 +987,9 @@ namespace QualeTra.DB
 		/// ArmsProp uses fields 1–3 for ints, 4 for repeated IDCount sub-messages, and 5 for
 		/// repeated int skill ids.
 		/// </summary>
-		private static void Write(global::ArmsProp obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(global::QualeTra.DB.ArmsProp obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if ((object.ReferenceEquals(obj.GetType(), typeof(global::ArmsProp))))
+			if ((object.ReferenceEquals(obj.GetType(), typeof(global::QualeTra.DB.ArmsProp))))
 			{
 				int num = obj.Id;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -1000,10 +1000,10 @@ namespace QualeTra.DB
 				int num2 = obj.Level;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
-				List<global::IDCount> prop = obj.Prop;
+				List<global::QualeTra.DB.IDCount> prop = obj.Prop;
 				if (prop != null)
 				{
-					foreach (global::IDCount current in prop)
+					foreach (global::QualeTra.DB.IDCount current in prop)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
@@ -1025,9 +1025,9 @@ namespace QualeTra.DB
 				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 				return;
 			}
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ArmsProp), obj.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ArmsProp), obj.GetType());
 		}
-		private static global::ArmsProp Read(global::ArmsProp obj, global::ProtoBuf.ProtoReader reader)
+		private static global::QualeTra.DB.ArmsProp Read(global::QualeTra.DB.ArmsProp obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -1044,7 +1044,7 @@ namespace QualeTra.DB
 								{
 									if (obj == null)
 									{
-										global::ArmsProp armsProp = new global::ArmsProp();
+										global::QualeTra.DB.ArmsProp armsProp = new global::QualeTra.DB.ArmsProp();
 										global::ProtoBuf.ProtoReader.NoteObject(armsProp, reader);
 										obj = armsProp;
 									}
@@ -1054,7 +1054,7 @@ namespace QualeTra.DB
 								{
 									if (obj == null)
 									{
-										global::ArmsProp armsProp = new global::ArmsProp();
+										global::QualeTra.DB.ArmsProp armsProp = new global::QualeTra.DB.ArmsProp();
 										global::ProtoBuf.ProtoReader.NoteObject(armsProp, reader);
 										obj = armsProp;
 									}
@@ -1096,21 +1096,21 @@ namespace QualeTra.DB
 							{
 								if (obj == null)
 								{
-									global::ArmsProp armsProp = new global::ArmsProp();
+									global::QualeTra.DB.ArmsProp armsProp = new global::QualeTra.DB.ArmsProp();
 									global::ProtoBuf.ProtoReader.NoteObject(armsProp, reader);
 									obj = armsProp;
 								}
-								List<global::IDCount> list = obj.Prop;
+								List<global::QualeTra.DB.IDCount> list = obj.Prop;
 								if (list == null)
 								{
-									list = new List<global::IDCount>();
+									list = new List<global::QualeTra.DB.IDCount>();
 								}
-								List<global::IDCount> items = list;
+								List<global::QualeTra.DB.IDCount> items = list;
 								num = reader.FieldNumber;
 								do
 								{
 									global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-									items.Add(DBSerializer.Read((global::IDCount)null, reader));
+									items.Add(DBSerializer.Read((global::QualeTra.DB.IDCount)null, reader));
 									global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
 								}
 								while (reader.TryReadFieldHeader(num));
@@ -1120,7 +1120,7 @@ namespace QualeTra.DB
 						{
 							if (obj == null)
 							{
-								global::ArmsProp armsProp = new global::ArmsProp();
+								global::QualeTra.DB.ArmsProp armsProp = new global::QualeTra.DB.ArmsProp();
 								global::ProtoBuf.ProtoReader.NoteObject(armsProp, reader);
 								obj = armsProp;
 							}
@@ -1132,7 +1132,7 @@ namespace QualeTra.DB
 					{
 						if (obj == null)
 						{
-							global::ArmsProp armsProp = new global::ArmsProp();
+							global::QualeTra.DB.ArmsProp armsProp = new global::QualeTra.DB.ArmsProp();
 							global::ProtoBuf.ProtoReader.NoteObject(armsProp, reader);
 							obj = armsProp;
 						}
@@ -1144,7 +1144,7 @@ namespace QualeTra.DB
 				{
 					if (obj == null)
 					{
-						global::ArmsProp armsProp = new global::ArmsProp();
+						global::QualeTra.DB.ArmsProp armsProp = new global::QualeTra.DB.ArmsProp();
 						global::ProtoBuf.ProtoReader.NoteObject(armsProp, reader);
 						obj = armsProp;
 					}
@@ -1154,7 +1154,7 @@ namespace QualeTra.DB
 			}
 			if (obj == null)
 			{
-				global::ArmsProp armsProp = new global::ArmsProp();
+				global::QualeTra.DB.ArmsProp armsProp = new global::QualeTra.DB.ArmsProp();
 				global::ProtoBuf.ProtoReader.NoteObject(armsProp, reader);
 				obj = armsProp;
 			}
@@ -1164,9 +1164,9 @@ namespace QualeTra.DB
 		/// ArmsSkill uses fields 1–2 for ints, 3–4 for repeated IDCount lists, 5–7 for optional
 		/// strings, and 8–9 for ints. Any Read for this type must use the same numbers.
 		/// </summary>
-		private static void Write(global::ArmsSkill obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(global::QualeTra.DB.ArmsSkill obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if ((object.ReferenceEquals(obj.GetType(), typeof(global::ArmsSkill))))
+			if ((object.ReferenceEquals(obj.GetType(), typeof(global::QualeTra.DB.ArmsSkill))))
 			{
 				int armSkillId = obj.ArmSkillId;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -1174,10 +1174,10 @@ namespace QualeTra.DB
 				int unlockLevel = obj.UnlockLevel;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(unlockLevel, writer);
-				List<global::IDCount> prop = obj.Prop;
+				List<global::QualeTra.DB.IDCount> prop = obj.Prop;
 				if (prop != null)
 				{
-					foreach (global::IDCount current in prop)
+					foreach (global::QualeTra.DB.IDCount current in prop)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
@@ -1185,10 +1185,10 @@ namespace QualeTra.DB
 						global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 					}
 				}
-				List<global::IDCount> resProp = obj.ResProp;
+				List<global::QualeTra.DB.IDCount> resProp = obj.ResProp;
 				if (resProp != null)
 				{
-					foreach (global::IDCount current2 in resProp)
+					foreach (global::QualeTra.DB.IDCount current2 in resProp)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 						global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(current2, writer);
@@ -1225,7 +1225,7 @@ namespace QualeTra.DB
 				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 				return;
 			}
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ArmsSkill), obj.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ArmsSkill), obj.GetType());
 		}
 	}
 }

@@ -108,7 +108,7 @@ namespace QualeTra.DB
 						SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
 						// Passing null makes the nested reader build a fresh IDCount for each
 						// entry instead of reusing one.
-						IDCount value = Read(null, b);
+						IDCount value = Read((IDCount)null, b);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, b);
 						list.Add(value);
 					}
@@ -758,7 +758,7 @@ namespace QualeTra.DB
 					do
 					{
 						SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-						IDCount value = Read(null, b);
+						IDCount value = Read((IDCount)null, b);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, b);
 						list.Add(value);
 					}
@@ -789,7 +789,7 @@ namespace QualeTra.DB
 					do
 					{
 						SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-						IDCount value2 = Read(null, b);
+						IDCount value2 = Read((IDCount)null, b);
 						global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
 						list2.Add(value2);
 					}
@@ -811,7 +811,7 @@ namespace QualeTra.DB
 					do
 					{
 						SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-						IDCount value3 = Read(null, b);
+						IDCount value3 = Read((IDCount)null, b);
 						global::ProtoBuf.ProtoReader.EndSubItem(token3, b);
 						list3.Add(value3);
 					}

@@ -84,7 +84,7 @@ namespace QualeTra.DB {
                         if (source.WireType == WireType.String)
                         {
                             var token = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 tmp.Add(source.ReadInt32());
                             }
@@ -111,7 +111,7 @@ namespace QualeTra.DB {
                         if (source.WireType == WireType.String)
                         {
                             var token = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 tmp.Add(source.ReadInt32());
                             }
@@ -159,7 +159,7 @@ namespace QualeTra.DB {
         }
         int tmp = instance.ID;
         // ID is written unconditionally, so a zero ID still appears on the wire.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp, dest);
         var tmp1 = instance.Key;
         if(tmp1 != null) {
@@ -172,7 +172,7 @@ namespace QualeTra.DB {
             // bytes, 0x18 0x01 0x18 0x02 0x18 0x03. An empty list writes nothing, which looks the
             // same on the wire as a null list.
             foreach(int val in tmp2) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -227,7 +227,7 @@ namespace QualeTra.DB {
                         if (source.WireType == WireType.String)
                         {
                             var token = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 tmp.Add(source.ReadInt32());
                             }
@@ -277,7 +277,7 @@ namespace QualeTra.DB {
     {
         // The header is written before the value is checked, so an unmapped value throws with the
         // header already in the output.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(instance) {
             case global::QualeTra.DB.Parameters.EnumKeys.Brave: {
                     ProtoWriter.WriteInt32(1, dest);
@@ -600,7 +600,7 @@ namespace QualeTra.DB {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Pay), instance.GetType());
         }
         int tmp = instance.ID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp, dest);
         var tmp1 = instance.Currency;
         if(tmp1 != null) {
@@ -615,25 +615,25 @@ namespace QualeTra.DB {
         // A zero still costs two bytes: Type = 0 goes out as 0x20 0x00. A negative int32 is
         // sign-extended to a ten-byte varint.
         int tmp4 = instance.Type;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp4, dest);
         int tmp5 = instance.Part;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp5, dest);
         int tmp6 = instance.Gain;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp6, dest);
         int tmp7 = instance.FirstGain;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp7, dest);
         int tmp8 = instance.GiveGain;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp8, dest);
         int tmp9 = instance.BuyDay;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp9, dest);
         int tmp10 = instance.Return;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp10, dest);
         var tmp11 = instance.FirstMark;
         if(tmp11 != null) {
@@ -651,7 +651,7 @@ namespace QualeTra.DB {
             ProtoWriter.WriteString(tmp13, dest);
         }
         int tmp14 = instance.VipExp;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp14, dest);
         var tmp15 = instance.ItemID;
         if(tmp15 != null) {

@@ -540,121 +540,121 @@ namespace QualeTra.DB {
 				// Numbers 1 to 39 are consecutive, and each one is tied to a specific member. A
 				// new member needs its own new number here and a matching entry on the reading
 				// side.
-				case QualeTra.DB.PeakArenaBase.EnumKeys.HonorProportion:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Duplication:
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.CoinProportion:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Partner:
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.UpGradeChance:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.NormalJob:
 					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.NotUpGradeChance:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.PreciousJob:
 					ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.SingleNum:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.UserInfo:
 					ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.GroupNum:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Cupper:
 					ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.UpgradeNum:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Title:
 					ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.ExperienceInjury:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Prestige:
 					ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.ExperienceRobot:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Strength:
 					ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.NewAccountConventionalnumber:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Action:
 					ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.NewAccountRobotnumber6:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.RecoverActionCD:
 					ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.NewAccountRobotnumber12:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.HeroEquip:
 					ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.WinConsume:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.HeroSkill:
 					ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.ConventionallyFirst:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.HeroFate:
 					ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.ConventionalNotFirst:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Item:
 					ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.VictoryComMin:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Equip:
 					ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.VictoryComMax:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.LearnSkill:
 					ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.VictoryRobotMin:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Body:
 					ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.VictoryRobotMax:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.DailyTasks:
 					ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.AKiLLComMin:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Activity:
 					ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.AKiLLComMax:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.BaseProp:
 					ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.AKiLLRobotMin:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.TopProp:
 					ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.AKiLLRobotMax:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Shop:
 					ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.ExpComMin:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Lottery:
 					ProtoBuf.ProtoWriter.WriteInt32(24, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.ExpComMax:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Troop:
 					ProtoBuf.ProtoWriter.WriteInt32(25, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.ExpRobotMin:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Board:
 					ProtoBuf.ProtoWriter.WriteInt32(26, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.ExpRobotMax:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.BoardHero:
 					ProtoBuf.ProtoWriter.WriteInt32(27, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.SubExpComMin:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.OpenSystem:
 					ProtoBuf.ProtoWriter.WriteInt32(28, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.SubExpComMax:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.NewHandStep:
 					ProtoBuf.ProtoWriter.WriteInt32(29, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.SubExpRobotMin:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Plot:
 					ProtoBuf.ProtoWriter.WriteInt32(30, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.SubExpRobotMax:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Achievement:
 					ProtoBuf.ProtoWriter.WriteInt32(31, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.Threshold:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.HideWeaponID:
 					ProtoBuf.ProtoWriter.WriteInt32(32, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.UpdateMax:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.HideWing:
 					ProtoBuf.ProtoWriter.WriteInt32(33, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.UpdateMIn:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.AutoSkill:
 					ProtoBuf.ProtoWriter.WriteInt32(34, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.CoinProportionMax:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.Expedition:
 					ProtoBuf.ProtoWriter.WriteInt32(35, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.CoinProportionMin:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.SystemSet:
 					ProtoBuf.ProtoWriter.WriteInt32(36, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.Dun:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.WeaponCamp:
 					ProtoBuf.ProtoWriter.WriteInt32(37, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.DayUpgradesMax:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.MergeFight:
 					ProtoBuf.ProtoWriter.WriteInt32(38, writer);
 					break;
-				case QualeTra.DB.PeakArenaBase.EnumKeys.OtherMemberComboWinnings:
+				case QualeTra.DB.PeakArenaBase.EnumKeys.OtherPlayerList:
 					ProtoBuf.ProtoWriter.WriteInt32(39, writer);
 					break;
 				// Any value without a case here throws, including numeric values that were cast

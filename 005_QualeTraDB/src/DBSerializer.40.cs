@@ -15,7 +15,7 @@ namespace QualeTra.DB
         /// read. The incoming value is only returned unchanged if that call returns instead of
         /// throwing.
         /// </summary>
-        private static global::PeakArenaBase.EnumKeys Read(global::PeakArenaBase.EnumKeys value, global::ProtoBuf.ProtoReader source)
+        private static global::QualeTra.DB.PeakArenaBase.EnumKeys Read(global::QualeTra.DB.PeakArenaBase.EnumKeys value, global::ProtoBuf.ProtoReader source)
         {
             // An enum travels as a plain int32 varint, so its meaning rests entirely on this
             // numbering. Renumbering a case breaks every stored table that used the old number.
@@ -23,136 +23,136 @@ namespace QualeTra.DB
             switch (num)
             {
                 case 1:
-                    value = global::PeakArenaBase.EnumKeys.Duplication;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Duplication;
                     break;
                 case 2:
-                    value = global::PeakArenaBase.EnumKeys.Partner;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Partner;
                     break;
                 case 3:
-                    value = global::PeakArenaBase.EnumKeys.NormalJob;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.NormalJob;
                     break;
                 case 4:
-                    value = global::PeakArenaBase.EnumKeys.PreciousJob;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.PreciousJob;
                     break;
                 case 5:
-                    value = global::PeakArenaBase.EnumKeys.UserInfo;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.UserInfo;
                     break;
                 case 6:
-                    value = global::PeakArenaBase.EnumKeys.Cupper;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Cupper;
                     break;
                 case 7:
-                    value = global::PeakArenaBase.EnumKeys.Title;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Title;
                     break;
                 case 8:
-                    value = global::PeakArenaBase.EnumKeys.Prestige;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Prestige;
                     break;
                 case 9:
-                    value = global::PeakArenaBase.EnumKeys.Strength;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Strength;
                     break;
                 case 10:
-                    value = global::PeakArenaBase.EnumKeys.Action;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Action;
                     break;
                 case 11:
-                    value = global::PeakArenaBase.EnumKeys.RecoverActionCD;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.RecoverActionCD;
                     break;
                 case 12:
-                    value = global::PeakArenaBase.EnumKeys.HeroEquip;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.HeroEquip;
                     break;
                 case 13:
-                    value = global::PeakArenaBase.EnumKeys.HeroSkill;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.HeroSkill;
                     break;
                 case 14:
-                    value = global::PeakArenaBase.EnumKeys.HeroFate;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.HeroFate;
                     break;
                 case 15:
-                    value = global::PeakArenaBase.EnumKeys.Item;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Item;
                     break;
                 case 16:
-                    value = global::PeakArenaBase.EnumKeys.Equip;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Equip;
                     break;
                 case 17:
-                    value = global::PeakArenaBase.EnumKeys.LearnSkill;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.LearnSkill;
                     break;
                 case 18:
-                    value = global::PeakArenaBase.EnumKeys.Body;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Body;
                     break;
                 case 19:
-                    value = global::PeakArenaBase.EnumKeys.DailyTasks;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.DailyTasks;
                     break;
                 case 20:
-                    value = global::PeakArenaBase.EnumKeys.Activity;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Activity;
                     break;
                 case 21:
-                    value = global::PeakArenaBase.EnumKeys.BaseProp;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.BaseProp;
                     break;
                 case 22:
-                    value = global::PeakArenaBase.EnumKeys.TopProp;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.TopProp;
                     break;
                 case 23:
-                    value = global::PeakArenaBase.EnumKeys.Shop;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Shop;
                     break;
                 case 24:
-                    value = global::PeakArenaBase.EnumKeys.Lottery;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Lottery;
                     break;
                 case 25:
-                    value = global::PeakArenaBase.EnumKeys.Troop;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Troop;
                     break;
                 case 26:
-                    value = global::PeakArenaBase.EnumKeys.Board;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Board;
                     break;
                 case 27:
-                    value = global::PeakArenaBase.EnumKeys.BoardHero;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.BoardHero;
                     break;
                 case 28:
-                    value = global::PeakArenaBase.EnumKeys.OpenSystem;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.OpenSystem;
                     break;
                 case 29:
-                    value = global::PeakArenaBase.EnumKeys.NewHandStep;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.NewHandStep;
                     break;
                 case 30:
-                    value = global::PeakArenaBase.EnumKeys.Plot;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Plot;
                     break;
                 case 31:
-                    value = global::PeakArenaBase.EnumKeys.Achievement;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Achievement;
                     break;
                 case 32:
-                    value = global::PeakArenaBase.EnumKeys.HideWeaponID;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.HideWeaponID;
                     break;
                 case 33:
-                    value = global::PeakArenaBase.EnumKeys.HideWing;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.HideWing;
                     break;
                 case 34:
-                    value = global::PeakArenaBase.EnumKeys.AutoSkill;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.AutoSkill;
                     break;
                 case 35:
-                    value = global::PeakArenaBase.EnumKeys.Expedition;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.Expedition;
                     break;
                 case 36:
-                    value = global::PeakArenaBase.EnumKeys.SystemSet;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.SystemSet;
                     break;
                 case 37:
-                    value = global::PeakArenaBase.EnumKeys.WeaponCamp;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.WeaponCamp;
                     break;
                 case 38:
-                    value = global::PeakArenaBase.EnumKeys.MergeFight;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.MergeFight;
                     break;
                 case 39:
-                    value = global::PeakArenaBase.EnumKeys.OtherPlayerList;
+                    value = global::QualeTra.DB.PeakArenaBase.EnumKeys.OtherPlayerList;
                     break;
                 default:
                     // Fails the whole read rather than storing an unmapped integer in the enum.
-                    source.ThrowEnumException(typeof(global::PeakArenaBase.EnumKeys), num);
+                    source.ThrowEnumException(typeof(global::QualeTra.DB.PeakArenaBase.EnumKeys), num);
                     break;
             }
             return value;
         }
-        private static void Write(global::PeakArenaFormat instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::QualeTra.DB.PeakArenaFormat instance, global::ProtoBuf.ProtoWriter dest)
         {
             // Only the exact type is written. A derived instance throws instead of being written
             // as its base and silently losing its extra members.
-            if (instance.GetType() != typeof(global::PeakArenaFormat))
+            if (instance.GetType() != typeof(global::QualeTra.DB.PeakArenaFormat))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PeakArenaFormat), instance.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.PeakArenaFormat), instance.GetType());
             }
             // Scalar ints are always written, even when they are 0. A reader therefore always sees
             // fields 1, 2, 5, 6 and 7, whatever their value.
@@ -177,8 +177,8 @@ namespace QualeTra.DB
             }
             if (instance.JoinJob != null)
             {
-                List<global::IDCount> joinJob = instance.JoinJob;
-                foreach (global::IDCount current in joinJob)
+                List<global::QualeTra.DB.IDCount> joinJob = instance.JoinJob;
+                foreach (global::QualeTra.DB.IDCount current in joinJob)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                     // StartSubItem and EndSubItem frame the nested IDCount with a length prefix.
@@ -209,7 +209,7 @@ namespace QualeTra.DB
         /// null gets a new object. When the same scalar field appears more than once, the last
         /// value wins.
         /// </summary>
-        private static global::PeakArenaFormat Read(global::PeakArenaFormat instance, global::ProtoBuf.ProtoReader source)
+        private static global::QualeTra.DB.PeakArenaFormat Read(global::QualeTra.DB.PeakArenaFormat instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the
@@ -222,7 +222,7 @@ namespace QualeTra.DB
                         {
                             if (instance == null)
                             {
-                                global::PeakArenaFormat peakArenaFormat = new global::PeakArenaFormat();
+                                global::QualeTra.DB.PeakArenaFormat peakArenaFormat = new global::QualeTra.DB.PeakArenaFormat();
                                 // NoteObject registers the new object with the reader as soon as
                                 // it exists, before any of its fields are read.
                                 global::ProtoBuf.ProtoReader.NoteObject(peakArenaFormat, source);
@@ -236,7 +236,7 @@ namespace QualeTra.DB
                         {
                             if (instance == null)
                             {
-                                global::PeakArenaFormat peakArenaFormat2 = new global::PeakArenaFormat();
+                                global::QualeTra.DB.PeakArenaFormat peakArenaFormat2 = new global::QualeTra.DB.PeakArenaFormat();
                                 global::ProtoBuf.ProtoReader.NoteObject(peakArenaFormat2, source);
                                 instance = peakArenaFormat2;
                             }
@@ -248,7 +248,7 @@ namespace QualeTra.DB
                         {
                             if (instance == null)
                             {
-                                global::PeakArenaFormat peakArenaFormat3 = new global::PeakArenaFormat();
+                                global::QualeTra.DB.PeakArenaFormat peakArenaFormat3 = new global::QualeTra.DB.PeakArenaFormat();
                                 global::ProtoBuf.ProtoReader.NoteObject(peakArenaFormat3, source);
                                 instance = peakArenaFormat3;
                             }
@@ -296,14 +296,14 @@ namespace QualeTra.DB
                         {
                             if (instance == null)
                             {
-                                global::PeakArenaFormat peakArenaFormat4 = new global::PeakArenaFormat();
+                                global::QualeTra.DB.PeakArenaFormat peakArenaFormat4 = new global::QualeTra.DB.PeakArenaFormat();
                                 global::ProtoBuf.ProtoReader.NoteObject(peakArenaFormat4, source);
                                 instance = peakArenaFormat4;
                             }
-                            List<global::IDCount> list2 = instance.JoinJob;
+                            List<global::QualeTra.DB.IDCount> list2 = instance.JoinJob;
                             if (list2 == null)
                             {
-                                list2 = new List<global::IDCount>();
+                                list2 = new List<global::QualeTra.DB.IDCount>();
                             }
                             // Each JoinJob element is its own length-prefixed sub-message.
                             // Consecutive field 4 headers are drained in a single pass, just as
@@ -311,14 +311,14 @@ namespace QualeTra.DB
                             int fieldNumber2 = source.FieldNumber;
                             do
                             {
-                                List<global::IDCount> target = list2;
+                                List<global::QualeTra.DB.IDCount> target = list2;
                                 // StartSubItem limits reading to this element's length. This keeps
                                 // Read(IDCount) from running past its own bytes into the next
                                 // field.
                                 global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Passing null makes the IDCount reader build a fresh object for
                                 // every element, so the list never holds the same instance twice.
-                                global::IDCount item = Read((global::IDCount)null, source);
+                                global::QualeTra.DB.IDCount item = Read((global::QualeTra.DB.IDCount)null, source);
                                 // EndSubItem must be paired with the token from StartSubItem
                                 // before the element is added. Otherwise the reader's position and
                                 // length limit stay inside the sub-message.
@@ -332,7 +332,7 @@ namespace QualeTra.DB
                         {
                             if (instance == null)
                             {
-                                global::PeakArenaFormat peakArenaFormat5 = new global::PeakArenaFormat();
+                                global::QualeTra.DB.PeakArenaFormat peakArenaFormat5 = new global::QualeTra.DB.PeakArenaFormat();
                                 global::ProtoBuf.ProtoReader.NoteObject(peakArenaFormat5, source);
                                 instance = peakArenaFormat5;
                             }
@@ -344,7 +344,7 @@ namespace QualeTra.DB
                         {
                             if (instance == null)
                             {
-                                global::PeakArenaFormat peakArenaFormat6 = new global::PeakArenaFormat();
+                                global::QualeTra.DB.PeakArenaFormat peakArenaFormat6 = new global::QualeTra.DB.PeakArenaFormat();
                                 global::ProtoBuf.ProtoReader.NoteObject(peakArenaFormat6, source);
                                 instance = peakArenaFormat6;
                             }
@@ -356,7 +356,7 @@ namespace QualeTra.DB
                         {
                             if (instance == null)
                             {
-                                global::PeakArenaFormat peakArenaFormat7 = new global::PeakArenaFormat();
+                                global::QualeTra.DB.PeakArenaFormat peakArenaFormat7 = new global::QualeTra.DB.PeakArenaFormat();
                                 global::ProtoBuf.ProtoReader.NoteObject(peakArenaFormat7, source);
                                 instance = peakArenaFormat7;
                             }
@@ -370,7 +370,7 @@ namespace QualeTra.DB
                         {
                             if (instance == null)
                             {
-                                global::PeakArenaFormat peakArenaFormat8 = new global::PeakArenaFormat();
+                                global::QualeTra.DB.PeakArenaFormat peakArenaFormat8 = new global::QualeTra.DB.PeakArenaFormat();
                                 global::ProtoBuf.ProtoReader.NoteObject(peakArenaFormat8, source);
                                 instance = peakArenaFormat8;
                             }
@@ -383,7 +383,7 @@ namespace QualeTra.DB
             // never null.
             if (instance == null)
             {
-                global::PeakArenaFormat peakArenaFormat9 = new global::PeakArenaFormat();
+                global::QualeTra.DB.PeakArenaFormat peakArenaFormat9 = new global::QualeTra.DB.PeakArenaFormat();
                 global::ProtoBuf.ProtoReader.NoteObject(peakArenaFormat9, source);
                 instance = peakArenaFormat9;
             }
@@ -393,11 +393,11 @@ namespace QualeTra.DB
         /// Writes fields 1 to 3 always, and the Hide list unpacked under field 4, followed by any
         /// retained unknown fields.
         /// </summary>
-        private static void Write(global::PeakArenaMatch instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::QualeTra.DB.PeakArenaMatch instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::PeakArenaMatch))
+            if (instance.GetType() != typeof(global::QualeTra.DB.PeakArenaMatch))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PeakArenaMatch), instance.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.PeakArenaMatch), instance.GetType());
 			}
 			int iD = instance.ID;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -423,7 +423,7 @@ namespace QualeTra.DB
         /// Reads a PeakArenaMatch using the same lazy-creation and last-value-wins rules as
         /// PeakArenaFormat.
         /// </summary>
-        private static global::PeakArenaMatch Read(global::PeakArenaMatch instance, global::ProtoBuf.ProtoReader source)
+        private static global::QualeTra.DB.PeakArenaMatch Read(global::QualeTra.DB.PeakArenaMatch instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -434,7 +434,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PeakArenaMatch peakArenaMatch = new global::PeakArenaMatch();
+						global::QualeTra.DB.PeakArenaMatch peakArenaMatch = new global::QualeTra.DB.PeakArenaMatch();
 						global::ProtoBuf.ProtoReader.NoteObject(peakArenaMatch, source);
 						instance = peakArenaMatch;
 					}
@@ -446,7 +446,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PeakArenaMatch peakArenaMatch2 = new global::PeakArenaMatch();
+						global::QualeTra.DB.PeakArenaMatch peakArenaMatch2 = new global::QualeTra.DB.PeakArenaMatch();
 						global::ProtoBuf.ProtoReader.NoteObject(peakArenaMatch2, source);
 						instance = peakArenaMatch2;
 					}
@@ -458,7 +458,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PeakArenaMatch peakArenaMatch3 = new global::PeakArenaMatch();
+						global::QualeTra.DB.PeakArenaMatch peakArenaMatch3 = new global::QualeTra.DB.PeakArenaMatch();
 						global::ProtoBuf.ProtoReader.NoteObject(peakArenaMatch3, source);
 						instance = peakArenaMatch3;
 					}
@@ -470,7 +470,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PeakArenaMatch peakArenaMatch4 = new global::PeakArenaMatch();
+						global::QualeTra.DB.PeakArenaMatch peakArenaMatch4 = new global::QualeTra.DB.PeakArenaMatch();
 						global::ProtoBuf.ProtoReader.NoteObject(peakArenaMatch4, source);
 						instance = peakArenaMatch4;
 					}
@@ -505,7 +505,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PeakArenaMatch peakArenaMatch5 = new global::PeakArenaMatch();
+						global::QualeTra.DB.PeakArenaMatch peakArenaMatch5 = new global::QualeTra.DB.PeakArenaMatch();
 						global::ProtoBuf.ProtoReader.NoteObject(peakArenaMatch5, source);
 						instance = peakArenaMatch5;
 					}
@@ -516,7 +516,7 @@ namespace QualeTra.DB
 			}
 			if (instance == null)
 			{
-				global::PeakArenaMatch peakArenaMatch6 = new global::PeakArenaMatch();
+				global::QualeTra.DB.PeakArenaMatch peakArenaMatch6 = new global::QualeTra.DB.PeakArenaMatch();
 				global::ProtoBuf.ProtoReader.NoteObject(peakArenaMatch6, source);
 				instance = peakArenaMatch6;
 			}
@@ -525,11 +525,11 @@ namespace QualeTra.DB
         /// <summary>
         /// All seven reward fields are ints and are always written, zeros included.
         /// </summary>
-        private static void Write(global::PeakArenaReward instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::QualeTra.DB.PeakArenaReward instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::PeakArenaReward))
+            if (instance.GetType() != typeof(global::QualeTra.DB.PeakArenaReward))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PeakArenaReward), instance.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.PeakArenaReward), instance.GetType());
 			}
 			int iD = instance.ID;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -558,7 +558,7 @@ namespace QualeTra.DB
         /// Reads a PeakArenaReward. Field numbers 1 to 7 must stay in step with the writer above,
         /// because the order of cases does not matter but the numbers do.
         /// </summary>
-        private static global::PeakArenaReward Read(global::PeakArenaReward instance, global::ProtoBuf.ProtoReader source)
+        private static global::QualeTra.DB.PeakArenaReward Read(global::QualeTra.DB.PeakArenaReward instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -569,7 +569,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PeakArenaReward peakArenaReward = new global::PeakArenaReward();
+						global::QualeTra.DB.PeakArenaReward peakArenaReward = new global::QualeTra.DB.PeakArenaReward();
 						global::ProtoBuf.ProtoReader.NoteObject(peakArenaReward, source);
 						instance = peakArenaReward;
 					}
@@ -581,7 +581,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PeakArenaReward peakArenaReward2 = new global::PeakArenaReward();
+						global::QualeTra.DB.PeakArenaReward peakArenaReward2 = new global::QualeTra.DB.PeakArenaReward();
 						global::ProtoBuf.ProtoReader.NoteObject(peakArenaReward2, source);
 						instance = peakArenaReward2;
 					}
@@ -593,7 +593,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PeakArenaReward peakArenaReward3 = new global::PeakArenaReward();
+						global::QualeTra.DB.PeakArenaReward peakArenaReward3 = new global::QualeTra.DB.PeakArenaReward();
 						global::ProtoBuf.ProtoReader.NoteObject(peakArenaReward3, source);
 						instance = peakArenaReward3;
 					}
@@ -605,7 +605,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PeakArenaReward peakArenaReward4 = new global::PeakArenaReward();
+						global::QualeTra.DB.PeakArenaReward peakArenaReward4 = new global::QualeTra.DB.PeakArenaReward();
 						global::ProtoBuf.ProtoReader.NoteObject(peakArenaReward4, source);
 						instance = peakArenaReward4;
 					}
@@ -617,7 +617,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PeakArenaReward peakArenaReward5 = new global::PeakArenaReward();
+						global::QualeTra.DB.PeakArenaReward peakArenaReward5 = new global::QualeTra.DB.PeakArenaReward();
 						global::ProtoBuf.ProtoReader.NoteObject(peakArenaReward5, source);
 						instance = peakArenaReward5;
 					}
@@ -629,7 +629,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PeakArenaReward peakArenaReward6 = new global::PeakArenaReward();
+						global::QualeTra.DB.PeakArenaReward peakArenaReward6 = new global::QualeTra.DB.PeakArenaReward();
 						global::ProtoBuf.ProtoReader.NoteObject(peakArenaReward6, source);
 						instance = peakArenaReward6;
 					}
@@ -641,7 +641,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PeakArenaReward peakArenaReward7 = new global::PeakArenaReward();
+						global::QualeTra.DB.PeakArenaReward peakArenaReward7 = new global::QualeTra.DB.PeakArenaReward();
 						global::ProtoBuf.ProtoReader.NoteObject(peakArenaReward7, source);
 						instance = peakArenaReward7;
 					}
@@ -653,7 +653,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PeakArenaReward peakArenaReward8 = new global::PeakArenaReward();
+						global::QualeTra.DB.PeakArenaReward peakArenaReward8 = new global::QualeTra.DB.PeakArenaReward();
 						global::ProtoBuf.ProtoReader.NoteObject(peakArenaReward8, source);
 						instance = peakArenaReward8;
 					}
@@ -664,7 +664,7 @@ namespace QualeTra.DB
 			}
 			if (instance == null)
 			{
-				global::PeakArenaReward peakArenaReward9 = new global::PeakArenaReward();
+				global::QualeTra.DB.PeakArenaReward peakArenaReward9 = new global::QualeTra.DB.PeakArenaReward();
 				global::ProtoBuf.ProtoReader.NoteObject(peakArenaReward9, source);
 				instance = peakArenaReward9;
 			}
@@ -674,11 +674,11 @@ namespace QualeTra.DB
         /// PlotRoleID is written unpacked, with one field 2 header per value. The header byte for
         /// field 2 as a varint is 0x10, which is 2 &lt;&lt; 3 | 0.
         /// </summary>
-        private static void Write(global::Plot instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::QualeTra.DB.Plot instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::Plot))
+            if (instance.GetType() != typeof(global::QualeTra.DB.Plot))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Plot), instance.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Plot), instance.GetType());
 			}
 			int plotID = instance.PlotID;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -694,7 +694,7 @@ namespace QualeTra.DB
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
-        private static global::Plot Read(global::Plot instance, global::ProtoBuf.ProtoReader source)
+        private static global::QualeTra.DB.Plot Read(global::QualeTra.DB.Plot instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -705,7 +705,7 @@ namespace QualeTra.DB
                         {
                             if (instance == null)
                             {
-                                global::Plot plot = new global::Plot();
+                                global::QualeTra.DB.Plot plot = new global::QualeTra.DB.Plot();
                                 global::ProtoBuf.ProtoReader.NoteObject(plot, source);
                                 instance = plot;
                             }
@@ -717,7 +717,7 @@ namespace QualeTra.DB
                         {
                             if (instance == null)
                             {
-                                global::Plot plot2 = new global::Plot();
+                                global::QualeTra.DB.Plot plot2 = new global::QualeTra.DB.Plot();
                                 global::ProtoBuf.ProtoReader.NoteObject(plot2, source);
                                 instance = plot2;
                             }
@@ -751,7 +751,7 @@ namespace QualeTra.DB
                         {
                             if (instance == null)
                             {
-                                global::Plot plot3 = new global::Plot();
+                                global::QualeTra.DB.Plot plot3 = new global::QualeTra.DB.Plot();
                                 global::ProtoBuf.ProtoReader.NoteObject(plot3, source);
                                 instance = plot3;
                             }
@@ -762,7 +762,7 @@ namespace QualeTra.DB
             }
             if (instance == null)
             {
-                global::Plot plot4 = new global::Plot();
+                global::QualeTra.DB.Plot plot4 = new global::QualeTra.DB.Plot();
                 global::ProtoBuf.ProtoReader.NoteObject(plot4, source);
                 instance = plot4;
             }
@@ -771,11 +771,11 @@ namespace QualeTra.DB
         /// <summary>
         /// Writes a PlotRole: the id is always written, and NameID and Model only when set.
         /// </summary>
-        private static void Write(global::PlotRole instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::QualeTra.DB.PlotRole instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::PlotRole))
+            if (instance.GetType() != typeof(global::QualeTra.DB.PlotRole))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlotRole), instance.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.PlotRole), instance.GetType());
 			}
 			int plotRoleID = instance.PlotRoleID;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -800,7 +800,7 @@ namespace QualeTra.DB
         /// Reads a PlotRole. The two string fields keep their existing values when they are absent
         /// from the stream.
         /// </summary>
-        private static global::PlotRole Read(global::PlotRole instance, global::ProtoBuf.ProtoReader source)
+        private static global::QualeTra.DB.PlotRole Read(global::QualeTra.DB.PlotRole instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -811,7 +811,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PlotRole plotRole = new global::PlotRole();
+						global::QualeTra.DB.PlotRole plotRole = new global::QualeTra.DB.PlotRole();
 						global::ProtoBuf.ProtoReader.NoteObject(plotRole, source);
 						instance = plotRole;
 					}
@@ -823,7 +823,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PlotRole plotRole2 = new global::PlotRole();
+						global::QualeTra.DB.PlotRole plotRole2 = new global::QualeTra.DB.PlotRole();
 						global::ProtoBuf.ProtoReader.NoteObject(plotRole2, source);
 						instance = plotRole2;
 					}
@@ -840,7 +840,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PlotRole plotRole3 = new global::PlotRole();
+						global::QualeTra.DB.PlotRole plotRole3 = new global::QualeTra.DB.PlotRole();
 						global::ProtoBuf.ProtoReader.NoteObject(plotRole3, source);
 						instance = plotRole3;
 					}
@@ -855,7 +855,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PlotRole plotRole4 = new global::PlotRole();
+						global::QualeTra.DB.PlotRole plotRole4 = new global::QualeTra.DB.PlotRole();
 						global::ProtoBuf.ProtoReader.NoteObject(plotRole4, source);
 						instance = plotRole4;
 					}
@@ -866,7 +866,7 @@ namespace QualeTra.DB
 			}
 			if (instance == null)
 			{
-				global::PlotRole plotRole5 = new global::PlotRole();
+				global::QualeTra.DB.PlotRole plotRole5 = new global::QualeTra.DB.PlotRole();
 				global::ProtoBuf.ProtoReader.NoteObject(plotRole5, source);
 				instance = plotRole5;
 			}
@@ -876,11 +876,11 @@ namespace QualeTra.DB
         /// Writes a PowerSet. ID and DefaultSwitch are always written, Type is written unpacked,
         /// and the three strings are written only when non-null.
         /// </summary>
-        private static void Write(global::PowerSet instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::QualeTra.DB.PowerSet instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::PowerSet))
+            if (instance.GetType() != typeof(global::QualeTra.DB.PowerSet))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PowerSet), instance.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.PowerSet), instance.GetType());
 			}
 			int iD = instance.ID;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -921,7 +921,7 @@ namespace QualeTra.DB
         /// Reads a PowerSet. Type accepts both list encodings, and the string fields skip null
         /// results.
         /// </summary>
-        private static global::PowerSet Read(global::PowerSet instance, global::ProtoBuf.ProtoReader source)
+        private static global::QualeTra.DB.PowerSet Read(global::QualeTra.DB.PowerSet instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -932,7 +932,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PowerSet powerSet = new global::PowerSet();
+						global::QualeTra.DB.PowerSet powerSet = new global::QualeTra.DB.PowerSet();
 						global::ProtoBuf.ProtoReader.NoteObject(powerSet, source);
 						instance = powerSet;
 					}
@@ -944,7 +944,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PowerSet powerSet2 = new global::PowerSet();
+						global::QualeTra.DB.PowerSet powerSet2 = new global::QualeTra.DB.PowerSet();
 						global::ProtoBuf.ProtoReader.NoteObject(powerSet2, source);
 						instance = powerSet2;
 					}
@@ -978,7 +978,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PowerSet powerSet3 = new global::PowerSet();
+						global::QualeTra.DB.PowerSet powerSet3 = new global::QualeTra.DB.PowerSet();
 						global::ProtoBuf.ProtoReader.NoteObject(powerSet3, source);
 						instance = powerSet3;
 					}
@@ -993,7 +993,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PowerSet powerSet4 = new global::PowerSet();
+						global::QualeTra.DB.PowerSet powerSet4 = new global::QualeTra.DB.PowerSet();
 						global::ProtoBuf.ProtoReader.NoteObject(powerSet4, source);
 						instance = powerSet4;
 					}
@@ -1005,7 +1005,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PowerSet powerSet5 = new global::PowerSet();
+						global::QualeTra.DB.PowerSet powerSet5 = new global::QualeTra.DB.PowerSet();
 						global::ProtoBuf.ProtoReader.NoteObject(powerSet5, source);
 						instance = powerSet5;
 					}
@@ -1020,7 +1020,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PowerSet powerSet6 = new global::PowerSet();
+						global::QualeTra.DB.PowerSet powerSet6 = new global::QualeTra.DB.PowerSet();
 						global::ProtoBuf.ProtoReader.NoteObject(powerSet6, source);
 						instance = powerSet6;
 					}
@@ -1035,7 +1035,7 @@ namespace QualeTra.DB
 				{
 					if (instance == null)
 					{
-						global::PowerSet powerSet7 = new global::PowerSet();
+						global::QualeTra.DB.PowerSet powerSet7 = new global::QualeTra.DB.PowerSet();
 						global::ProtoBuf.ProtoReader.NoteObject(powerSet7, source);
 						instance = powerSet7;
 					}
@@ -1046,7 +1046,7 @@ namespace QualeTra.DB
 			}
 			if (instance == null)
 			{
-				global::PowerSet powerSet8 = new global::PowerSet();
+				global::QualeTra.DB.PowerSet powerSet8 = new global::QualeTra.DB.PowerSet();
 				global::ProtoBuf.ProtoReader.NoteObject(powerSet8, source);
 				instance = powerSet8;
 			}
@@ -1056,29 +1056,29 @@ namespace QualeTra.DB
         /// Writes a PowerSet.EnumKeys as field 1 with the wire numbers 1 to 6. These must match
         /// whatever reader decodes them.
         /// </summary>
-        private static void Write(global::PowerSet.EnumKeys value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::QualeTra.DB.PowerSet.EnumKeys value, global::ProtoBuf.ProtoWriter dest)
         {
             // The header is written before the switch. If an unmapped value throws, a header has
             // already been emitted with no value after it.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case global::PowerSet.EnumKeys.RangeClose:
+                case global::QualeTra.DB.PowerSet.EnumKeys.AddAttack:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case global::PowerSet.EnumKeys.AlreadyMax:
+				case global::QualeTra.DB.PowerSet.EnumKeys.AttackMultiplier:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case global::PowerSet.EnumKeys.CantAdd:
+				case global::QualeTra.DB.PowerSet.EnumKeys.AddDefense:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case global::PowerSet.EnumKeys.Success:
+				case global::QualeTra.DB.PowerSet.EnumKeys.DefenseMultiplier:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case global::PowerSet.EnumKeys.Fail:
+				case global::QualeTra.DB.PowerSet.EnumKeys.AddForces:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case global::PowerSet.EnumKeys.NotEnough:
+				case global::QualeTra.DB.PowerSet.EnumKeys.ForcesMultiplier:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
 				default:

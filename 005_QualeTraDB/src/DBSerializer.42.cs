@@ -31,444 +31,435 @@ namespace QualeTra.DB
                 // so a case's written number must never change once data has been stored with it.
                 // New keys should be given new numbers, and existing cases should not be
                 // renumbered.
-                case ((int)(RoleBase.EnumKeys.EACH_MAP_OWNBUILDINGKEYS_V2)) :
+                case ((int)(RoleBase.EnumKeys.cnName)) :
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_MAP_ENEMYBUILDINGKEYS_V2)) :
+                case ((int)(RoleBase.EnumKeys.efName)) :
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_MAP_NPCBUILDINGKEYS_V2)) :
+                case ((int)(RoleBase.EnumKeys.type)) :
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_MAP_ENEMYCAMPKEYS_V2)) :
+                case ((int)(RoleBase.EnumKeys.sort)) :
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_MAP_OWNUNITKEYS_V2)) :
+                case ((int)(RoleBase.EnumKeys.level)) :
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_MAP_ENEMYUNITKEYS_V2)) :
+                case ((int)(RoleBase.EnumKeys.color)) :
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                // EACH_ROLE_MAIL_KEYS and EACH_ROLE_MAIL_KEYS_V2, which writes 48, are separate
-                // keys with separate numbers. In the same way, a V2 or V3 name never reuses the
-                // number of the name it shares a stem with.
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_MAIL_KEYS)) :
+                case ((int)(RoleBase.EnumKeys.stars)) :
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_BAG)) :
+                case ((int)(RoleBase.EnumKeys.camp)) :
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_TRAVELCARDPART)) :
+                case ((int)(RoleBase.EnumKeys.link)) :
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_TRAVELCARDPART_SCHEME)) :
+                case ((int)(RoleBase.EnumKeys.soldierType)) :
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.TRAVEL_SECTION)) :
+                case ((int)(RoleBase.EnumKeys.weakType)) :
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.FRIEND)) :
+                case ((int)(RoleBase.EnumKeys.energy)) :
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.TRAIN_ATTRIBUTE_SECTION)) :
+                case ((int)(RoleBase.EnumKeys.skills)) :
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.BATTLE_UNIT)) :
+                case ((int)(RoleBase.EnumKeys.recruitCost)) :
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.BATTLE_UNIT_SECTION)) :
+                case ((int)(RoleBase.EnumKeys.preEvolveCost)) :
                     ProtoWriter.WriteInt32(15, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.WEEKLY_ACTIVITY_LOG_SECTION)) :
+                case ((int)(RoleBase.EnumKeys.uid)) :
                     ProtoWriter.WriteInt32(16, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.BUFFER_GIFT)) :
+                case ((int)(RoleBase.EnumKeys.price)) :
                     ProtoWriter.WriteInt32(17, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.POST_COMMENT_SECTION)) :
+                case ((int)(RoleBase.EnumKeys.treasureType)) :
                     ProtoWriter.WriteInt32(18, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_ITEMS)) :
+                case ((int)(RoleBase.EnumKeys.paraFlag)) :
                     ProtoWriter.WriteInt32(19, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_CARDS)) :
+                case ((int)(RoleBase.EnumKeys.paraCount)) :
                     ProtoWriter.WriteInt32(20, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EMPLOY_SECTION)) :
+                case ((int)(RoleBase.EnumKeys.paraAttack)) :
                     ProtoWriter.WriteInt32(21, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.LOCAL_CELL_ETC_SECTION)) :
+                case ((int)(RoleBase.EnumKeys.paraSpAttack)) :
                     ProtoWriter.WriteInt32(22, dest);
                     break;
-                // From here on most keys carry a version suffix. An unsuffixed name placed among
-                // them, for example BLACK_MARKET_ITEM_BUYING_TIME_TABLE at 79, still keeps its own
-                // number. Do not rename it to match its neighbours, because the numbers are tied
-                // to the members and not to the pattern of the names.
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_TRAVELCARDPART_SCHEME_V2)) :
+                case ((int)(RoleBase.EnumKeys.paraDefense)) :
                     ProtoWriter.WriteInt32(23, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_TRAVELCARDPART_V2)) :
+                case ((int)(RoleBase.EnumKeys.paraSpDefense)) :
                     ProtoWriter.WriteInt32(24, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_ITEMS_V2)) :
+                case ((int)(RoleBase.EnumKeys.paraHp)) :
                     ProtoWriter.WriteInt32(25, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_CARDS_V2)) :
+                case ((int)(RoleBase.EnumKeys.paraShield)) :
                     ProtoWriter.WriteInt32(26, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_BUILDINGS_V2)) :
+                case ((int)(RoleBase.EnumKeys.paraSpeed)) :
                     ProtoWriter.WriteInt32(27, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.TRAVEL_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.paraSkill1)) :
                     ProtoWriter.WriteInt32(28, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.TRAIN_ATTRIBUTE_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.paraSkill2)) :
                     ProtoWriter.WriteInt32(29, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.BATTLE_UNIT_V2)) :
+                case ((int)(RoleBase.EnumKeys.paraSkill3)) :
                     ProtoWriter.WriteInt32(30, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.BATTLE_UNIT_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.upFlag)) :
                     ProtoWriter.WriteInt32(31, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.WEEKLY_ACTIVITY_LOG_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.upSkill1)) :
                     ProtoWriter.WriteInt32(32, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_PACKAGE_V2)) :
+                case ((int)(RoleBase.EnumKeys.upSkill2)) :
                     ProtoWriter.WriteInt32(33, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.FRIEND_V2)) :
+                case ((int)(RoleBase.EnumKeys.itemType)) :
                     ProtoWriter.WriteInt32(34, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.POST_COMMENT_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.father)) :
                     ProtoWriter.WriteInt32(35, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.SIGNIN_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.mother)) :
                     ProtoWriter.WriteInt32(36, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EMPLOY_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.partner)) :
                     ProtoWriter.WriteInt32(37, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.ROLE_NOTICE_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.jobType)) :
                     ProtoWriter.WriteInt32(38, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.CHATROOM_INPUT_NUM_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.extraCost)) :
                     ProtoWriter.WriteInt32(39, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.LOCAL_CELL_ETC_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.AIFlag)) :
                     ProtoWriter.WriteInt32(40, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_ITEMS_V3)) :
+                case ((int)(RoleBase.EnumKeys.heroGallery)) :
                     ProtoWriter.WriteInt32(41, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_CARDS_V3)) :
+                case ((int)(RoleBase.EnumKeys.preRank)) :
                     ProtoWriter.WriteInt32(42, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_BUILDINGS_V3)) :
+                case ((int)(RoleBase.EnumKeys.preEvolve)) :
                     ProtoWriter.WriteInt32(43, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_DONATE_TECHS_V2)) :
+                case ((int)(RoleBase.EnumKeys.preRankStars)) :
                     ProtoWriter.WriteInt32(44, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_BONUS_ITEMS_V2)) :
+                case ((int)(RoleBase.EnumKeys.preRankBonus)) :
                     ProtoWriter.WriteInt32(45, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.POST_V2)) :
+                case ((int)(RoleBase.EnumKeys.baseRecover)) :
                     ProtoWriter.WriteInt32(46, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_PACKAGE_V3)) :
+                case ((int)(RoleBase.EnumKeys.others)) :
                     ProtoWriter.WriteInt32(47, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_MAIL_KEYS_V2)) :
+                case ((int)(RoleBase.EnumKeys.dateConfig)) :
                     ProtoWriter.WriteInt32(48, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_MAIL_V2)) :
+                case ((int)(RoleBase.EnumKeys.packetCapacity)) :
                     ProtoWriter.WriteInt32(49, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_LEAGUE_MAIL_V2)) :
+                case ((int)(RoleBase.EnumKeys.recruitInterval)) :
                     ProtoWriter.WriteInt32(50, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_PERSONAL_MAIL_TAG_V2)) :
+                case ((int)(RoleBase.EnumKeys.preRankBase)) :
                     ProtoWriter.WriteInt32(51, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_LEAGUE_MAIL_TAG_V2)) :
+                case ((int)(RoleBase.EnumKeys.practicePoint)) :
                     ProtoWriter.WriteInt32(52, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_LEAGUE_LATEST_MAIL_V2)) :
+                case ((int)(RoleBase.EnumKeys.junExp)) :
                     ProtoWriter.WriteInt32(53, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_SPAN_SRL_CHARGE_LOG_V2)) :
+                case ((int)(RoleBase.EnumKeys.jobBonus)) :
                     ProtoWriter.WriteInt32(54, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ORDER_EXCEPTION_LOG_V2)) :
+                case ((int)(RoleBase.EnumKeys.newBaseLevel)) :
                     ProtoWriter.WriteInt32(55, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.WEAL_LIST_ITEM_V2)) :
+                case ((int)(RoleBase.EnumKeys.commentary)) :
                     ProtoWriter.WriteInt32(56, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_DELEGATE_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.StarBonus)) :
                     ProtoWriter.WriteInt32(57, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.POST_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.AIFlagPro)) :
                     ProtoWriter.WriteInt32(58, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.QQVIP_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.title1)) :
                     ProtoWriter.WriteInt32(59, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_YELLOWVIP_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.title2)) :
                     ProtoWriter.WriteInt32(60, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ORDER_GIFT_LOG_V2)) :
+                case ((int)(RoleBase.EnumKeys.passwdCost)) :
                     ProtoWriter.WriteInt32(61, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.DONATE_ITEM_KEYS_V2)) :
+                case ((int)(RoleBase.EnumKeys.weaponHp4)) :
                     ProtoWriter.WriteInt32(62, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.SIGNIN_SECTION_V3)) :
+                case ((int)(RoleBase.EnumKeys.weaponHp5)) :
                     ProtoWriter.WriteInt32(63, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_MAP_ALLBUILDINGKEYS_V2)) :
+                case ((int)(RoleBase.EnumKeys.weaponAttackPro)) :
                     ProtoWriter.WriteInt32(64, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_MAP_ALLUNIT_KEYS_V2)) :
+                case ((int)(RoleBase.EnumKeys.weaponSpAttackPro)) :
                     ProtoWriter.WriteInt32(65, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.BUILDING_TIME_IDLE_TABLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.armorHp4)) :
                     ProtoWriter.WriteInt32(66, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.UNIT_TIME_IDLE_TABLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.armorHp5)) :
                     ProtoWriter.WriteInt32(67, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.MARKET_ITEM_SELLING_TIME_TABLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.armorDefensePro)) :
                     ProtoWriter.WriteInt32(68, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.MARKET_ITEM_EXPIRED_TIME_TABLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.armorSpDefensePro)) :
                     ProtoWriter.WriteInt32(69, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.MARKET_ITEM_BUYING_TIME_TABLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.ornamentHp4)) :
                     ProtoWriter.WriteInt32(70, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.MARKET_CARD_SELLING_TIME_TABLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.ornamentHp5)) :
                     ProtoWriter.WriteInt32(71, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.MARKET_CARD_EXPIRED_TIME_TABLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.ornamentAttackPro)) :
                     ProtoWriter.WriteInt32(72, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.MARKET_CARD_BUYING_TIME_TABLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.ornamentSpAttackPro)) :
                     ProtoWriter.WriteInt32(73, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.NPC_CARD_RECRUITE_TIME_TABLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.ornamentDodgePro)) :
                     ProtoWriter.WriteInt32(74, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.FETTER_TRAINING_COMPLETE_TABLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.msgGet)) :
                     ProtoWriter.WriteInt32(75, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.CARD_TECH_TRAINING_COMPLETE_TABLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.msgBattle)) :
                     ProtoWriter.WriteInt32(76, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.CARD_SOUL_TRAINING_COMPLETE_TABLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.msgBuy)) :
                     ProtoWriter.WriteInt32(77, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.BLACK_MARKET_CARD_RECRUITE_TIME_TABLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.msgSkill)) :
                     ProtoWriter.WriteInt32(78, dest);
                     break;
                 // This member has no _V2 suffix even though it sits among V2 keys. Its number is
                 // 79 whatever its name suggests.
-                case ((int)(RoleBase.EnumKeys.BLACK_MARKET_ITEM_BUYING_TIME_TABLE)) :
+                case ((int)(RoleBase.EnumKeys.web)) :
                     ProtoWriter.WriteInt32(79, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_PLAYER_KILL_V2)) :
+                case ((int)(RoleBase.EnumKeys.items)) :
                     ProtoWriter.WriteInt32(80, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.AUCTION_REWARD_TABLE_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.skillMatch)) :
                     ProtoWriter.WriteInt32(81, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_AUCTION_REWARDS_V2)) :
+                case ((int)(RoleBase.EnumKeys.skillLevel)) :
                     ProtoWriter.WriteInt32(82, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.AUCTION_MY_BIDS_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.skillLevelUp)) :
                     ProtoWriter.WriteInt32(83, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_LINEUP_SCHEME_NAME_V2)) :
+                case ((int)(RoleBase.EnumKeys.skillExp)) :
                     ProtoWriter.WriteInt32(84, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_LINEUP_SCHEME_POSITION_V2)) :
+                case ((int)(RoleBase.EnumKeys.customRecruit)) :
                     ProtoWriter.WriteInt32(85, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.YELLOWVIP_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.customRecruitConfig)) :
                     ProtoWriter.WriteInt32(86, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.POWER_SCORE_HISTORY_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.actions)) :
                     ProtoWriter.WriteInt32(87, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_WEALLIST_ITEM_V2)) :
+                case ((int)(RoleBase.EnumKeys.species)) :
                     ProtoWriter.WriteInt32(88, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.LEAGUE_V2)) :
+                case ((int)(RoleBase.EnumKeys.collectVirtue)) :
                     ProtoWriter.WriteInt32(89, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.NEWCOMER_WELFARE_V2)) :
+                case ((int)(RoleBase.EnumKeys.everydayBattle)) :
                     ProtoWriter.WriteInt32(90, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_MAVIP_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.permissions)) :
                     ProtoWriter.WriteInt32(91, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.KINGWAR_BAG_V2)) :
+                case ((int)(RoleBase.EnumKeys.mailBox)) :
                     ProtoWriter.WriteInt32(92, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_PLAYER_BOMBCARD_LIST_V2)) :
+                case ((int)(RoleBase.EnumKeys.friends)) :
                     ProtoWriter.WriteInt32(93, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.BEGINNER_WEAL_V2)) :
+                case ((int)(RoleBase.EnumKeys.skillNew)) :
                     ProtoWriter.WriteInt32(94, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_TIME_WEAL_LIST_ITEM_V2)) :
+                case ((int)(RoleBase.EnumKeys.phalanx)) :
                     ProtoWriter.WriteInt32(95, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.SCHEME_TRAVELCARDPART_V2)) :
+                case ((int)(RoleBase.EnumKeys.toTreasure)) :
                     ProtoWriter.WriteInt32(96, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.LINEUP_SCHEME_NAME_V2)) :
+                case ((int)(RoleBase.EnumKeys.treasureHouse)) :
                     ProtoWriter.WriteInt32(97, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.ROLE_MISC_INFO_V2)) :
+                case ((int)(RoleBase.EnumKeys.eye)) :
                     ProtoWriter.WriteInt32(98, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.SYSTEM_MISC_INFO_V2)) :
+                case ((int)(RoleBase.EnumKeys.startDisplay)) :
                     ProtoWriter.WriteInt32(99, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.BROADCAST_V2)) :
+                case ((int)(RoleBase.EnumKeys.familyTask)) :
                     ProtoWriter.WriteInt32(100, dest);
                     break;
-                // MINIGAME_LOGIN_AWARD at 101 and MINIGAME_LOGIN_AWARD_SEND_COUNT at 105 have no
-                // version suffix either. They are written as listed.
-                case ((int)(RoleBase.EnumKeys.MINIGAME_LOGIN_AWARD)) :
+                case ((int)(RoleBase.EnumKeys.enFashion)) :
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_PAY_FOR_FRIEND_LOG_V2)) :
+                case ((int)(RoleBase.EnumKeys.fashion)) :
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_PAY_FOR_FRIEND_UID_REWARD_LOG_V2)) :
+                case ((int)(RoleBase.EnumKeys.foster)) :
                     ProtoWriter.WriteInt32(103, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.MINIGAME_LOGIN_AWARD_DRAW_LIST_V2)) :
+                case ((int)(RoleBase.EnumKeys.phalanxQuality)) :
                     ProtoWriter.WriteInt32(104, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.MINIGAME_LOGIN_AWARD_SEND_COUNT)) :
+                case ((int)(RoleBase.EnumKeys.setting)) :
                     ProtoWriter.WriteInt32(105, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.COUNSEL_MAINPAGE_LIST_V2)) :
+                case ((int)(RoleBase.EnumKeys.spirit)) :
                     ProtoWriter.WriteInt32(106, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.COUNSEL_MY_QUESTION_LIST_DATA_V2)) :
+                case ((int)(RoleBase.EnumKeys.wishItem)) :
                     ProtoWriter.WriteInt32(107, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.CALLBACK_FRIENDSHIP_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.ornament)) :
                     ProtoWriter.WriteInt32(108, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.CHAT_BLACKLIST_WORLD_ROOM_SEND_INFO_V2)) :
+                case ((int)(RoleBase.EnumKeys.punish)) :
                     ProtoWriter.WriteInt32(109, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.CHAT_BLACKLIST_ROLE_ROOM_SEND_INFO_V2)) :
+                case ((int)(RoleBase.EnumKeys.food)) :
                     ProtoWriter.WriteInt32(110, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.CHAT_BLACKLIST_LEAGUE_ROOM_SEND_INFO_V2)) :
+                case ((int)(RoleBase.EnumKeys.partnerTask)) :
                     ProtoWriter.WriteInt32(111, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.FIRSTCHARGE_REWARD_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.treasures)) :
                     ProtoWriter.WriteInt32(112, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.MY_CAMP_ASSIST_USER_V2)) :
+                case ((int)(RoleBase.EnumKeys.exps)) :
                     ProtoWriter.WriteInt32(113, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_CELL_CAMP_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.knightCourage)) :
                     ProtoWriter.WriteInt32(114, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.DAILY_ACTIVE_POINT_V2)) :
+                case ((int)(RoleBase.EnumKeys.knightName)) :
                     ProtoWriter.WriteInt32(115, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.TODAY_DAILY_ACTIVE_TASK_V2)) :
+                case ((int)(RoleBase.EnumKeys.knightSkill)) :
                     ProtoWriter.WriteInt32(116, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.SERIES_MISSION_STATE_V2)) :
+                case ((int)(RoleBase.EnumKeys.ppOthers)) :
                     ProtoWriter.WriteInt32(117, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.TODAY_SERIES_MISSION_STATE_V2)) :
+                case ((int)(RoleBase.EnumKeys.mailMax)) :
                     ProtoWriter.WriteInt32(118, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.TODAY_ONLINE_AWARD_STATE_V2)) :
+                case ((int)(RoleBase.EnumKeys.wish)) :
                     ProtoWriter.WriteInt32(119, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.PREVIEWS_MISSION_ALL_INFO_V2)) :
+                case ((int)(RoleBase.EnumKeys.skillPointer)) :
                     ProtoWriter.WriteInt32(120, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_ACTIVITY_ORACLE_V2)) :
+                case ((int)(RoleBase.EnumKeys.heroPlus)) :
                     ProtoWriter.WriteInt32(121, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_ORACLE_MEMBER_V2)) :
+                case ((int)(RoleBase.EnumKeys.skillSpecial)) :
                     ProtoWriter.WriteInt32(122, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_DT_MEMBER_V2)) :
+                case ((int)(RoleBase.EnumKeys.weaponEfforts)) :
                     ProtoWriter.WriteInt32(123, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ORACLE_ACTIVITY_LOG_V2)) :
+                case ((int)(RoleBase.EnumKeys.hcns)) :
                     ProtoWriter.WriteInt32(124, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ORACLE_PASSED_LOG_V2)) :
+                case ((int)(RoleBase.EnumKeys.crosses)) :
                     ProtoWriter.WriteInt32(125, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ORACLE_FETTER_ITEM_V2)) :
+                case ((int)(RoleBase.EnumKeys.helper)) :
                     ProtoWriter.WriteInt32(126, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_ROLE_ORACLE_MEMBER_V3)) :
+                case ((int)(RoleBase.EnumKeys.recruit)) :
                     ProtoWriter.WriteInt32(127, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.ENERGY_RELATED_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.player)) :
                     ProtoWriter.WriteInt32(128, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_PARTNERINFO_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.playerMax)) :
                     ProtoWriter.WriteInt32(129, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.SACKING_CITY_STATE_V2)) :
+                case ((int)(RoleBase.EnumKeys.playerMin)) :
                     ProtoWriter.WriteInt32(130, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.SACKING_USER_LIST_INFO_DATA_V2)) :
+                case ((int)(RoleBase.EnumKeys.cnCamp)) :
                     ProtoWriter.WriteInt32(131, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_SUPPLY_GIFT_USER_SENDED_V2)) :
+                case ((int)(RoleBase.EnumKeys.preEvolveStar)) :
                     ProtoWriter.WriteInt32(132, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.BUY_ENHANCED_RANK_LEFT_TIMES_V2)) :
+                case ((int)(RoleBase.EnumKeys.preEvolveTalent)) :
                     ProtoWriter.WriteInt32(133, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.BUY_ENHANCED_RANK_USER_HAS_SUBSCRIBED_V2)) :
+                case ((int)(RoleBase.EnumKeys.preEvolveFreePoint)) :
                     ProtoWriter.WriteInt32(134, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.BUY_ENHANCED_RANK_USER_HAS_BOUGHT_V2)) :
+                case ((int)(RoleBase.EnumKeys.preEvolveHpFactor)) :
                     ProtoWriter.WriteInt32(135, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.BEGINNERGUIDE_DONE_STEP_SECTION_V2)) :
+                case ((int)(RoleBase.EnumKeys.preEvolveAttackFactor)) :
                     ProtoWriter.WriteInt32(136, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.NATIONALDAY_ACTIVITY_MAIN_REWARD_V2)) :
+                case ((int)(RoleBase.EnumKeys.preEvolveSpAttackFactor)) :
                     ProtoWriter.WriteInt32(137, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.NATIONALDAY_CONTINUE_REWARD_V2)) :
+                case ((int)(RoleBase.EnumKeys.preEvolveDefenseFactor)) :
                     ProtoWriter.WriteInt32(138, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.MILITARYRANK_ACTIVITY_STATE_V2)) :
+                case ((int)(RoleBase.EnumKeys.preEvolveSpDefenseFactor)) :
                     ProtoWriter.WriteInt32(139, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EACH_VIPPACK_CDTIME_START_V2)) :
+                case ((int)(RoleBase.EnumKeys.preEvolveSpeedFactor)) :
                     ProtoWriter.WriteInt32(140, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.EQUIP_SPECIAL_ATTR_STATE_V2)) :
+                case ((int)(RoleBase.EnumKeys.relationship)) :
                     ProtoWriter.WriteInt32(141, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.TOWER_MONSTERTOWER_STATE_V2)) :
+                case ((int)(RoleBase.EnumKeys.relationType)) :
                     ProtoWriter.WriteInt32(142, dest);
                     break;
-                case ((int)(RoleBase.EnumKeys.TOWER_MONSTERTOWER_RECRUIT_STATE_V2)) :
+                case ((int)(RoleBase.EnumKeys.relationLabel)) :
                     ProtoWriter.WriteInt32(143, dest);
                     break;
                 // From 144 onward the case labels are integer literals, not named members. A value

@@ -17,728 +17,728 @@ namespace QualeTra.DB {
             int token = source.ReadInt32();
             switch (token) {
                 case 1:
-                    y = global::RoleBase.EnumKeys.cnName;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.cnName;
                     break;
                 case 2:
-                    y = global::RoleBase.EnumKeys.efName;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.efName;
                     break;
                 case 3:
-                    y = global::RoleBase.EnumKeys.type;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.type;
                     break;
                 case 4:
-                    y = global::RoleBase.EnumKeys.sort;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.sort;
                     break;
                 case 5:
-                    y = global::RoleBase.EnumKeys.level;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.level;
                     break;
                 case 6:
-                    y = global::RoleBase.EnumKeys.color;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.color;
                     break;
                 case 7:
-                    y = global::RoleBase.EnumKeys.stars;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.stars;
                     break;
                 case 8:
-                    y = global::RoleBase.EnumKeys.camp;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.camp;
                     break;
                 case 9:
-                    y = global::RoleBase.EnumKeys.link;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.link;
                     break;
                 case 10:
-                    y = global::RoleBase.EnumKeys.soldierType;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.soldierType;
                     break;
                 case 11:
-                    y = global::RoleBase.EnumKeys.weakType;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.weakType;
                     break;
                 case 12:
-                    y = global::RoleBase.EnumKeys.energy;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.energy;
                     break;
                 case 13:
-                    y = global::RoleBase.EnumKeys.skills;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skills;
                     break;
                 case 14:
-                    y = global::RoleBase.EnumKeys.recruitCost;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.recruitCost;
                     break;
                 case 15:
-                    y = global::RoleBase.EnumKeys.preEvolveCost;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preEvolveCost;
                     break;
                 case 16:
-                    y = global::RoleBase.EnumKeys.uid;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.uid;
                     break;
                 case 17:
-                    y = global::RoleBase.EnumKeys.price;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.price;
                     break;
                 case 18:
-                    y = global::RoleBase.EnumKeys.treasureType;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.treasureType;
                     break;
                 case 19:
-                    y = global::RoleBase.EnumKeys.paraFlag;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.paraFlag;
                     break;
                 case 20:
-                    y = global::RoleBase.EnumKeys.paraCount;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.paraCount;
                     break;
                 case 21:
-                    y = global::RoleBase.EnumKeys.paraAttack;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.paraAttack;
                     break;
                 case 22:
-                    y = global::RoleBase.EnumKeys.paraSpAttack;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.paraSpAttack;
                     break;
                 case 23:
-                    y = global::RoleBase.EnumKeys.paraDefense;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.paraDefense;
                     break;
                 case 24:
-                    y = global::RoleBase.EnumKeys.paraSpDefense;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.paraSpDefense;
                     break;
                 case 25:
-                    y = global::RoleBase.EnumKeys.paraHp;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.paraHp;
                     break;
                 case 26:
-                    y = global::RoleBase.EnumKeys.paraShield;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.paraShield;
                     break;
                 case 27:
-                    y = global::RoleBase.EnumKeys.paraSpeed;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.paraSpeed;
                     break;
                 case 28:
-                    y = global::RoleBase.EnumKeys.paraSkill1;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.paraSkill1;
                     break;
                 case 29:
-                    y = global::RoleBase.EnumKeys.paraSkill2;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.paraSkill2;
                     break;
                 case 30:
-                    y = global::RoleBase.EnumKeys.paraSkill3;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.paraSkill3;
                     break;
                 case 31:
-                    y = global::RoleBase.EnumKeys.upFlag;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.upFlag;
                     break;
                 case 32:
-                    y = global::RoleBase.EnumKeys.upSkill1;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.upSkill1;
                     break;
                 case 33:
-                    y = global::RoleBase.EnumKeys.upSkill2;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.upSkill2;
                     break;
                 case 34:
-                    y = global::RoleBase.EnumKeys.itemType;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.itemType;
                     break;
                 case 35:
-                    y = global::RoleBase.EnumKeys.father;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.father;
                     break;
                 case 36:
-                    y = global::RoleBase.EnumKeys.mother;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.mother;
                     break;
                 case 37:
-                    y = global::RoleBase.EnumKeys.partner;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.partner;
                     break;
                 case 38:
-                    y = global::RoleBase.EnumKeys.jobType;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.jobType;
                     break;
                 case 39:
-                    y = global::RoleBase.EnumKeys.extraCost;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.extraCost;
                     break;
                 case 40:
-                    y = global::RoleBase.EnumKeys.AIFlag;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.AIFlag;
                     break;
                 case 41:
-                    y = global::RoleBase.EnumKeys.heroGallery;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.heroGallery;
                     break;
                 case 42:
-                    y = global::RoleBase.EnumKeys.preRank;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preRank;
                     break;
                 // Cases 44 and 45 come before 43 here, but switch order has no effect on matching.
                 // Each number still maps to exactly one member.
                 case 44:
-                    y = global::RoleBase.EnumKeys.preRankStars;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preRankStars;
                     break;
                 case 45:
-                    y = global::RoleBase.EnumKeys.preRankBonus;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preRankBonus;
                     break;
                 case 43:
-                    y = global::RoleBase.EnumKeys.preEvolve;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preEvolve;
                     break;
                 case 46:
-                    y = global::RoleBase.EnumKeys.baseRecover;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.baseRecover;
                     break;
                 case 47:
-                    y = global::RoleBase.EnumKeys.others;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.others;
                     break;
                 case 48:
-                    y = global::RoleBase.EnumKeys.dateConfig;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.dateConfig;
                     break;
                 case 49:
-                    y = global::RoleBase.EnumKeys.packetCapacity;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.packetCapacity;
                     break;
                 case 50:
-                    y = global::RoleBase.EnumKeys.recruitInterval;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.recruitInterval;
                     break;
                 case 51:
-                    y = global::RoleBase.EnumKeys.preRankBase;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preRankBase;
                     break;
                 case 52:
-                    y = global::RoleBase.EnumKeys.practicePoint;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.practicePoint;
                     break;
                 case 53:
-                    y = global::RoleBase.EnumKeys.junExp;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.junExp;
                     break;
                 case 54:
-                    y = global::RoleBase.EnumKeys.jobBonus;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.jobBonus;
                     break;
                 case 55:
-                    y = global::RoleBase.EnumKeys.newBaseLevel;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.newBaseLevel;
                     break;
                 case 56:
-                    y = global::RoleBase.EnumKeys.commentary;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.commentary;
                     break;
                 case 57:
-                    y = global::RoleBase.EnumKeys.StarBonus;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.StarBonus;
                     break;
                 case 58:
-                    y = global::RoleBase.EnumKeys.AIFlagPro;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.AIFlagPro;
                     break;
                 case 59:
-                    y = global::RoleBase.EnumKeys.title1;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.title1;
                     break;
                 case 60:
-                    y = global::RoleBase.EnumKeys.title2;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.title2;
                     break;
                 case 61:
-                    y = global::RoleBase.EnumKeys.passwdCost;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.passwdCost;
                     break;
                 case 62:
-                    y = global::RoleBase.EnumKeys.weaponHp4;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.weaponHp4;
                     break;
                 case 63:
-                    y = global::RoleBase.EnumKeys.weaponHp5;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.weaponHp5;
                     break;
                 case 64:
-                    y = global::RoleBase.EnumKeys.weaponAttackPro;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.weaponAttackPro;
                     break;
                 case 65:
-                    y = global::RoleBase.EnumKeys.weaponSpAttackPro;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.weaponSpAttackPro;
                     break;
                 case 66:
-                    y = global::RoleBase.EnumKeys.armorHp4;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.armorHp4;
                     break;
                 case 67:
-                    y = global::RoleBase.EnumKeys.armorHp5;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.armorHp5;
                     break;
                 case 68:
-                    y = global::RoleBase.EnumKeys.armorDefensePro;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.armorDefensePro;
                     break;
                 case 69:
-                    y = global::RoleBase.EnumKeys.armorSpDefensePro;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.armorSpDefensePro;
                     break;
                 case 70:
-                    y = global::RoleBase.EnumKeys.ornamentHp4;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.ornamentHp4;
                     break;
                 case 71:
-                    y = global::RoleBase.EnumKeys.ornamentHp5;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.ornamentHp5;
                     break;
                 case 72:
-                    y = global::RoleBase.EnumKeys.ornamentAttackPro;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.ornamentAttackPro;
                     break;
                 case 73:
-                    y = global::RoleBase.EnumKeys.ornamentSpAttackPro;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.ornamentSpAttackPro;
                     break;
                 case 74:
-                    y = global::RoleBase.EnumKeys.ornamentDodgePro;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.ornamentDodgePro;
                     break;
                 case 75:
-                    y = global::RoleBase.EnumKeys.msgGet;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.msgGet;
                     break;
                 case 76:
-                    y = global::RoleBase.EnumKeys.msgBattle;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.msgBattle;
                     break;
                 case 77:
-                    y = global::RoleBase.EnumKeys.msgBuy;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.msgBuy;
                     break;
                 case 78:
-                    y = global::RoleBase.EnumKeys.msgSkill;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.msgSkill;
                     break;
                 case 79:
-                    y = global::RoleBase.EnumKeys.web;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.web;
                     break;
                 case 80:
-                    y = global::RoleBase.EnumKeys.items;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.items;
                     break;
                 case 81:
-                    y = global::RoleBase.EnumKeys.skillMatch;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillMatch;
                     break;
                 case 82:
-                    y = global::RoleBase.EnumKeys.skillLevel;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillLevel;
                     break;
                 case 83:
-                    y = global::RoleBase.EnumKeys.skillLevelUp;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillLevelUp;
                     break;
                 case 84:
-                    y = global::RoleBase.EnumKeys.skillExp;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillExp;
                     break;
                 case 85:
-                    y = global::RoleBase.EnumKeys.customRecruit;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.customRecruit;
                     break;
                 case 86:
-                    y = global::RoleBase.EnumKeys.customRecruitConfig;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.customRecruitConfig;
                     break;
                 case 87:
-                    y = global::RoleBase.EnumKeys.actions;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.actions;
                     break;
                 case 88:
-                    y = global::RoleBase.EnumKeys.species;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.species;
                     break;
                 case 89:
-                    y = global::RoleBase.EnumKeys.collectVirtue;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.collectVirtue;
                     break;
                 case 90:
-                    y = global::RoleBase.EnumKeys.everydayBattle;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.everydayBattle;
                     break;
                 case 91:
-                    y = global::RoleBase.EnumKeys.permissions;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.permissions;
                     break;
                 case 92:
-                    y = global::RoleBase.EnumKeys.mailBox;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.mailBox;
                     break;
                 case 93:
-                    y = global::RoleBase.EnumKeys.friends;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.friends;
                     break;
                 case 94:
-                    y = global::RoleBase.EnumKeys.skillNew;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillNew;
                     break;
                 case 95:
-                    y = global::RoleBase.EnumKeys.phalanx;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.phalanx;
                     break;
                 case 96:
-                    y = global::RoleBase.EnumKeys.toTreasure;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.toTreasure;
                     break;
                 case 97:
-                    y = global::RoleBase.EnumKeys.treasureHouse;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.treasureHouse;
                     break;
                 case 98:
-                    y = global::RoleBase.EnumKeys.eye;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.eye;
                     break;
                 case 99:
-                    y = global::RoleBase.EnumKeys.startDisplay;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.startDisplay;
                     break;
                 case 100:
-                    y = global::RoleBase.EnumKeys.familyTask;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.familyTask;
                     break;
                 case 101:
-                    y = global::RoleBase.EnumKeys.enFashion;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.enFashion;
                     break;
                 case 102:
-                    y = global::RoleBase.EnumKeys.fashion;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.fashion;
                     break;
                 case 103:
-                    y = global::RoleBase.EnumKeys.foster;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.foster;
                     break;
                 case 104:
-                    y = global::RoleBase.EnumKeys.phalanxQuality;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.phalanxQuality;
                     break;
                 case 105:
-                    y = global::RoleBase.EnumKeys.setting;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.setting;
                     break;
                 case 106:
-                    y = global::RoleBase.EnumKeys.spirit;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.spirit;
                     break;
                 case 107:
-                    y = global::RoleBase.EnumKeys.wishItem;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.wishItem;
                     break;
                 case 108:
-                    y = global::RoleBase.EnumKeys.ornament;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.ornament;
                     break;
                 case 109:
-                    y = global::RoleBase.EnumKeys.punish;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.punish;
                     break;
                 case 110:
-                    y = global::RoleBase.EnumKeys.food;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.food;
                     break;
                 case 111:
-                    y = global::RoleBase.EnumKeys.partnerTask;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.partnerTask;
                     break;
                 case 112:
-                    y = global::RoleBase.EnumKeys.treasures;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.treasures;
                     break;
                 case 113:
-                    y = global::RoleBase.EnumKeys.exps;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.exps;
                     break;
                 case 114:
-                    y = global::RoleBase.EnumKeys.knightCourage;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.knightCourage;
                     break;
                 case 115:
-                    y = global::RoleBase.EnumKeys.knightName;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.knightName;
                     break;
                 case 116:
-                    y = global::RoleBase.EnumKeys.knightSkill;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.knightSkill;
                     break;
                 case 117:
-                    y = global::RoleBase.EnumKeys.ppOthers;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.ppOthers;
                     break;
                 case 118:
-                    y = global::RoleBase.EnumKeys.mailMax;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.mailMax;
                     break;
                 case 119:
-                    y = global::RoleBase.EnumKeys.wish;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.wish;
                     break;
                 case 120:
-                    y = global::RoleBase.EnumKeys.skillPointer;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillPointer;
                     break;
                 case 121:
-                    y = global::RoleBase.EnumKeys.heroPlus;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.heroPlus;
                     break;
                 case 122:
-                    y = global::RoleBase.EnumKeys.skillSpecial;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillSpecial;
                     break;
                 case 123:
-                    y = global::RoleBase.EnumKeys.weaponEfforts;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.weaponEfforts;
                     break;
                 case 124:
-                    y = global::RoleBase.EnumKeys.hcns;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.hcns;
                     break;
                 case 125:
-                    y = global::RoleBase.EnumKeys.crosses;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.crosses;
                     break;
                 case 126:
-                    y = global::RoleBase.EnumKeys.helper;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.helper;
                     break;
                 case 127:
-                    y = global::RoleBase.EnumKeys.recruit;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.recruit;
                     break;
                 case 128:
-                    y = global::RoleBase.EnumKeys.player;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.player;
                     break;
                 case 129:
-                    y = global::RoleBase.EnumKeys.playerMax;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.playerMax;
                     break;
                 case 130:
-                    y = global::RoleBase.EnumKeys.playerMin;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.playerMin;
                     break;
                 case 131:
-                    y = global::RoleBase.EnumKeys.cnCamp;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.cnCamp;
                     break;
                 case 132:
-                    y = global::RoleBase.EnumKeys.preEvolveStar;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preEvolveStar;
                     break;
                 case 133:
-                    y = global::RoleBase.EnumKeys.preEvolveTalent;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preEvolveTalent;
                     break;
                 case 134:
-                    y = global::RoleBase.EnumKeys.preEvolveFreePoint;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preEvolveFreePoint;
                     break;
                 case 135:
-                    y = global::RoleBase.EnumKeys.preEvolveHpFactor;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preEvolveHpFactor;
                     break;
                 case 136:
-                    y = global::RoleBase.EnumKeys.preEvolveAttackFactor;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preEvolveAttackFactor;
                     break;
                 case 137:
-                    y = global::RoleBase.EnumKeys.preEvolveSpAttackFactor;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preEvolveSpAttackFactor;
                     break;
                 case 138:
-                    y = global::RoleBase.EnumKeys.preEvolveDefenseFactor;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preEvolveDefenseFactor;
                     break;
                 case 139:
-                    y = global::RoleBase.EnumKeys.preEvolveSpDefenseFactor;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preEvolveSpDefenseFactor;
                     break;
                 case 140:
-                    y = global::RoleBase.EnumKeys.preEvolveSpeedFactor;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.preEvolveSpeedFactor;
                     break;
                 case 141:
-                    y = global::RoleBase.EnumKeys.relationship;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.relationship;
                     break;
                 case 142:
-                    y = global::RoleBase.EnumKeys.relationType;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.relationType;
                     break;
                 case 143:
-                    y = global::RoleBase.EnumKeys.relationLabel;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.relationLabel;
                     break;
                 case 144:
-                    y = global::RoleBase.EnumKeys.relationKit;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.relationKit;
                     break;
                 case 145:
-                    y = global::RoleBase.EnumKeys.kitName;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.kitName;
                     break;
                 case 146:
-                    y = global::RoleBase.EnumKeys.kitConfig;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.kitConfig;
                     break;
                 case 147:
-                    y = global::RoleBase.EnumKeys.kitStarLimit;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.kitStarLimit;
                     break;
                 case 148:
-                    y = global::RoleBase.EnumKeys.kitRefDefault;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.kitRefDefault;
                     break;
                 case 149:
-                    y = global::RoleBase.EnumKeys.kitProbability;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.kitProbability;
                     break;
                 case 150:
-                    y = global::RoleBase.EnumKeys.kitRemoteness;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.kitRemoteness;
                     break;
                 case 151:
-                    y = global::RoleBase.EnumKeys.strength;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.strength;
                     break;
                 case 152:
-                    y = global::RoleBase.EnumKeys.intelligence;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.intelligence;
                     break;
                 case 153:
-                    y = global::RoleBase.EnumKeys.agile;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.agile;
                     break;
                 case 154:
-                    y = global::RoleBase.EnumKeys.recoverJunTuan;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.recoverJunTuan;
                     break;
                 case 155:
-                    y = global::RoleBase.EnumKeys.equipLimit;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.equipLimit;
                     break;
                 case 156:
-                    y = global::RoleBase.EnumKeys.nation;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.nation;
                     break;
                 // No case exists for 157 through 160. Those numbers, and any number above 242 or
                 // below 1, fall through to the default and throw.
                 case 161:
-                    y = global::RoleBase.EnumKeys.positionSkill;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.positionSkill;
                     break;
                 case 162:
-                    y = global::RoleBase.EnumKeys.skillProbability;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillProbability;
                     break;
                 case 163:
-                    y = global::RoleBase.EnumKeys.skillRange;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillRange;
                     break;
                 case 164:
-                    y = global::RoleBase.EnumKeys.skillQuality;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillQuality;
                     break;
                 case 165:
-                    y = global::RoleBase.EnumKeys.skillDuration;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillDuration;
                     break;
                 case 166:
-                    y = global::RoleBase.EnumKeys.skillScope;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillScope;
                     break;
                 case 167:
-                    y = global::RoleBase.EnumKeys.skillDisplay;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillDisplay;
                     break;
                 case 168:
-                    y = global::RoleBase.EnumKeys.skillFlag;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillFlag;
                     break;
                 case 169:
-                    y = global::RoleBase.EnumKeys.combo;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.combo;
                     break;
                 case 170:
-                    y = global::RoleBase.EnumKeys.comboPercentage;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.comboPercentage;
                     break;
                 case 171:
-                    y = global::RoleBase.EnumKeys.jobAddAttribute;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.jobAddAttribute;
                     break;
                 case 172:
-                    y = global::RoleBase.EnumKeys.cost;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.cost;
                     break;
                 case 173:
-                    y = global::RoleBase.EnumKeys.bookSkill;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.bookSkill;
                     break;
                 case 174:
-                    y = global::RoleBase.EnumKeys.maxSkillLevel;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.maxSkillLevel;
                     break;
                 case 175:
-                    y = global::RoleBase.EnumKeys.levelUpCost;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.levelUpCost;
                     break;
                 case 176:
-                    y = global::RoleBase.EnumKeys.levelUpProbability;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.levelUpProbability;
                     break;
                 case 177:
-                    y = global::RoleBase.EnumKeys.skillDisplay2;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillDisplay2;
                     break;
                 case 178:
-                    y = global::RoleBase.EnumKeys.exp;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.exp;
                     break;
                 case 179:
-                    y = global::RoleBase.EnumKeys.skillAward;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.skillAward;
                     break;
                 case 180:
-                    y = global::RoleBase.EnumKeys.needJobLevel;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.needJobLevel;
                     break;
                 case 181:
-                    y = global::RoleBase.EnumKeys.needJobPoint;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.needJobPoint;
                     break;
                 case 182:
-                    y = global::RoleBase.EnumKeys.impact;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.impact;
                     break;
                 case 183:
-                    y = global::RoleBase.EnumKeys.criticalHitsPercentage;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.criticalHitsPercentage;
                     break;
                 case 184:
-                    y = global::RoleBase.EnumKeys.totalBattles;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.totalBattles;
                     break;
                 case 185:
-                    y = global::RoleBase.EnumKeys.customRecruitSetting;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.customRecruitSetting;
                     break;
                 case 186:
-                    y = global::RoleBase.EnumKeys.continuedCustomRecruitSetting;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.continuedCustomRecruitSetting;
                     break;
                 case 187:
-                    y = global::RoleBase.EnumKeys.recruitBonus;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.recruitBonus;
                     break;
                 case 188:
-                    y = global::RoleBase.EnumKeys.certificateBonus;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.certificateBonus;
                     break;
                 case 189:
-                    y = global::RoleBase.EnumKeys.darkgold;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.darkgold;
                     break;
                 case 190:
-                    y = global::RoleBase.EnumKeys.buyForGold;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.buyForGold;
                     break;
                 case 191:
-                    y = global::RoleBase.EnumKeys.exchange;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.exchange;
                     break;
                 case 192:
-                    y = global::RoleBase.EnumKeys.exchangeYuanbao;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.exchangeYuanbao;
                     break;
                 case 193:
-                    y = global::RoleBase.EnumKeys.expendYuanbao;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.expendYuanbao;
                     break;
                 case 194:
-                    y = global::RoleBase.EnumKeys.relation;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.relation;
                     break;
                 case 195:
-                    y = global::RoleBase.EnumKeys.gold;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.gold;
                     break;
                 case 196:
-                    y = global::RoleBase.EnumKeys.GetGoldDraw;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.GetGoldDraw;
                     break;
                 case 197:
-                    y = global::RoleBase.EnumKeys.energyGoldBase;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.energyGoldBase;
                     break;
                 case 198:
-                    y = global::RoleBase.EnumKeys.junTuanMax;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.junTuanMax;
                     break;
                 case 199:
-                    y = global::RoleBase.EnumKeys.invalidSkillBuff;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.invalidSkillBuff;
                     break;
                 case 200:
-                    y = global::RoleBase.EnumKeys.juniorGold;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.juniorGold;
                     break;
                 case 201:
-                    y = global::RoleBase.EnumKeys.middleGold;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.middleGold;
                     break;
                 case 202:
-                    y = global::RoleBase.EnumKeys.seniorGold;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.seniorGold;
                     break;
                 case 203:
-                    y = global::RoleBase.EnumKeys.juniorCost;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.juniorCost;
                     break;
                 case 204:
-                    y = global::RoleBase.EnumKeys.middleCost;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.middleCost;
                     break;
                 case 205:
-                    y = global::RoleBase.EnumKeys.seniorCost;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.seniorCost;
                     break;
                 case 206:
-                    y = global::RoleBase.EnumKeys.juniorDropRate;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.juniorDropRate;
                     break;
                 case 207:
-                    y = global::RoleBase.EnumKeys.middleDropRate;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.middleDropRate;
                     break;
                 case 208:
-                    y = global::RoleBase.EnumKeys.seniorDropRate;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.seniorDropRate;
                     break;
                 case 209:
-                    y = global::RoleBase.EnumKeys.juniorTreasure;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.juniorTreasure;
                     break;
                 case 210:
-                    y = global::RoleBase.EnumKeys.middleTreasure;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.middleTreasure;
                     break;
                 case 211:
-                    y = global::RoleBase.EnumKeys.seniorTreasure;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.seniorTreasure;
                     break;
                 case 212:
-                    y = global::RoleBase.EnumKeys.criticalProFactorA;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.criticalProFactorA;
                     break;
                 case 213:
-                    y = global::RoleBase.EnumKeys.criticalProFactorB;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.criticalProFactorB;
                     break;
                 case 214:
-                    y = global::RoleBase.EnumKeys.criticalProBonusFactorA;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.criticalProBonusFactorA;
                     break;
                 case 215:
-                    y = global::RoleBase.EnumKeys.criticalProBonusFactorB;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.criticalProBonusFactorB;
                     break;
                 case 216:
-                    y = global::RoleBase.EnumKeys.criticalProBonusFactorC;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.criticalProBonusFactorC;
                     break;
                 case 217:
-                    y = global::RoleBase.EnumKeys.dodgeProBonusFactorA;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.dodgeProBonusFactorA;
                     break;
                 case 218:
-                    y = global::RoleBase.EnumKeys.dodgeProBonusFactorB;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.dodgeProBonusFactorB;
                     break;
                 case 219:
-                    y = global::RoleBase.EnumKeys.dodgeProBonusFactorC;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.dodgeProBonusFactorC;
                     break;
                 case 220:
-                    y = global::RoleBase.EnumKeys.minProFactorA;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.minProFactorA;
                     break;
                 case 221:
-                    y = global::RoleBase.EnumKeys.minProFactorB;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.minProFactorB;
                     break;
                 case 222:
-                    y = global::RoleBase.EnumKeys.maxProFactorA;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.maxProFactorA;
                     break;
                 case 223:
-                    y = global::RoleBase.EnumKeys.maxProFactorB;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.maxProFactorB;
                     break;
                 case 224:
-                    y = global::RoleBase.EnumKeys.accurateProBonusFactorA;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.accurateProBonusFactorA;
                     break;
                 case 225:
-                    y = global::RoleBase.EnumKeys.accurateProBonusFactorB;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.accurateProBonusFactorB;
                     break;
                 case 226:
-                    y = global::RoleBase.EnumKeys.accurateProBonusFactorC;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.accurateProBonusFactorC;
                     break;
                 case 227:
-                    y = global::RoleBase.EnumKeys.energyExpFactorA;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.energyExpFactorA;
                     break;
                 case 228:
-                    y = global::RoleBase.EnumKeys.energyExpFactorB;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.energyExpFactorB;
                     break;
                 case 229:
-                    y = global::RoleBase.EnumKeys.AIFlagFactorA;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.AIFlagFactorA;
                     break;
                 case 230:
-                    y = global::RoleBase.EnumKeys.AIFlagFactorB;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.AIFlagFactorB;
                     break;
                 case 231:
-                    y = global::RoleBase.EnumKeys.AIFlagFactorC;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.AIFlagFactorC;
                     break;
                 case 232:
-                    y = global::RoleBase.EnumKeys.AIFlagFactorD;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.AIFlagFactorD;
                     break;
                 case 233:
-                    y = global::RoleBase.EnumKeys.unusedSkillRate;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.unusedSkillRate;
                     break;
                 case 234:
-                    y = global::RoleBase.EnumKeys.registerFestival;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.registerFestival;
                     break;
                 case 235:
-                    y = global::RoleBase.EnumKeys.werwolfLevelMax;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.werwolfLevelMax;
                     break;
                 case 236:
-                    y = global::RoleBase.EnumKeys.hardestLevelMax;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.hardestLevelMax;
                     break;
                 case 237:
-                    y = global::RoleBase.EnumKeys.hardestFactor;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.hardestFactor;
                     break;
                 case 238:
-                    y = global::RoleBase.EnumKeys.hardestFactorCritical;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.hardestFactorCritical;
                     break;
                 case 239:
-                    y = global::RoleBase.EnumKeys.hardestFactorDodge;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.hardestFactorDodge;
                     break;
                 case 240:
-                    y = global::RoleBase.EnumKeys.hardestFactorAttack;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.hardestFactorAttack;
                     break;
                 case 241:
-                    y = global::RoleBase.EnumKeys.hardestFactorAddDamage;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.hardestFactorAddDamage;
                     break;
                 case 242:
-                    y = global::RoleBase.EnumKeys.soul;
+                    y = global::QualeTra.DB.RoleBase.EnumKeys.soul;
                     break;
                 // An unknown number is not mapped to a fallback member. Reading stops with an
                 // exception, so data written with a newer key set fails here rather than being
                 // misread.
                 default:
-                    source.ThrowEnumException(typeof(global::RoleBase.EnumKeys), token);
+                    source.ThrowEnumException(typeof(global::QualeTra.DB.RoleBase.EnumKeys), token);
                     break;
             }
             return y;
@@ -749,11 +749,11 @@ namespace QualeTra.DB {
         /// followed by any kept unknown fields. The numbers must match the cases in the RoleExp
         /// Read method below, or values end up in the wrong properties.
         /// </summary>
-        private static void Write(global::RoleExp instance, pb::ProtoWriter dest) {
+        private static void Write(global::QualeTra.DB.RoleExp instance, pb::ProtoWriter dest) {
             // Only the exact RoleExp type is accepted. A derived instance would lose the fields
             // this method does not know about, so it throws instead of writing a partial record.
-            if ((instance.GetType() != typeof(global::RoleExp))) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::RoleExp), instance.GetType());
+            if ((instance.GetType() != typeof(global::QualeTra.DB.RoleExp))) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RoleExp), instance.GetType());
             }
             // Every field is written even when its value is zero, so a zero costs a header and one
             // byte rather than being left out. A negative Int32 written as a Variant takes ten
@@ -793,7 +793,7 @@ namespace QualeTra.DB {
         /// end of the message or group. If the same field number appears more than once, the last
         /// value read wins.
         /// </summary>
-        private static global::RoleExp Read(global::RoleExp instance, pb::ProtoReader source) {
+        private static global::QualeTra.DB.RoleExp Read(global::QualeTra.DB.RoleExp instance, pb::ProtoReader source) {
             int num;
             while (((num = source.ReadFieldHeader()) > 0)) {
                 switch (num) {
@@ -804,56 +804,56 @@ namespace QualeTra.DB {
                         if ((instance == null)) {
                             // NoteObject registers the new instance with the reader as soon as it
                             // exists, before any of its fields are set.
-                            pb::ProtoReader.NoteObject(instance = new global::RoleExp(), source);
+                            pb::ProtoReader.NoteObject(instance = new global::QualeTra.DB.RoleExp(), source);
                         }
                         int newField = source.ReadInt32();
                         instance.Level = newField;
                         break;
                     case 2:
                         if ((instance == null)) {
-                            pb::ProtoReader.NoteObject(instance = new global::RoleExp(), source);
+                            pb::ProtoReader.NoteObject(instance = new global::QualeTra.DB.RoleExp(), source);
                         }
                         newField = source.ReadInt32();
                         instance.ExpNeed = newField;
                         break;
                     case 3:
                         if ((instance == null)) {
-                            pb::ProtoReader.NoteObject(instance = new global::RoleExp(), source);
+                            pb::ProtoReader.NoteObject(instance = new global::QualeTra.DB.RoleExp(), source);
                         }
                         newField = source.ReadInt32();
                         instance.ExpGetPerSpirit = newField;
                         break;
                     case 4:
                         if ((instance == null)) {
-                            pb::ProtoReader.NoteObject(instance = new global::RoleExp(), source);
+                            pb::ProtoReader.NoteObject(instance = new global::QualeTra.DB.RoleExp(), source);
                         }
                         newField = source.ReadInt32();
                         instance.ExpGetPerStamina = newField;
                         break;
                     case 5:
                         if ((instance == null)) {
-                            pb::ProtoReader.NoteObject(instance = new global::RoleExp(), source);
+                            pb::ProtoReader.NoteObject(instance = new global::QualeTra.DB.RoleExp(), source);
                         }
                         newField = source.ReadInt32();
                         instance.ExpGetTask = newField;
                         break;
                     case 6:
                         if ((instance == null)) {
-                            pb::ProtoReader.NoteObject(instance = new global::RoleExp(), source);
+                            pb::ProtoReader.NoteObject(instance = new global::QualeTra.DB.RoleExp(), source);
                         }
                         newField = source.ReadInt32();
                         instance.GoldGetTask = newField;
                         break;
                     case 7:
                         if ((instance == null)) {
-                            pb::ProtoReader.NoteObject(instance = new global::RoleExp(), source);
+                            pb::ProtoReader.NoteObject(instance = new global::QualeTra.DB.RoleExp(), source);
                         }
                         newField = source.ReadInt32();
                         instance.ExpSpiritHero = newField;
                         break;
                     case 8:
                         if ((instance == null)) {
-                            pb::ProtoReader.NoteObject(instance = new global::RoleExp(), source);
+                            pb::ProtoReader.NoteObject(instance = new global::QualeTra.DB.RoleExp(), source);
                         }
                         newField = source.ReadInt32();
                         instance.ExpStaminaHero = newField;
@@ -862,7 +862,7 @@ namespace QualeTra.DB {
                     // instance as extension data, which Write then appends again.
                     default:
                         if ((instance == null)) {
-                            pb::ProtoReader.NoteObject(instance = new global::RoleExp(), source);
+                            pb::ProtoReader.NoteObject(instance = new global::QualeTra.DB.RoleExp(), source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -871,7 +871,7 @@ namespace QualeTra.DB {
             // An empty message, with no fields at all, still produces a new RoleExp whose
             // properties are left at their defaults. The method therefore never returns null.
             if ((instance == null)) {
-                pb::ProtoReader.NoteObject(instance = new global::RoleExp(), source);
+                pb::ProtoReader.NoteObject(instance = new global::QualeTra.DB.RoleExp(), source);
             }
             return instance;
         }

@@ -9,7 +9,7 @@ namespace QualeTra.DB
 	/// Hand-written protobuf-net model for the configuration records. Field numbers and wire types
 	/// in each Read and Write pair must match, or data written by one side is misread by the other.
 	/// </summary>
-	public sealed class DBSerializer : TypeModel
+	public sealed partial class DBSerializer : TypeModel
 	{
 		/// <summary>
 		/// Merges fields from the reader into object0, creating a Scene when object0 is null.

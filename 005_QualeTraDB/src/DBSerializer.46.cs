@@ -12,13 +12,13 @@ namespace QualeTra.DB
 					// Every scalar is written even when it is zero, so a zero value still costs a
 					// header byte and a value byte. The header byte is the field number shifted
 					// left three bits, combined with the wire type. Here that gives (1<<3)|0 = 8.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num1, b);
 					int num2 = a.ShopID;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
 					int num3 = a.ShopItemID;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
 					// A null list writes nothing, and so does an empty list. Each element gets its
 					// own field-4 header (4<<3 = 32), so the output is unpacked. The reader
@@ -27,7 +27,7 @@ namespace QualeTra.DB
 					{
 						foreach (int elem in (global::System.Collections.Generic.List<int>)a.CostValue)
 						{
-							global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 							global::ProtoBuf.ProtoWriter.WriteInt32(elem, b);
 						}
 					}
@@ -35,29 +35,29 @@ namespace QualeTra.DB
 					{
 						foreach (int elem in (global::System.Collections.Generic.List<int>)a.PayValue)
 						{
-							global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 							global::ProtoBuf.ProtoWriter.WriteInt32(elem, b);
 						}
 					}
 					int num4 = a.CountCondition;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
 					int num5 = a.Count;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num5, b);
 					if (a.Limit != null)
 					{
 						foreach (int elem in (global::System.Collections.Generic.List<int>)a.Limit)
 						{
-							global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
 							global::ProtoBuf.ProtoWriter.WriteInt32(elem, b);
 						}
 					}
 					int num6 = a.ShowLevel;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num6, b);
 					int num7 = a.Show;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num7, b);
 					// Unknown fields captured while reading are written back after the known
 					// fields. This lets data from a newer schema survive a read and write round
@@ -129,7 +129,7 @@ namespace QualeTra.DB
 								// until that many bytes are used up. EndSubItem checks that the
 								// block was consumed exactly.
 								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b)) {
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b)) {
 									tmp.Add(b.ReadInt32());
 								}
 								global::ProtoBuf.ProtoReader.EndSubItem(token, b);
@@ -152,7 +152,7 @@ namespace QualeTra.DB
 							else 
 							{
 								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b)) {
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b)) {
 									tmp.Add(b.ReadInt32());
 								}
 								global::ProtoBuf.ProtoReader.EndSubItem(token, b);
@@ -189,7 +189,7 @@ namespace QualeTra.DB
 							else 
 							{
 								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b)) {
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b)) {
 									tmp.Add(b.ReadInt32());
 								}
 								global::ProtoBuf.ProtoReader.EndSubItem(token, b);
@@ -231,13 +231,13 @@ namespace QualeTra.DB
             if(object.ReferenceEquals(a.GetType(), typeof(ShopReset)))
             {
 					int num1 = a.ID;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num1, b);
 					int num2 = a.ShopID;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
 					int num3 = a.ResetTime;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
 					// CostType is written unpacked as field 4, one header per element. A null list
 					// and an empty list both produce no bytes.
@@ -245,7 +245,7 @@ namespace QualeTra.DB
 					{
 						foreach (int elem in (global::System.Collections.Generic.List<int>)a.CostType)
 						{
-							global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 							global::ProtoBuf.ProtoWriter.WriteInt32(elem, b);
 						}
 					}
@@ -303,7 +303,7 @@ namespace QualeTra.DB
 							else 
 							{
 								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b)) {
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b)) {
 									tmp.Add(b.ReadInt32());
 								}
 								global::ProtoBuf.ProtoReader.EndSubItem(token, b);
@@ -328,13 +328,13 @@ namespace QualeTra.DB
             if(object.ReferenceEquals(a.GetType(), typeof(Shopturn)))
             {
 					int num1 = a.Turn;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num1, b);
 					int num2 = a.ShopID;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
 					int num3 = a.OpenLv;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
 					// Des is skipped entirely when it is null, so a reader leaves its Des at
 					// whatever the constructor set. An empty string is still written: a header
@@ -409,16 +409,16 @@ namespace QualeTra.DB
             if(object.ReferenceEquals(a.GetType(), typeof(SignPay)))
             {
 					int num1 = a.ID;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num1, b);
 					int num2 = a.SignTime;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
 					// Cost is written as an Int32 varint like the others. A negative value
 					// therefore takes ten bytes on the wire, as protobuf sign-extends int32 to 64
 					// bits.
 					int num3 = a.Cost;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
 					// Unknown fields are appended after field 3.
 					global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
@@ -475,13 +475,13 @@ namespace QualeTra.DB
             if(object.ReferenceEquals(a.GetType(), typeof(SignReward)))
             {
 					int num1 = a.ID;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num1, b);
 					int num2 = a.Days;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
 					int num3 = a.Month;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
 					// Each reward is a nested message written under field 4 with wire type String,
 					// giving a header byte of 34. StartSubItem and EndSubItem frame the nested
@@ -499,14 +499,14 @@ namespace QualeTra.DB
 						}
 					}
 					int num4 = a.HeroShow;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
 					// VipTimes is written unpacked as field 6, one header per element.
 					if (a.VipTimes != null)
 					{
 						foreach (int elem in (global::System.Collections.Generic.List<int>)a.VipTimes)
 						{
-							global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
 							global::ProtoBuf.ProtoWriter.WriteInt32(elem, b);
 						}
 					}
@@ -591,7 +591,7 @@ namespace QualeTra.DB
 							else 
 							{
 								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b)) {
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b)) {
 									tmp.Add(b.ReadInt32());
 								}
 								global::ProtoBuf.ProtoReader.EndSubItem(token, b);

@@ -20,27 +20,27 @@ namespace QualeTra.DB
             int num1 = obj.ID;
             // The tag is (field << 3) | wire type, so field 1 as a varint gives tag 8, which fits
             // in one byte. From field 16 upward every tag needs two bytes.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // As a varint, 300 takes two bytes, but a negative int32 is sign-extended to 64 bits
             // and always takes ten bytes. This makes -1 costly on the wire.
             ProtoWriter.WriteInt32(num1, writer);
             int num2 = obj.SkillType;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             int num3 = obj.TouchValue;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
             int num4 = obj.SurplusAnger;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
             int num5 = obj.TriggerPara;
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num5, writer);
             int num6 = obj.AttackType;
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num6, writer);
             int num7 = obj.SkillEffectType;
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num7, writer);
             // A null list writes nothing, so it cannot be told apart from an empty list once read
             // back.
@@ -58,7 +58,7 @@ namespace QualeTra.DB
                         while(enumerator8.MoveNext())
                         {
                             int num8 = enumerator8.Current;
-                            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                             ProtoWriter.WriteInt32(num8, writer);
                         }
                     }
@@ -85,7 +85,7 @@ namespace QualeTra.DB
                         while(enumerator9.MoveNext())
                         {
                             int num9 = enumerator9.Current;
-                            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                             ProtoWriter.WriteInt32(num9, writer);
                         }
                     }
@@ -99,10 +99,10 @@ namespace QualeTra.DB
                 }
             }
             int num10 = obj.NestedSkillType;
-            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num10, writer);
             int num11 = obj.MoveType;
-            ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num11, writer);
             // Null strings are skipped entirely. An empty string is still written, as a header
             // plus a zero length.
@@ -122,7 +122,7 @@ namespace QualeTra.DB
                 ProtoWriter.WriteString(obj.StartEffect, writer);
             }
             int num12 = obj.MovePlace;
-            ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num12, writer);
             if(obj.MoveEffect != null)
             {
@@ -135,7 +135,7 @@ namespace QualeTra.DB
                 ProtoWriter.WriteString(obj.AttackAction, writer);
             }
             int num13 = obj.AttackEffectType;
-            ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num13, writer);
             if(obj.AttackEffect != null)
             {
@@ -183,7 +183,7 @@ namespace QualeTra.DB
                 ProtoWriter.WriteString(obj.AngerPic, writer);
             }
             int num18 = obj.SkillLevel;
-            ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num18, writer);
             // Repeated varint encoding under field 29; a null list emits nothing.
             if(obj.CameraId != null)
@@ -197,7 +197,7 @@ namespace QualeTra.DB
                         while(enumerator25.MoveNext())
                         {
                             int num25 = enumerator25.Current;
-                            ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, writer);
                             ProtoWriter.WriteInt32(num25, writer);
                         }
                     }
@@ -222,7 +222,7 @@ namespace QualeTra.DB
                         while(enumerator28.MoveNext())
                         {
                             int num28 = enumerator28.Current;
-                            ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
                             ProtoWriter.WriteInt32(num28, writer);
                         }
                     }
@@ -247,7 +247,7 @@ namespace QualeTra.DB
                         while(enumerator34.MoveNext())
                         {
                             int num34 = enumerator34.Current;
-                            ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, writer);
                             ProtoWriter.WriteInt32(num34, writer);
                         }
                     }
@@ -291,7 +291,7 @@ namespace QualeTra.DB
             // Field numbers are written in ascending order 1 to 39. Read does not depend on this
             // order, but keeping it ascending keeps output stable between runs.
             int num34b = obj.SkillColor;
-            ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num34b, writer);
             if(obj.BriefDescID != null)
             {
@@ -299,7 +299,7 @@ namespace QualeTra.DB
                 ProtoWriter.WriteString(obj.BriefDescID, writer);
             }
             int num37 = obj.Type;
-            ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num37, writer);
             if(obj.EndAction != null)
             {
@@ -312,10 +312,10 @@ namespace QualeTra.DB
                 ProtoWriter.WriteString(obj.ActionEffect, writer);
             }
             int num41 = obj.AttackEffectParam;
-            ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num41, writer);
             int num42 = obj.SkillGroup;
-            ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num42, writer);
             // Unknown fields captured during an earlier Read are emitted last, so a
             // read-then-write round trip keeps data this model does not know about.
@@ -452,13 +452,13 @@ namespace QualeTra.DB
                             global::ProtoBuf.SubItemToken token8 = ProtoReader.StartSubItem(reader);
                             // An empty packed block, with length 0, adds no elements and is not an
                             // error.
-                            if(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                            if(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                             {
                                 do
                                 {
                                     __list8.Add(reader.ReadInt32());
                                 }
-                                while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader));
+                                while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader));
 
                             }
                             ProtoReader.EndSubItem(token8, reader);
@@ -492,13 +492,13 @@ namespace QualeTra.DB
                         else
                         {
                             global::ProtoBuf.SubItemToken token9 = ProtoReader.StartSubItem(reader);
-                            if(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                            if(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                             {
                                 do
                                 {
                                     __list9.Add(reader.ReadInt32());
                                 }
-                                while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader));
+                                while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader));
 
                             }
                             ProtoReader.EndSubItem(token9, reader);
@@ -756,13 +756,13 @@ namespace QualeTra.DB
                         else
                         {
                             global::ProtoBuf.SubItemToken token29 = ProtoReader.StartSubItem(reader);
-                            if(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                            if(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                             {
                                 do
                                 {
                                     __list29.Add(reader.ReadInt32());
                                 }
-                                while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader));
+                                while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader));
 
                             }
                             ProtoReader.EndSubItem(token29, reader);
@@ -796,13 +796,13 @@ namespace QualeTra.DB
                         else
                         {
                             global::ProtoBuf.SubItemToken token30 = ProtoReader.StartSubItem(reader);
-                            if(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                            if(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                             {
                                 do
                                 {
                                     __list30.Add(reader.ReadInt32());
                                 }
-                                while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader));
+                                while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader));
 
                             }
                             ProtoReader.EndSubItem(token30, reader);
@@ -836,13 +836,13 @@ namespace QualeTra.DB
                         else
                         {
                             global::ProtoBuf.SubItemToken token31 = ProtoReader.StartSubItem(reader);
-                            if(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                            if(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                             {
                                 do
                                 {
                                     __list31.Add(reader.ReadInt32());
                                 }
-                                while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader));
+                                while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader));
 
                             }
                             ProtoReader.EndSubItem(token31, reader);
@@ -1007,7 +1007,7 @@ namespace QualeTra.DB
             // ID, Target and FlySyle are always written, even when zero. The four string fields
             // are written only when non-null.
             int num46 = obj.ID;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num46, writer);
             if(obj.BuffName != null)
             {
@@ -1015,10 +1015,10 @@ namespace QualeTra.DB
                 ProtoWriter.WriteString(obj.BuffName, writer);
             }
             int num48 = obj.Target;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num48, writer);
             int num49 = obj.FlySyle;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(num49, writer);
             if(obj.AttackEffect != null)
             {

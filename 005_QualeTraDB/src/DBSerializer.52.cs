@@ -9,7 +9,7 @@ namespace QualeTra.DB
 	/// ascending number order, and each Read accepts them in any order. The field numbers are the
 	/// wire contract, so renumbering a field breaks existing data.
 	/// </summary>
-	public sealed class DBSerializer : TypeModel
+	public sealed partial class DBSerializer : TypeModel
 	{
 		private static void Write(TrialBase.EnumKeys value, ProtoWriter dest)
 		{

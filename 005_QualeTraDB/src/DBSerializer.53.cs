@@ -342,7 +342,7 @@ namespace QualeTra.DB
                         ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passing null makes the nested reader build a fresh IDCount for every
                         // entry.
-                        IDCount item = Read(null, reader);
+                        IDCount item = Read((IDCount)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token_, reader);
                         target.Add(item);
                     }
@@ -708,7 +708,7 @@ namespace QualeTra.DB
                     {
                         System.Collections.Generic.List<IDCount> target = list;
                         ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        IDCount item = Read(null, reader);
+                        IDCount item = Read((IDCount)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token_, reader);
                         target.Add(item);
                     }

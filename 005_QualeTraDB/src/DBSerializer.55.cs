@@ -11,7 +11,7 @@ namespace QualeTra.DB {
 		/// disagree, the cast in the matching case throws InvalidCastException before anything
 		/// reaches the writer, so a mismatch fails at once.
 		/// </summary>
-		protected internal override void Serialize(int key, object value, ProtoWriter writer) {
+		protected override void Serialize(int key, object value, ProtoWriter writer) {
 			// There is no default branch. A key below 0 or above 292 matches no case and returns
 			// with nothing written to the writer and no exception, so the caller gets no sign that
 			// the record was skipped.

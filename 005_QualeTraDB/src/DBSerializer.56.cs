@@ -276,7 +276,7 @@ namespace QualeTra.DB
         /// is an existing instance to read into, or null. The result is the object read from the
         /// source, or null when the key is not mapped.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+        protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
         {
             // Keys run without gaps from 0 to 292, one per type, in the same order the model
             // registered them. Inserting, removing or reordering a case shifts the key-to-type

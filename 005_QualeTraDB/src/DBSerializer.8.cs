@@ -181,7 +181,7 @@ namespace QualeTra.DB
             int rank = obj.Rank;
             // Int32 scalars are written even when zero. As varints, 1 takes 1 byte, 300 takes 2,
             // and any negative value takes 10.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rank, writer);
             List<IDCount> award = obj.Award;
             // A null list and an empty list both write nothing, so both read back the same way.
@@ -286,16 +286,16 @@ namespace QualeTra.DB
                 TypeModel.ThrowUnexpectedSubtype(typeof(BossDrop), obj.GetType());
             }
             int iD = obj.ID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iD, writer);
             int guildLv = obj.GuildLv;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(guildLv, writer);
             int energy = obj.Energy;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(energy, writer);
             int dropShow = obj.DropShow;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(dropShow, writer);
             // FightShow is written unpacked, one header per value. With [3, 5] the bytes are 28 03
             // 28 05: tag 0x28 is field 5 with wire type Varint, followed by each value.
@@ -308,7 +308,7 @@ namespace QualeTra.DB
                 while (i < count)
                 {
                     int num = list[i];
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                     i++;
                 }
@@ -411,7 +411,7 @@ namespace QualeTra.DB
                                         SubItemToken token = ProtoReader.StartSubItem(reader);
                                         // HasSubValue stays true until the block's length is used
                                         // up, so an empty packed block adds no values.
-                                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                         {
                                             fightShow.Add(reader.ReadInt32());
                                         }
@@ -456,7 +456,7 @@ namespace QualeTra.DB
                 TypeModel.ThrowUnexpectedSubtype(typeof(BoxN), obj.GetType());
             }
             int item = obj.Item;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(item, writer);
             List<IDCount> itemGet = obj.ItemGet;
             if (itemGet != null)
@@ -557,10 +557,10 @@ namespace QualeTra.DB
                 TypeModel.ThrowUnexpectedSubtype(typeof(BuffList), obj.GetType());
             }
             int buffID = obj.BuffID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(buffID, writer);
             int type = obj.Type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
             string buffIcon = obj.BuffIcon;
             // A null string writes nothing and reads back as whatever the constructor sets. An
@@ -707,7 +707,7 @@ namespace QualeTra.DB
                 TypeModel.ThrowUnexpectedSubtype(typeof(CampActOpen), obj.GetType());
             }
             int openTime = obj.OpenTime;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(openTime, writer);
             List<int> activityID = obj.ActivityID;
             if (activityID != null)
@@ -718,7 +718,7 @@ namespace QualeTra.DB
                 while (i < count)
                 {
                     int num = list[i];
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                     i++;
                 }
@@ -778,7 +778,7 @@ namespace QualeTra.DB
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Reads varints until the packed block's length is used up; an empty
                             // block adds nothing.
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 activityID.Add(reader.ReadInt32());
                             }
@@ -820,7 +820,7 @@ namespace QualeTra.DB
                 TypeModel.ThrowUnexpectedSubtype(typeof(CampBase), obj.GetType());
             }
             int iD = obj.ID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iD, writer);
             string key = obj.Key;
             bool flag2 = key == null;

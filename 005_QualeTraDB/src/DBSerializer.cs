@@ -22,12 +22,12 @@ namespace QualeTra.DB
             // Id and Time are written even when zero, so a reader always sets them explicitly and
             // never relies on a constructor default. The tag for field 1 as a varint is (1<<3)|0 =
             // 8, which is one byte.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Varint size grows with magnitude. For example, 300 takes two bytes (0xAC 0x02),
             // while any negative Int32 is sign-extended and takes ten.
             ProtoWriter.WriteInt32(tmp, writer);
             int tmp2 = obj.Time;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp2, writer);
             List<global::QualeTra.DB.IDCount> arr = obj.ItemReward;
             // A null list and an empty list both write nothing, so the two cannot be told apart
@@ -135,7 +135,7 @@ namespace QualeTra.DB
             if (((object)obj).GetType() != typeof(global::QualeTra.DB.Activity))
                 ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Activity), ((object)obj).GetType());
             int tmp = obj.ID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
             List<global::QualeTra.DB.IDCount> arr = obj.FightID;
             if (arr != null) {
@@ -149,30 +149,30 @@ namespace QualeTra.DB
             // Every int scalar is written even when zero. On read, the stored value therefore
             // always overwrites whatever the constructor set.
             int tmp6 = obj.SpiritExpend;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp6, writer);
             int tmp7 = obj.FightNum;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp7, writer);
             int tmp8 = obj.OpenTime;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp8, writer);
             int tmp9 = obj.ContinueTime;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp9, writer);
             List<int> arr2 = obj.Limit;
             if (arr2 != null) {
                 foreach (int item in arr2) {
                     // Repeated ints are written unpacked, with one header per element. Read
                     // accepts both this form and the packed form.
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                     ProtoWriter.WriteInt32((int)item, writer);
                 }
             }
             List<int> arr3 = obj.Recommend;
             if (arr3 != null) {
                 foreach (int item in arr3) {
-                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                     ProtoWriter.WriteInt32((int)item, writer);
                 }
             }
@@ -211,7 +211,7 @@ namespace QualeTra.DB
             int tmp20 = obj.Sequence;
             // Sequence is field 15, the highest number whose tag still fits one byte: (15<<3)|0 =
             // 120.
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp20, writer);
             string tmp21 = obj.ActicityType;
             if (tmp21 != null) {
@@ -311,7 +311,7 @@ namespace QualeTra.DB
                         // block is exhausted.
                         if (reader.WireType == WireType.String) {
                             SubItemToken subToken = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 arr.Add((int)reader.ReadInt32());
                             ProtoReader.EndSubItem(subToken, reader);
                         } else {
@@ -334,7 +334,7 @@ namespace QualeTra.DB
                         if (arr == null) arr = new List<int>();
                         if (reader.WireType == WireType.String) {
                             SubItemToken subToken = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 arr.Add((int)reader.ReadInt32());
                             ProtoReader.EndSubItem(subToken, reader);
                         } else {
@@ -453,7 +453,7 @@ namespace QualeTra.DB
             if (((object)obj).GetType() != typeof(global::QualeTra.DB.ActivityBase))
                 ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ActivityBase), ((object)obj).GetType());
             int tmp = obj.ID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
             string tmp2 = obj.Key;
             if (tmp2 != null) {
@@ -461,7 +461,7 @@ namespace QualeTra.DB
                 ProtoWriter.WriteString(tmp2, writer);
             }
             int tmp3 = obj.Value;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp3, writer);
             string tmp4 = obj.Des;
             if (tmp4 != null) {
@@ -544,7 +544,7 @@ namespace QualeTra.DB
         private static void Write(global::QualeTra.DB.ActivityBase.EnumKeys obj, ProtoWriter writer) {
             // The field header goes out before the switch, so an unmapped member throws after the
             // header has already been written.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
                 case global::QualeTra.DB.ActivityBase.EnumKeys.level:
                     ProtoWriter.WriteInt32((int)1, writer);
@@ -638,17 +638,17 @@ namespace QualeTra.DB
             if (((object)obj).GetType() != typeof(global::QualeTra.DB.ActivityFight))
                 ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ActivityFight), ((object)obj).GetType());
             int tmp = obj.FightID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
             List<int> arr = obj.FightSetID;
             if (arr != null) {
                 foreach (int item in arr) {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32((int)item, writer);
                 }
             }
             int tmp2 = obj.DropBoxID;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp2, writer);
             List<global::QualeTra.DB.IDCount> arr2 = obj.RewardNum;
             if (arr2 != null) {
@@ -677,7 +677,7 @@ namespace QualeTra.DB
             List<int> arr3 = obj.Award;
             if (arr3 != null) {
                 foreach (int item in arr3) {
-                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                     ProtoWriter.WriteInt32((int)item, writer);
                 }
             }
@@ -712,7 +712,7 @@ namespace QualeTra.DB
                         if (arr == null) arr = new List<int>();
                         if (reader.WireType == WireType.String) {
                             SubItemToken subToken = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 arr.Add((int)reader.ReadInt32());
                             ProtoReader.EndSubItem(subToken, reader);
                         } else {
@@ -793,7 +793,7 @@ namespace QualeTra.DB
                         if (arr == null) arr = new List<int>();
                         if (reader.WireType == WireType.String) {
                             SubItemToken subToken = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 arr.Add((int)reader.ReadInt32());
                             ProtoReader.EndSubItem(subToken, reader);
                         } else {

@@ -21,7 +21,7 @@ namespace QualeTra.DB
             // Integer fields are written even when zero, so a reader always receives Id. A varint
             // takes one byte for 0 to 127 and two for 128 to 16383 (300 takes two bytes); any
             // negative value takes ten.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             string str;
             // A null string is left out entirely, and on reading the property then keeps whatever
@@ -51,10 +51,10 @@ namespace QualeTra.DB
             }
 
             int num2 = obj.RequiredLevel;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             int num3 = obj.MaxPlayerNum;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
             global::System.Collections.Generic.List<int> monsterGroup;
             if ((monsterGroup = obj.MonsterGroup) != null)
@@ -68,7 +68,7 @@ namespace QualeTra.DB
                     int current = enumerator.Current;
                     // The header for field 8 as a varint is (8 << 3) | 0 = 64. Every field number
                     // here is below 16, so each header fits in one byte.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -79,7 +79,7 @@ namespace QualeTra.DB
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -90,7 +90,7 @@ namespace QualeTra.DB
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -200,7 +200,7 @@ namespace QualeTra.DB
                             if (source.WireType == global::ProtoBuf.WireType.String)
                             {
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     monsterGroup.Add(source.ReadInt32());
                                 }
@@ -237,7 +237,7 @@ namespace QualeTra.DB
                             if (source.WireType == global::ProtoBuf.WireType.String)
                             {
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     monsterGroup.Add(source.ReadInt32());
                                 }
@@ -268,7 +268,7 @@ namespace QualeTra.DB
                             if (source.WireType == global::ProtoBuf.WireType.String)
                             {
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     monsterGroup.Add(source.ReadInt32());
                                 }
@@ -310,10 +310,10 @@ namespace QualeTra.DB
             global::QualeTra.DB.TeamChallengeLevelSearch obj = (global::QualeTra.DB.TeamChallengeLevelSearch)instance;
             if (obj.GetType() != typeof(global::QualeTra.DB.TeamChallengeLevelSearch)) ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TeamChallengeLevelSearch), obj.GetType());
             int num = obj.Level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             int num2 = obj.ChallengeId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -362,7 +362,7 @@ namespace QualeTra.DB
             global::QualeTra.DB.TeamChallengeMonster obj = (global::QualeTra.DB.TeamChallengeMonster)instance;
             if (obj.GetType() != typeof(global::QualeTra.DB.TeamChallengeMonster)) ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TeamChallengeMonster), obj.GetType());
             int num = obj.FightsSetId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             string str;
             // Optional strings are interleaved with always-written integers. Only the field
@@ -374,7 +374,7 @@ namespace QualeTra.DB
             }
 
             int num2 = obj.AvailableHeroNum;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             if ((str = obj.TypeName) != null)
             {
@@ -383,7 +383,7 @@ namespace QualeTra.DB
             }
 
             int num3 = obj.BattleSceneId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
             if ((str = obj.Model) != null)
             {
@@ -392,10 +392,10 @@ namespace QualeTra.DB
             }
 
             int num4 = obj.Power;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
             int num5 = obj.Speed;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
             if ((str = obj.TeamLimitDesLanguage) != null)
             {
@@ -540,7 +540,7 @@ namespace QualeTra.DB
             global::QualeTra.DB.TeamChallengePrecious obj = (global::QualeTra.DB.TeamChallengePrecious)instance;
             if (obj.GetType() != typeof(global::QualeTra.DB.TeamChallengePrecious)) ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TeamChallengePrecious), obj.GetType());
             int num = obj.Id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             global::System.Collections.Generic.List<global::QualeTra.DB.IDCount> preciousShow;
             if ((preciousShow = obj.PreciousShow) != null)
@@ -623,13 +623,13 @@ namespace QualeTra.DB
             global::QualeTra.DB.TeamChallengeReward obj = (global::QualeTra.DB.TeamChallengeReward)instance;
             if (obj.GetType() != typeof(global::QualeTra.DB.TeamChallengeReward)) ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TeamChallengeReward), obj.GetType());
             int num = obj.Id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             int num2 = obj.LevelId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             int num3 = obj.PlayerNum;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
             global::System.Collections.Generic.List<global::QualeTra.DB.IDCount> reward;
             if ((reward = obj.Reward) != null)
@@ -722,7 +722,7 @@ namespace QualeTra.DB
             global::QualeTra.DB.ToolResult obj = (global::QualeTra.DB.ToolResult)instance;
             if (obj.GetType() != typeof(global::QualeTra.DB.ToolResult)) ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ToolResult), obj.GetType());
             int num = obj.ID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             string str;
             if ((str = obj.Key) != null)
@@ -738,7 +738,7 @@ namespace QualeTra.DB
             }
 
             int num2 = obj.Turn;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             if ((str = obj.Icon) != null)
             {
@@ -759,7 +759,7 @@ namespace QualeTra.DB
             }
 
             int num3 = obj.UILink;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }

@@ -83,7 +83,7 @@ namespace QualeTra.DB
                                 // Skipping that call would leave the reader positioned inside the
                                 // element.
                                 var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                property.Add(Read(null, reader));
+                                property.Add(Read((global::QualeTra.DB.IDCount)null, reader));
                                 ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                             } while (reader.TryReadFieldHeader(__key));
                         }
@@ -106,7 +106,7 @@ namespace QualeTra.DB
                             do
                             {
                                 var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                plateCostItems.Add(Read(null, reader));
+                                plateCostItems.Add(Read((global::QualeTra.DB.IDCount)null, reader));
                                 ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                             } while (reader.TryReadFieldHeader(__key));
                         }
@@ -125,7 +125,7 @@ namespace QualeTra.DB
                             do
                             {
                                 var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                cost.Add(Read(null, reader));
+                                cost.Add(Read((global::QualeTra.DB.IDCount)null, reader));
                                 ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                             } while (reader.TryReadFieldHeader(__key));
                         }
@@ -346,7 +346,7 @@ namespace QualeTra.DB
                             do
                             {
                                 var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                activePropLevels.Add(Read(null, reader));
+                                activePropLevels.Add(Read((global::QualeTra.DB.IDCount)null, reader));
                                 ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                             } while (reader.TryReadFieldHeader(__key));
                         }
@@ -714,7 +714,7 @@ namespace QualeTra.DB
                             do
                             {
                                 var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                items.Add(Read(null, reader));
+                                items.Add(Read((global::QualeTra.DB.IDCount)null, reader));
                                 ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                             } while (reader.TryReadFieldHeader(__key));
                         }

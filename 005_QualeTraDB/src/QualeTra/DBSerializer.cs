@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 namespace QualeTra{namespace DB{public sealed partial class DBSerializer : TypeModel
-{private static global::QualeTra.HeroSoul Read(global::QualeTra.HeroSoul value, ProtoBuf.ProtoReader source){int num;
+{private static global::QualeTra.DB.HeroSoul Read(global::QualeTra.DB.HeroSoul value, ProtoBuf.ProtoReader source){int num;
 // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the loop.
 // Field numbers are always positive.
 while((num = source.ReadFieldHeader()) > 0)
@@ -9,7 +9,7 @@ while((num = source.ReadFieldHeader()) > 0)
 {int field = num;
 switch(field){case 1:
 if(value == null)
-{global::QualeTra.HeroSoul newObj = new global::QualeTra.HeroSoul();
+{global::QualeTra.DB.HeroSoul newObj = new global::QualeTra.DB.HeroSoul();
 // NoteObject registers the new instance with the reader before any member is filled. This lets
 // reference tracking resolve back-references to this object. The same create-then-note step
 // appears before every member assignment, so whichever field arrives first creates the object.
@@ -19,7 +19,7 @@ value = newObj;}
 	value.SkillID = newSkillID;}	continue;
 case 2:
 if(value == null)
-{global::QualeTra.HeroSoul newObj = new global::QualeTra.HeroSoul();
+{global::QualeTra.DB.HeroSoul newObj = new global::QualeTra.DB.HeroSoul();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{string newSkillName = source.ReadString();
@@ -28,49 +28,49 @@ value = newObj;}
 	if(newSkillName != null) value.SkillName = newSkillName;}	continue;
 case 3:
 if(value == null)
-{global::QualeTra.HeroSoul newObj = new global::QualeTra.HeroSoul();
+{global::QualeTra.DB.HeroSoul newObj = new global::QualeTra.DB.HeroSoul();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{string newSkillDesc = source.ReadString();
 	if(newSkillDesc != null) value.SkillDesc = newSkillDesc;}	continue;
 case 4:
 if(value == null)
-{global::QualeTra.HeroSoul newObj = new global::QualeTra.HeroSoul();
+{global::QualeTra.DB.HeroSoul newObj = new global::QualeTra.DB.HeroSoul();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{string newDesc = source.ReadString();
 	if(newDesc != null) value.Desc = newDesc;}	continue;
 case 5:
 if(value == null)
-{global::QualeTra.HeroSoul newObj = new global::QualeTra.HeroSoul();
+{global::QualeTra.DB.HeroSoul newObj = new global::QualeTra.DB.HeroSoul();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{string newSkillIcon = source.ReadString();
 	if(newSkillIcon != null) value.SkillIcon = newSkillIcon;}	continue;
 case 6:
 if(value == null)
-{global::QualeTra.HeroSoul newObj = new global::QualeTra.HeroSoul();
+{global::QualeTra.DB.HeroSoul newObj = new global::QualeTra.DB.HeroSoul();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{string newShowTime = source.ReadString();
 	if(newShowTime != null) value.ShowTime = newShowTime;}	continue;
 case 7:
 if(value == null)
-{global::QualeTra.HeroSoul newObj = new global::QualeTra.HeroSoul();
+{global::QualeTra.DB.HeroSoul newObj = new global::QualeTra.DB.HeroSoul();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newCost = source.ReadInt32();
 	value.Cost = newCost;}	continue;
 case 8:
 if(value == null)
-{global::QualeTra.HeroSoul newObj = new global::QualeTra.HeroSoul();
+{global::QualeTra.DB.HeroSoul newObj = new global::QualeTra.DB.HeroSoul();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newType = source.ReadInt32();
 	value.Type = newType;}	continue;
 }
 if(value == null)
-{global::QualeTra.HeroSoul newObj = new global::QualeTra.HeroSoul();
+{global::QualeTra.DB.HeroSoul newObj = new global::QualeTra.DB.HeroSoul();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 // Field numbers not handled above are kept as extension data rather than dropped. A matching Write
@@ -80,24 +80,24 @@ source.AppendExtensionData(value);}
 // An empty message has no field headers, so the loop body never runs. This step still returns a
 // new object, never null.
 if(value == null)
-{global::QualeTra.HeroSoul newObj = new global::QualeTra.HeroSoul();
+{global::QualeTra.DB.HeroSoul newObj = new global::QualeTra.DB.HeroSoul();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 return value;}
-private static void Write(global::QualeTra.HeroSoulSec value, ProtoBuf.ProtoWriter dest){
+private static void Write(global::QualeTra.DB.HeroSoulSec value, ProtoBuf.ProtoWriter dest){
 // Only the exact HeroSoulSec type is accepted. A derived instance throws here instead of being
 // written without its extra members.
-if(value.GetType() != typeof(global::QualeTra.HeroSoulSec)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.HeroSoulSec), value.GetType());
+if(value.GetType() != typeof(global::QualeTra.DB.HeroSoulSec)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.HeroSoulSec), value.GetType());
 int field1v = value.ID;
 // Integer fields are always written, even when zero. A reader therefore sees an explicit 0 rather
 // than relying on a default.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field1v, dest);
 int field2v = value.SoulType;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field2v, dest);
 int field3v = value.SoulLv;
-ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field3v, dest);
 string field4v = value.SoulIcon;
 // A null string writes no field at all. On reading, such a member keeps whatever the constructor
@@ -114,13 +114,13 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
 ProtoBuf.ProtoWriter.WriteString(field5v, dest);
 }
 int field6v = value.Stone;
-ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field6v, dest);
-System.Collections.Generic.List<global::QualeTra.IDCount> field7xvalue2 = value.CostCoin;
+System.Collections.Generic.List<global::QualeTra.DB.IDCount> field7xvalue2 = value.CostCoin;
 // A null list and an empty list both produce no bytes. The reader cannot tell them apart.
 if(field7xvalue2 != null)
 	{
-foreach (global::QualeTra.IDCount field7x in (System.Collections.Generic.IEnumerable<global::QualeTra.IDCount>)field7xvalue2)
+foreach (global::QualeTra.DB.IDCount field7x in (System.Collections.Generic.IEnumerable<global::QualeTra.DB.IDCount>)field7xvalue2)
 {
 // Each list element is written as its own field-7 record, not as one packed block. This matches
 // the do/while read loop, which expects one header per element.
@@ -131,24 +131,24 @@ ProtoBuf.SubItemToken field7xtoken = ProtoBuf.ProtoWriter.StartSubItem(field7x, 
 Write(field7x, dest);
 ProtoBuf.ProtoWriter.EndSubItem(field7xtoken, dest);}}
 int field8v = value.StoneRecycle;
-ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field8v, dest);
-System.Collections.Generic.List<global::QualeTra.IDCount> field9xvalue2 = value.CostCoinRecycle;
+System.Collections.Generic.List<global::QualeTra.DB.IDCount> field9xvalue2 = value.CostCoinRecycle;
 if(field9xvalue2 != null)
 	{
-foreach (global::QualeTra.IDCount field9x in (System.Collections.Generic.IEnumerable<global::QualeTra.IDCount>)field9xvalue2)
+foreach (global::QualeTra.DB.IDCount field9x in (System.Collections.Generic.IEnumerable<global::QualeTra.DB.IDCount>)field9xvalue2)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
 ProtoBuf.SubItemToken field9xtoken = ProtoBuf.ProtoWriter.StartSubItem(field9x, dest);
 Write(field9x, dest);
 ProtoBuf.ProtoWriter.EndSubItem(field9xtoken, dest);}}
 int field10v = value.NeedSoulLv;
-ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field10v, dest);
-System.Collections.Generic.List<global::QualeTra.IDCount> field11xvalue2 = value.Growth;
+System.Collections.Generic.List<global::QualeTra.DB.IDCount> field11xvalue2 = value.Growth;
 if(field11xvalue2 != null)
 	{
-foreach (global::QualeTra.IDCount field11x in (System.Collections.Generic.IEnumerable<global::QualeTra.IDCount>)field11xvalue2)
+foreach (global::QualeTra.DB.IDCount field11x in (System.Collections.Generic.IEnumerable<global::QualeTra.DB.IDCount>)field11xvalue2)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
 ProtoBuf.SubItemToken field11xtoken = ProtoBuf.ProtoWriter.StartSubItem(field11x, dest);
@@ -161,59 +161,59 @@ ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);}
 /// Reads one HeroSoulSec: scalar fields 1-3, 6, 8 and 10, strings 4-5, and IDCount lists in fields
 /// 7, 9 and 11.
 /// </summary>
-private static global::QualeTra.HeroSoulSec Read(global::QualeTra.HeroSoulSec value, ProtoBuf.ProtoReader source){int num;
+private static global::QualeTra.DB.HeroSoulSec Read(global::QualeTra.DB.HeroSoulSec value, ProtoBuf.ProtoReader source){int num;
 while((num = source.ReadFieldHeader()) > 0)
 {
 {int field = num;
 switch(field){case 1:
 if(value == null)
-{global::QualeTra.HeroSoulSec newObj = new global::QualeTra.HeroSoulSec();
+{global::QualeTra.DB.HeroSoulSec newObj = new global::QualeTra.DB.HeroSoulSec();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newID = source.ReadInt32();
 	value.ID = newID;}	continue;
 case 2:
 if(value == null)
-{global::QualeTra.HeroSoulSec newObj = new global::QualeTra.HeroSoulSec();
+{global::QualeTra.DB.HeroSoulSec newObj = new global::QualeTra.DB.HeroSoulSec();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newSoulType = source.ReadInt32();
 	value.SoulType = newSoulType;}	continue;
 case 3:
 if(value == null)
-{global::QualeTra.HeroSoulSec newObj = new global::QualeTra.HeroSoulSec();
+{global::QualeTra.DB.HeroSoulSec newObj = new global::QualeTra.DB.HeroSoulSec();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newSoulLv = source.ReadInt32();
 	value.SoulLv = newSoulLv;}	continue;
 case 4:
 if(value == null)
-{global::QualeTra.HeroSoulSec newObj = new global::QualeTra.HeroSoulSec();
+{global::QualeTra.DB.HeroSoulSec newObj = new global::QualeTra.DB.HeroSoulSec();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{string newSoulIcon = source.ReadString();
 	if(newSoulIcon != null) value.SoulIcon = newSoulIcon;}	continue;
 case 5:
 if(value == null)
-{global::QualeTra.HeroSoulSec newObj = new global::QualeTra.HeroSoulSec();
+{global::QualeTra.DB.HeroSoulSec newObj = new global::QualeTra.DB.HeroSoulSec();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{string newSoulName = source.ReadString();
 	if(newSoulName != null) value.SoulName = newSoulName;}	continue;
 case 6:
 if(value == null)
-{global::QualeTra.HeroSoulSec newObj = new global::QualeTra.HeroSoulSec();
+{global::QualeTra.DB.HeroSoulSec newObj = new global::QualeTra.DB.HeroSoulSec();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newStone = source.ReadInt32();
 	value.Stone = newStone;}	continue;
 case 7:
 if(value == null)
-{global::QualeTra.HeroSoulSec newObj = new global::QualeTra.HeroSoulSec();
+{global::QualeTra.DB.HeroSoulSec newObj = new global::QualeTra.DB.HeroSoulSec();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
-	{System.Collections.Generic.List<global::QualeTra.IDCount> CostCoinlist = value.CostCoin;
-	if(CostCoinlist == null) CostCoinlist = new System.Collections.Generic.List<global::QualeTra.IDCount>();
+	{System.Collections.Generic.List<global::QualeTra.DB.IDCount> CostCoinlist = value.CostCoin;
+	if(CostCoinlist == null) CostCoinlist = new System.Collections.Generic.List<global::QualeTra.DB.IDCount>();
 	// Each IDCount arrives as its own length-delimited record under field 7. The do/while reads
 	// every consecutive record carrying the same field number in one pass. A later, non-adjacent
 	// field-7 record re-enters this case and is handled the same way.
@@ -223,58 +223,58 @@ value = newObj;}
 // Read, or the outer loop would resume mid-record.
 ProtoBuf.SubItemToken CostCoin_item_token = ProtoBuf.ProtoReader.StartSubItem(source);
 	// Passing default forces a fresh IDCount per record, so entries never share an instance.
-	global::QualeTra.IDCount CostCoin_item = Read(default(global::QualeTra.IDCount), source);
+	global::QualeTra.DB.IDCount CostCoin_item = Read(default(global::QualeTra.DB.IDCount), source);
 ProtoBuf.ProtoReader.EndSubItem(CostCoin_item_token, source);
 	CostCoinlist.Add(CostCoin_item);}
 while (source.TryReadFieldHeader(listTestField));}	continue;
 case 8:
 if(value == null)
-{global::QualeTra.HeroSoulSec newObj = new global::QualeTra.HeroSoulSec();
+{global::QualeTra.DB.HeroSoulSec newObj = new global::QualeTra.DB.HeroSoulSec();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newStoneRecycle = source.ReadInt32();
 	value.StoneRecycle = newStoneRecycle;}	continue;
 case 9:
 if(value == null)
-{global::QualeTra.HeroSoulSec newObj = new global::QualeTra.HeroSoulSec();
+{global::QualeTra.DB.HeroSoulSec newObj = new global::QualeTra.DB.HeroSoulSec();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
-	{System.Collections.Generic.List<global::QualeTra.IDCount> CostCoinRecyclelist = value.CostCoinRecycle;
-	if(CostCoinRecyclelist == null) CostCoinRecyclelist = new System.Collections.Generic.List<global::QualeTra.IDCount>();
+	{System.Collections.Generic.List<global::QualeTra.DB.IDCount> CostCoinRecyclelist = value.CostCoinRecycle;
+	if(CostCoinRecyclelist == null) CostCoinRecyclelist = new System.Collections.Generic.List<global::QualeTra.DB.IDCount>();
 	// Same consecutive-run rule as field 7: repeated field-9 records are drained until a different
 	// header appears.
 	int listTestField = source.FieldNumber;
 	do{
 ProtoBuf.SubItemToken CostCoinRecycle_item_token = ProtoBuf.ProtoReader.StartSubItem(source);
-	global::QualeTra.IDCount CostCoinRecycle_item = Read(default(global::QualeTra.IDCount), source);
+	global::QualeTra.DB.IDCount CostCoinRecycle_item = Read(default(global::QualeTra.DB.IDCount), source);
 ProtoBuf.ProtoReader.EndSubItem(CostCoinRecycle_item_token, source);
 	CostCoinRecyclelist.Add(CostCoinRecycle_item);}
 while (source.TryReadFieldHeader(listTestField));}	continue;
 case 10:
 if(value == null)
-{global::QualeTra.HeroSoulSec newObj = new global::QualeTra.HeroSoulSec();
+{global::QualeTra.DB.HeroSoulSec newObj = new global::QualeTra.DB.HeroSoulSec();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newNeedSoulLv = source.ReadInt32();
 	value.NeedSoulLv = newNeedSoulLv;}	continue;
 case 11:
 if(value == null)
-{global::QualeTra.HeroSoulSec newObj = new global::QualeTra.HeroSoulSec();
+{global::QualeTra.DB.HeroSoulSec newObj = new global::QualeTra.DB.HeroSoulSec();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
-	{System.Collections.Generic.List<global::QualeTra.IDCount> Growthlist = value.Growth;
-	if(Growthlist == null) Growthlist = new System.Collections.Generic.List<global::QualeTra.IDCount>();
+	{System.Collections.Generic.List<global::QualeTra.DB.IDCount> Growthlist = value.Growth;
+	if(Growthlist == null) Growthlist = new System.Collections.Generic.List<global::QualeTra.DB.IDCount>();
 	// Same consecutive-run rule for the Growth records under field 11.
 	int listTestField = source.FieldNumber;
 	do{
 ProtoBuf.SubItemToken Growth_item_token = ProtoBuf.ProtoReader.StartSubItem(source);
-	global::QualeTra.IDCount Growth_item = Read(default(global::QualeTra.IDCount), source);
+	global::QualeTra.DB.IDCount Growth_item = Read(default(global::QualeTra.DB.IDCount), source);
 ProtoBuf.ProtoReader.EndSubItem(Growth_item_token, source);
 	Growthlist.Add(Growth_item);}
 while (source.TryReadFieldHeader(listTestField));}	continue;
 }
 if(value == null)
-{global::QualeTra.HeroSoulSec newObj = new global::QualeTra.HeroSoulSec();
+{global::QualeTra.DB.HeroSoulSec newObj = new global::QualeTra.DB.HeroSoulSec();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 // Unrecognised field numbers are kept for a later Write, as in the HeroSoul reader.
@@ -282,7 +282,7 @@ source.AppendExtensionData(value);}
 }
 // An empty message still yields a HeroSoulSec rather than null.
 if(value == null)
-{global::QualeTra.HeroSoulSec newObj = new global::QualeTra.HeroSoulSec();
+{global::QualeTra.DB.HeroSoulSec newObj = new global::QualeTra.DB.HeroSoulSec();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 return value;}
@@ -290,47 +290,47 @@ return value;}
 /// Writes a HeroStar: ids and star 1-3, the GiftItemClient list as field 4, the five growth values
 /// as fields 5-9, and the Cost list as field 10.
 /// </summary>
-private static void Write(global::QualeTra.HeroStar value, ProtoBuf.ProtoWriter dest){
+private static void Write(global::QualeTra.DB.HeroStar value, ProtoBuf.ProtoWriter dest){
 // Exact-type check, as for HeroSoulSec. Subclasses are rejected with an exception.
-if(value.GetType() != typeof(global::QualeTra.HeroStar)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.HeroStar), value.GetType());
+if(value.GetType() != typeof(global::QualeTra.DB.HeroStar)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.HeroStar), value.GetType());
 int field1v = value.ID;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field1v, dest);
 int field2v = value.HeroID;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field2v, dest);
 int field3v = value.Star;
-ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field3v, dest);
-System.Collections.Generic.List<global::QualeTra.IDCount> field4xvalue2 = value.GiftItemClient;
+System.Collections.Generic.List<global::QualeTra.DB.IDCount> field4xvalue2 = value.GiftItemClient;
 // A null GiftItemClient list is skipped. Each element becomes its own field-4 record.
 if(field4xvalue2 != null)
 	{
-foreach (global::QualeTra.IDCount field4x in (System.Collections.Generic.IEnumerable<global::QualeTra.IDCount>)field4xvalue2)
+foreach (global::QualeTra.DB.IDCount field4x in (System.Collections.Generic.IEnumerable<global::QualeTra.DB.IDCount>)field4xvalue2)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
 ProtoBuf.SubItemToken field4xtoken = ProtoBuf.ProtoWriter.StartSubItem(field4x, dest);
 Write(field4x, dest);
 ProtoBuf.ProtoWriter.EndSubItem(field4xtoken, dest);}}
 int field5v = value.HpGrowth;
-ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field5v, dest);
 int field6v = value.PatkGrowth;
-ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field6v, dest);
 int field7v = value.PdefGrowth;
-ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field7v, dest);
 int field8v = value.MatkGrowth;
-ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field8v, dest);
 int field9v = value.MdefGrowth;
-ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field9v, dest);
-System.Collections.Generic.List<global::QualeTra.IDCount> field10xvalue2 = value.Cost;
+System.Collections.Generic.List<global::QualeTra.DB.IDCount> field10xvalue2 = value.Cost;
 if(field10xvalue2 != null)
 	{
-foreach (global::QualeTra.IDCount field10x in (System.Collections.Generic.IEnumerable<global::QualeTra.IDCount>)field10xvalue2)
+foreach (global::QualeTra.DB.IDCount field10x in (System.Collections.Generic.IEnumerable<global::QualeTra.DB.IDCount>)field10xvalue2)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
 ProtoBuf.SubItemToken field10xtoken = ProtoBuf.ProtoWriter.StartSubItem(field10x, dest);
@@ -340,172 +340,172 @@ ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);}
 /// <summary>
 /// Reads a HeroStar. Field numbers must match the writer above.
 /// </summary>
-private static global::QualeTra.HeroStar Read(global::QualeTra.HeroStar value, ProtoBuf.ProtoReader source){int num;
+private static global::QualeTra.DB.HeroStar Read(global::QualeTra.DB.HeroStar value, ProtoBuf.ProtoReader source){int num;
 while((num = source.ReadFieldHeader()) > 0)
 {
 {int field = num;
 switch(field){case 1:
 if(value == null)
-{global::QualeTra.HeroStar newObj = new global::QualeTra.HeroStar();
+{global::QualeTra.DB.HeroStar newObj = new global::QualeTra.DB.HeroStar();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newID = source.ReadInt32();
 	value.ID = newID;}	continue;
 case 2:
 if(value == null)
-{global::QualeTra.HeroStar newObj = new global::QualeTra.HeroStar();
+{global::QualeTra.DB.HeroStar newObj = new global::QualeTra.DB.HeroStar();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newHeroID = source.ReadInt32();
 	value.HeroID = newHeroID;}	continue;
 case 3:
 if(value == null)
-{global::QualeTra.HeroStar newObj = new global::QualeTra.HeroStar();
+{global::QualeTra.DB.HeroStar newObj = new global::QualeTra.DB.HeroStar();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newStar = source.ReadInt32();
 	value.Star = newStar;}	continue;
 case 4:
 if(value == null)
-{global::QualeTra.HeroStar newObj = new global::QualeTra.HeroStar();
+{global::QualeTra.DB.HeroStar newObj = new global::QualeTra.DB.HeroStar();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
-	{System.Collections.Generic.List<global::QualeTra.IDCount> GiftItemClientlist = value.GiftItemClient;
-	if(GiftItemClientlist == null) GiftItemClientlist = new System.Collections.Generic.List<global::QualeTra.IDCount>();
+	{System.Collections.Generic.List<global::QualeTra.DB.IDCount> GiftItemClientlist = value.GiftItemClient;
+	if(GiftItemClientlist == null) GiftItemClientlist = new System.Collections.Generic.List<global::QualeTra.DB.IDCount>();
 	// Consecutive field-4 records are drained here. A non-adjacent field-4 record comes back
 	// through this case.
 	int listTestField = source.FieldNumber;
 	do{
 ProtoBuf.SubItemToken GiftItemClient_item_token = ProtoBuf.ProtoReader.StartSubItem(source);
-	global::QualeTra.IDCount GiftItemClient_item = Read(default(global::QualeTra.IDCount), source);
+	global::QualeTra.DB.IDCount GiftItemClient_item = Read(default(global::QualeTra.DB.IDCount), source);
 ProtoBuf.ProtoReader.EndSubItem(GiftItemClient_item_token, source);
 	GiftItemClientlist.Add(GiftItemClient_item);}
 while (source.TryReadFieldHeader(listTestField));}	continue;
 case 5:
 if(value == null)
-{global::QualeTra.HeroStar newObj = new global::QualeTra.HeroStar();
+{global::QualeTra.DB.HeroStar newObj = new global::QualeTra.DB.HeroStar();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newHpGrowth = source.ReadInt32();
 	value.HpGrowth = newHpGrowth;}	continue;
 case 6:
 if(value == null)
-{global::QualeTra.HeroStar newObj = new global::QualeTra.HeroStar();
+{global::QualeTra.DB.HeroStar newObj = new global::QualeTra.DB.HeroStar();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newPatkGrowth = source.ReadInt32();
 	value.PatkGrowth = newPatkGrowth;}	continue;
 case 7:
 if(value == null)
-{global::QualeTra.HeroStar newObj = new global::QualeTra.HeroStar();
+{global::QualeTra.DB.HeroStar newObj = new global::QualeTra.DB.HeroStar();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newPdefGrowth = source.ReadInt32();
 	value.PdefGrowth = newPdefGrowth;}	continue;
 case 8:
 if(value == null)
-{global::QualeTra.HeroStar newObj = new global::QualeTra.HeroStar();
+{global::QualeTra.DB.HeroStar newObj = new global::QualeTra.DB.HeroStar();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newMatkGrowth = source.ReadInt32();
 	value.MatkGrowth = newMatkGrowth;}	continue;
 case 9:
 if(value == null)
-{global::QualeTra.HeroStar newObj = new global::QualeTra.HeroStar();
+{global::QualeTra.DB.HeroStar newObj = new global::QualeTra.DB.HeroStar();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newMdefGrowth = source.ReadInt32();
 	value.MdefGrowth = newMdefGrowth;}	continue;
 case 10:
 if(value == null)
-{global::QualeTra.HeroStar newObj = new global::QualeTra.HeroStar();
+{global::QualeTra.DB.HeroStar newObj = new global::QualeTra.DB.HeroStar();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
-	{System.Collections.Generic.List<global::QualeTra.IDCount> Costlist = value.Cost;
-	if(Costlist == null) Costlist = new System.Collections.Generic.List<global::QualeTra.IDCount>();
+	{System.Collections.Generic.List<global::QualeTra.DB.IDCount> Costlist = value.Cost;
+	if(Costlist == null) Costlist = new System.Collections.Generic.List<global::QualeTra.DB.IDCount>();
 	// Consecutive field-10 records are drained here, one IDCount per length-delimited record.
 	int listTestField = source.FieldNumber;
 	do{
 ProtoBuf.SubItemToken Cost_item_token = ProtoBuf.ProtoReader.StartSubItem(source);
-	global::QualeTra.IDCount Cost_item = Read(default(global::QualeTra.IDCount), source);
+	global::QualeTra.DB.IDCount Cost_item = Read(default(global::QualeTra.DB.IDCount), source);
 ProtoBuf.ProtoReader.EndSubItem(Cost_item_token, source);
 	Costlist.Add(Cost_item);}
 while (source.TryReadFieldHeader(listTestField));}	continue;
 }
 if(value == null)
-{global::QualeTra.HeroStar newObj = new global::QualeTra.HeroStar();
+{global::QualeTra.DB.HeroStar newObj = new global::QualeTra.DB.HeroStar();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 // Unknown fields go to extension data so a later Write can return them.
 source.AppendExtensionData(value);}
 }
 if(value == null)
-{global::QualeTra.HeroStar newObj = new global::QualeTra.HeroStar();
+{global::QualeTra.DB.HeroStar newObj = new global::QualeTra.DB.HeroStar();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 return value;}
 /// <summary>
 /// HeroStarRecycle has four integers only, each always written even when zero.
 /// </summary>
-private static void Write(global::QualeTra.HeroStarRecycle value, ProtoBuf.ProtoWriter dest){
-if(value.GetType() != typeof(global::QualeTra.HeroStarRecycle)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.HeroStarRecycle), value.GetType());
+private static void Write(global::QualeTra.DB.HeroStarRecycle value, ProtoBuf.ProtoWriter dest){
+if(value.GetType() != typeof(global::QualeTra.DB.HeroStarRecycle)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.HeroStarRecycle), value.GetType());
 int field1v = value.Id;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field1v, dest);
 int field2v = value.Star;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field2v, dest);
 int field3v = value.Quality;
-ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field3v, dest);
 int field4v = value.Frag;
-ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field4v, dest);
 ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);}
 /// <summary>
 /// Reads a HeroStarRecycle. An absent field leaves the member at its constructor value.
 /// </summary>
-private static global::QualeTra.HeroStarRecycle Read(global::QualeTra.HeroStarRecycle value, ProtoBuf.ProtoReader source){int num;
+private static global::QualeTra.DB.HeroStarRecycle Read(global::QualeTra.DB.HeroStarRecycle value, ProtoBuf.ProtoReader source){int num;
 while((num = source.ReadFieldHeader()) > 0)
 {
 {int field = num;
 switch(field){case 1:
 if(value == null)
-{global::QualeTra.HeroStarRecycle newObj = new global::QualeTra.HeroStarRecycle();
+{global::QualeTra.DB.HeroStarRecycle newObj = new global::QualeTra.DB.HeroStarRecycle();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newId = source.ReadInt32();
 	value.Id = newId;}	continue;
 case 2:
 if(value == null)
-{global::QualeTra.HeroStarRecycle newObj = new global::QualeTra.HeroStarRecycle();
+{global::QualeTra.DB.HeroStarRecycle newObj = new global::QualeTra.DB.HeroStarRecycle();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newStar = source.ReadInt32();
 	value.Star = newStar;}	continue;
 case 3:
 if(value == null)
-{global::QualeTra.HeroStarRecycle newObj = new global::QualeTra.HeroStarRecycle();
+{global::QualeTra.DB.HeroStarRecycle newObj = new global::QualeTra.DB.HeroStarRecycle();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newQuality = source.ReadInt32();
 	value.Quality = newQuality;}	continue;
 case 4:
 if(value == null)
-{global::QualeTra.HeroStarRecycle newObj = new global::QualeTra.HeroStarRecycle();
+{global::QualeTra.DB.HeroStarRecycle newObj = new global::QualeTra.DB.HeroStarRecycle();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newFrag = source.ReadInt32();
 	value.Frag = newFrag;}	continue;
 }
 if(value == null)
-{global::QualeTra.HeroStarRecycle newObj = new global::QualeTra.HeroStarRecycle();
+{global::QualeTra.DB.HeroStarRecycle newObj = new global::QualeTra.DB.HeroStarRecycle();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 source.AppendExtensionData(value);}
 }
 if(value == null)
-{global::QualeTra.HeroStarRecycle newObj = new global::QualeTra.HeroStarRecycle();
+{global::QualeTra.DB.HeroStarRecycle newObj = new global::QualeTra.DB.HeroStarRecycle();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 return value;}
@@ -513,36 +513,36 @@ return value;}
 /// IDCount is the shared item/count pair nested inside the other records. Field 1 is id and field 2
 /// is count. Both are always written.
 /// </summary>
-private static void Write(global::QualeTra.IDCount value, ProtoBuf.ProtoWriter dest){
+private static void Write(global::QualeTra.DB.IDCount value, ProtoBuf.ProtoWriter dest){
 // The exact-type check also runs for every nested list element.
-if(value.GetType() != typeof(global::QualeTra.IDCount)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.IDCount), value.GetType());
+if(value.GetType() != typeof(global::QualeTra.DB.IDCount)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.IDCount), value.GetType());
 int field1v = value.id;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 // WriteInt32 as a varint costs 10 bytes for a negative id, against 1 byte for small positive
 // values such as 5.
 ProtoBuf.ProtoWriter.WriteInt32(field1v, dest);
 int field2v = value.count;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field2v, dest);
 ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);}
 /// <summary>
 /// Reads one IDCount inside the sub-item bounds set by the caller. The loop stops at the end of
 /// that record, not at the end of the stream.
 /// </summary>
-private static global::QualeTra.IDCount Read(global::QualeTra.IDCount value, ProtoBuf.ProtoReader source){int num;
+private static global::QualeTra.DB.IDCount Read(global::QualeTra.DB.IDCount value, ProtoBuf.ProtoReader source){int num;
 while((num = source.ReadFieldHeader()) > 0)
 {
 {int field = num;
 switch(field){case 1:
 if(value == null)
-{global::QualeTra.IDCount newObj = new global::QualeTra.IDCount();
+{global::QualeTra.DB.IDCount newObj = new global::QualeTra.DB.IDCount();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newid = source.ReadInt32();
 	value.id = newid;}	continue;
 case 2:
 if(value == null)
-{global::QualeTra.IDCount newObj = new global::QualeTra.IDCount();
+{global::QualeTra.DB.IDCount newObj = new global::QualeTra.DB.IDCount();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 	{int newcount = source.ReadInt32();
@@ -550,14 +550,14 @@ value = newObj;}
 }
 // Extra fields inside an IDCount record are preserved, the same as for the outer records.
 if(value == null)
-{global::QualeTra.IDCount newObj = new global::QualeTra.IDCount();
+{global::QualeTra.DB.IDCount newObj = new global::QualeTra.DB.IDCount();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 source.AppendExtensionData(value);}
 }
 // A zero-length IDCount record still returns an object with id and count at their defaults.
 if(value == null)
-{global::QualeTra.IDCount newObj = new global::QualeTra.IDCount();
+{global::QualeTra.DB.IDCount newObj = new global::QualeTra.DB.IDCount();
 ProtoBuf.ProtoReader.NoteObject(newObj, source);
 value = newObj;}
 return value;}
@@ -565,17 +565,17 @@ return value;}
 /// Writes an Introduce guide step: integers 1-3, 7, 8 and 12, and optional strings for the other
 /// fields.
 /// </summary>
-private static void Write(global::QualeTra.Introduce value, ProtoBuf.ProtoWriter dest){
+private static void Write(global::QualeTra.DB.Introduce value, ProtoBuf.ProtoWriter dest){
 // Only the exact Introduce type is written. A subclass throws.
-if(value.GetType() != typeof(global::QualeTra.Introduce)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.Introduce), value.GetType());
+if(value.GetType() != typeof(global::QualeTra.DB.Introduce)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Introduce), value.GetType());
 int field1v = value.ID;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field1v, dest);
 int field2v = value.GuideID;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field2v, dest);
 int field3v = value.Index;
-ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field3v, dest);
 string field4v = value.JumpScene;
 // Each string member is written only when non-null. An empty string is still written as a
@@ -598,10 +598,10 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
 ProtoBuf.ProtoWriter.WriteString(field6v, dest);
 }
 int field7v = value.ClipAnchor;
-ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field7v, dest);
 int field8v = value.ArrowDirection;
-ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field8v, dest);
 string field9v = value.BlockCoordinate;
 if(field9v != null)
@@ -622,7 +622,7 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
 ProtoBuf.ProtoWriter.WriteString(field11v, dest);
 }
 int field12v = value.CenterCollider;
-ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(field12v, dest);
 string field13v = value.UserData;
 if(field13v != null)

@@ -1,0 +1,2404 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+namespace QualeTra.DB
+{
+    public sealed partial class DBSerializer : TypeModel
+    {
+        /// <summary>
+        /// Registers each type of the model under its key, the same key as in the Serialize and
+        /// Deserialize switches, for GetKeyImpl.
+        /// </summary>
+        static DBSerializer() {
+            knownTypes = new Dictionary<Type, int>();
+            knownTypes.Add(typeof(global::QualeTra.DB.ActiveReward), 0);
+            knownTypes.Add(typeof(global::QualeTra.DB.Activity), 1);
+            knownTypes.Add(typeof(global::QualeTra.DB.ActivityBase), 2);
+            knownTypes.Add(typeof(global::QualeTra.DB.ActivityBase.EnumKeys), 3);
+            knownTypes.Add(typeof(global::QualeTra.DB.ActivityFight), 4);
+            knownTypes.Add(typeof(global::QualeTra.DB.ActivityOpen), 5);
+            knownTypes.Add(typeof(global::QualeTra.DB.AllRank), 6);
+            knownTypes.Add(typeof(global::QualeTra.DB.Arena), 7);
+            knownTypes.Add(typeof(global::QualeTra.DB.ArenaBase), 8);
+            knownTypes.Add(typeof(global::QualeTra.DB.ArenaBase.EnumKeys), 9);
+            knownTypes.Add(typeof(global::QualeTra.DB.ArenaReward), 10);
+            knownTypes.Add(typeof(global::QualeTra.DB.ArenaTopReward), 11);
+            knownTypes.Add(typeof(global::QualeTra.DB.Arms), 12);
+            knownTypes.Add(typeof(global::QualeTra.DB.ArmsProp), 13);
+            knownTypes.Add(typeof(global::QualeTra.DB.ArmsSkill), 14);
+            knownTypes.Add(typeof(global::QualeTra.DB.Artifact), 15);
+            knownTypes.Add(typeof(global::QualeTra.DB.ArtifactSlot), 16);
+            knownTypes.Add(typeof(global::QualeTra.DB.ArtifactStar), 17);
+            knownTypes.Add(typeof(global::QualeTra.DB.ArtifactStrengthen), 18);
+            knownTypes.Add(typeof(global::QualeTra.DB.ArtifactUpgrade), 19);
+            knownTypes.Add(typeof(global::QualeTra.DB.ArtifactWash), 20);
+            knownTypes.Add(typeof(global::QualeTra.DB.Awake), 21);
+            knownTypes.Add(typeof(global::QualeTra.DB.BackGift), 22);
+            knownTypes.Add(typeof(global::QualeTra.DB.BackLogin), 23);
+            knownTypes.Add(typeof(global::QualeTra.DB.BackPay), 24);
+            knownTypes.Add(typeof(global::QualeTra.DB.Barbarian), 25);
+            knownTypes.Add(typeof(global::QualeTra.DB.BarbarianBase), 26);
+            knownTypes.Add(typeof(global::QualeTra.DB.BarbarianBase.EnumKeys), 27);
+            knownTypes.Add(typeof(global::QualeTra.DB.BarbarianEvent), 28);
+            knownTypes.Add(typeof(global::QualeTra.DB.BarbarianMonster), 29);
+            knownTypes.Add(typeof(global::QualeTra.DB.BarbarianRank), 30);
+            knownTypes.Add(typeof(global::QualeTra.DB.BossDrop), 31);
+            knownTypes.Add(typeof(global::QualeTra.DB.BoxN), 32);
+            knownTypes.Add(typeof(global::QualeTra.DB.BuffList), 33);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampActOpen), 34);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampBase), 35);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampBase.EnumKeys), 36);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampBattlePersonalTask), 37);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampBattleSlot), 38);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampBattleSpot), 39);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampBattleSpotLine), 40);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampBattleTask), 41);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampBattleTaskOpen), 42);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampGrain), 43);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampMine), 44);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampMineProduction), 45);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampMineUnlock), 46);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampMineUpgrade), 47);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampOfficeRank), 48);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampOfficeRight), 49);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampReward), 50);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampRoleReward), 51);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampThrough), 52);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampThroughItem), 53);
+            knownTypes.Add(typeof(global::QualeTra.DB.CampTurntable), 54);
+            knownTypes.Add(typeof(global::QualeTra.DB.ChannelBase), 55);
+            knownTypes.Add(typeof(global::QualeTra.DB.Chapter), 56);
+            knownTypes.Add(typeof(global::QualeTra.DB.ChatBase), 57);
+            knownTypes.Add(typeof(global::QualeTra.DB.ChatBase.EnumKeys), 58);
+            knownTypes.Add(typeof(global::QualeTra.DB.ChatNotice), 59);
+            knownTypes.Add(typeof(global::QualeTra.DB.Coin), 60);
+            knownTypes.Add(typeof(global::QualeTra.DB.CoinLevel), 61);
+            knownTypes.Add(typeof(global::QualeTra.DB.CoinPurchase), 62);
+            knownTypes.Add(typeof(global::QualeTra.DB.DailySumPayReward), 63);
+            knownTypes.Add(typeof(global::QualeTra.DB.DailyTask), 64);
+            knownTypes.Add(typeof(global::QualeTra.DB.DBStoreList), 65);
+            knownTypes.Add(typeof(global::QualeTra.DB.DepreFactor), 66);
+            knownTypes.Add(typeof(global::QualeTra.DB.Drawing), 67);
+            knownTypes.Add(typeof(global::QualeTra.DB.Dropbox), 68);
+            knownTypes.Add(typeof(global::QualeTra.DB.Email), 69);
+            knownTypes.Add(typeof(global::QualeTra.DB.Equip), 70);
+            knownTypes.Add(typeof(global::QualeTra.DB.EquipBase), 71);
+            knownTypes.Add(typeof(global::QualeTra.DB.EquipBase.EnumKeys), 72);
+            knownTypes.Add(typeof(global::QualeTra.DB.EquipCoinCost), 73);
+            knownTypes.Add(typeof(global::QualeTra.DB.EquipMaterialGroup), 74);
+            knownTypes.Add(typeof(global::QualeTra.DB.EquipRecycle), 75);
+            knownTypes.Add(typeof(global::QualeTra.DB.Errorcode), 76);
+            knownTypes.Add(typeof(global::QualeTra.DB.EventRecruit), 77);
+            knownTypes.Add(typeof(global::QualeTra.DB.Exchange), 78);
+            knownTypes.Add(typeof(global::QualeTra.DB.ExchangeBase), 79);
+            knownTypes.Add(typeof(global::QualeTra.DB.FemaleFirstName), 80);
+            knownTypes.Add(typeof(global::QualeTra.DB.FightBorn), 81);
+            knownTypes.Add(typeof(global::QualeTra.DB.FightGuide), 82);
+            knownTypes.Add(typeof(global::QualeTra.DB.FightSet), 83);
+            knownTypes.Add(typeof(global::QualeTra.DB.Forge), 84);
+            knownTypes.Add(typeof(global::QualeTra.DB.Form), 85);
+            knownTypes.Add(typeof(global::QualeTra.DB.FormRestrict), 86);
+            knownTypes.Add(typeof(global::QualeTra.DB.FormRestrict.EnumKeys), 87);
+            knownTypes.Add(typeof(global::QualeTra.DB.FragConvert), 88);
+            knownTypes.Add(typeof(global::QualeTra.DB.Function), 89);
+            knownTypes.Add(typeof(global::QualeTra.DB.FunctionOpen), 90);
+            knownTypes.Add(typeof(global::QualeTra.DB.FunctionOpen.EnumKeys), 91);
+            knownTypes.Add(typeof(global::QualeTra.DB.Fund), 92);
+            knownTypes.Add(typeof(global::QualeTra.DB.Gem), 93);
+            knownTypes.Add(typeof(global::QualeTra.DB.GemCellType), 94);
+            knownTypes.Add(typeof(global::QualeTra.DB.Growing), 95);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuideStep), 96);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuideStep.EnumKeys), 97);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuideSubStep), 98);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuideSubStep.EnumKeys), 99);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildBase), 100);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildBase.EnumKeys), 101);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildBattleChat), 102);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildBattleCity), 103);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildBattlePersonRank), 104);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildBattleRank), 105);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildBattleSeverPersonRank), 106);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildChapter), 107);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildChapterFight), 108);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildDungeon), 109);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildDungeonAward), 110);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildDungeonBoss), 111);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildDungeonSpot), 112);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildFlag), 113);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildFlagLv), 114);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildLog), 115);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildLog.EnumKeys), 116);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildLv), 117);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildMember), 118);
+            knownTypes.Add(typeof(global::QualeTra.DB.GuildQualifiction), 119);
+            knownTypes.Add(typeof(global::QualeTra.DB.Hero), 120);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroBase), 121);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroBase.EnumKeys), 122);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroEvolution), 123);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroEvolutionColor), 124);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroExp), 125);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroFetters), 126);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroGift), 127);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroGiftCost), 128);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroGiftProp), 129);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroGiftSkill), 130);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroLabel), 131);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroRecycle), 132);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroSkin), 133);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroSoul), 134);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroSoulSec), 135);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroStar), 136);
+            knownTypes.Add(typeof(global::QualeTra.DB.HeroStarRecycle), 137);
+            knownTypes.Add(typeof(global::QualeTra.DB.IDCount), 138);
+            knownTypes.Add(typeof(global::QualeTra.DB.Introduce), 139);
+            knownTypes.Add(typeof(global::QualeTra.DB.Item), 140);
+            knownTypes.Add(typeof(global::QualeTra.DB.KickOutReason), 141);
+            knownTypes.Add(typeof(global::QualeTra.DB.Language), 142);
+            knownTypes.Add(typeof(global::QualeTra.DB.LanguageCN), 143);
+            knownTypes.Add(typeof(global::QualeTra.DB.LanguageEN), 144);
+            knownTypes.Add(typeof(global::QualeTra.DB.LanguageTA), 145);
+            knownTypes.Add(typeof(global::QualeTra.DB.LanguageVT), 146);
+            knownTypes.Add(typeof(global::QualeTra.DB.LastName), 147);
+            knownTypes.Add(typeof(global::QualeTra.DB.LegendRecruitTimes), 148);
+            knownTypes.Add(typeof(global::QualeTra.DB.LevelUpReward), 149);
+            knownTypes.Add(typeof(global::QualeTra.DB.LoadingHero), 150);
+            knownTypes.Add(typeof(global::QualeTra.DB.LoadingTips), 151);
+            knownTypes.Add(typeof(global::QualeTra.DB.LoginActReward), 152);
+            knownTypes.Add(typeof(global::QualeTra.DB.LoginLottery), 153);
+            knownTypes.Add(typeof(global::QualeTra.DB.LoginLotteryBase), 154);
+            knownTypes.Add(typeof(global::QualeTra.DB.Lottery), 155);
+            knownTypes.Add(typeof(global::QualeTra.DB.LotteryBase), 156);
+            knownTypes.Add(typeof(global::QualeTra.DB.LuckyTurntable), 157);
+            knownTypes.Add(typeof(global::QualeTra.DB.LuckyTurntableBase), 158);
+            knownTypes.Add(typeof(global::QualeTra.DB.MaleFirstName), 159);
+            knownTypes.Add(typeof(global::QualeTra.DB.MineBase), 160);
+            knownTypes.Add(typeof(global::QualeTra.DB.MineBase.EnumKeys), 161);
+            knownTypes.Add(typeof(global::QualeTra.DB.MineProduction), 162);
+            knownTypes.Add(typeof(global::QualeTra.DB.MineSpeed), 163);
+            knownTypes.Add(typeof(global::QualeTra.DB.MineUnlock), 164);
+            knownTypes.Add(typeof(global::QualeTra.DB.ModelSound), 165);
+            knownTypes.Add(typeof(global::QualeTra.DB.MonsterBase), 166);
+            knownTypes.Add(typeof(global::QualeTra.DB.MonsterProperty), 167);
+            knownTypes.Add(typeof(global::QualeTra.DB.MonsterStrength), 168);
+            knownTypes.Add(typeof(global::QualeTra.DB.Mounts), 169);
+            knownTypes.Add(typeof(global::QualeTra.DB.MountsEquip), 170);
+            knownTypes.Add(typeof(global::QualeTra.DB.MountsEquipment), 171);
+            knownTypes.Add(typeof(global::QualeTra.DB.MountsStar), 172);
+            knownTypes.Add(typeof(global::QualeTra.DB.MountsTrain), 173);
+            knownTypes.Add(typeof(global::QualeTra.DB.Mysticshop), 174);
+            knownTypes.Add(typeof(global::QualeTra.DB.MysticshopRefreshCost), 175);
+            knownTypes.Add(typeof(global::QualeTra.DB.NPC), 176);
+            knownTypes.Add(typeof(global::QualeTra.DB.Office), 177);
+            knownTypes.Add(typeof(global::QualeTra.DB.OfficeBase), 178);
+            knownTypes.Add(typeof(global::QualeTra.DB.OfficeBase.EnumKeys), 179);
+            knownTypes.Add(typeof(global::QualeTra.DB.OfficePrestigeLevel), 180);
+            knownTypes.Add(typeof(global::QualeTra.DB.OfficeType), 181);
+            knownTypes.Add(typeof(global::QualeTra.DB.Parameters), 182);
+            knownTypes.Add(typeof(global::QualeTra.DB.Parameters.EnumKeys), 183);
+            knownTypes.Add(typeof(global::QualeTra.DB.Pay), 184);
+            knownTypes.Add(typeof(global::QualeTra.DB.PeakArena), 185);
+            knownTypes.Add(typeof(global::QualeTra.DB.PeakArenaAddTimesCost), 186);
+            knownTypes.Add(typeof(global::QualeTra.DB.PeakArenaBase), 187);
+            knownTypes.Add(typeof(global::QualeTra.DB.PeakArenaBase.EnumKeys), 188);
+            knownTypes.Add(typeof(global::QualeTra.DB.PeakArenaFormat), 189);
+            knownTypes.Add(typeof(global::QualeTra.DB.PeakArenaMatch), 190);
+            knownTypes.Add(typeof(global::QualeTra.DB.PeakArenaReward), 191);
+            knownTypes.Add(typeof(global::QualeTra.DB.Plot), 192);
+            knownTypes.Add(typeof(global::QualeTra.DB.PlotRole), 193);
+            knownTypes.Add(typeof(global::QualeTra.DB.PowerSet), 194);
+            knownTypes.Add(typeof(global::QualeTra.DB.PowerSet.EnumKeys), 195);
+            knownTypes.Add(typeof(global::QualeTra.DB.PrologueSubtitle), 196);
+            knownTypes.Add(typeof(global::QualeTra.DB.PromotionsBase), 197);
+            knownTypes.Add(typeof(global::QualeTra.DB.PromotionsBase.EnumKeys), 198);
+            knownTypes.Add(typeof(global::QualeTra.DB.PropTransformation), 199);
+            knownTypes.Add(typeof(global::QualeTra.DB.PushMessages), 200);
+            knownTypes.Add(typeof(global::QualeTra.DB.QuenchProp), 201);
+            knownTypes.Add(typeof(global::QualeTra.DB.QuestionRank), 202);
+            knownTypes.Add(typeof(global::QualeTra.DB.Ranking), 203);
+            knownTypes.Add(typeof(global::QualeTra.DB.RecruitBase), 204);
+            knownTypes.Add(typeof(global::QualeTra.DB.RecruitBase.EnumKeys), 205);
+            knownTypes.Add(typeof(global::QualeTra.DB.RecruitShowList), 206);
+            knownTypes.Add(typeof(global::QualeTra.DB.relics), 207);
+            knownTypes.Add(typeof(global::QualeTra.DB.RelicsStrength), 208);
+            knownTypes.Add(typeof(global::QualeTra.DB.RelicsTask), 209);
+            knownTypes.Add(typeof(global::QualeTra.DB.RelicsUpgrade), 210);
+            knownTypes.Add(typeof(global::QualeTra.DB.Rising), 211);
+            knownTypes.Add(typeof(global::QualeTra.DB.RoleAvatar), 212);
+            knownTypes.Add(typeof(global::QualeTra.DB.RoleBase), 213);
+            knownTypes.Add(typeof(global::QualeTra.DB.RoleBase.EnumKeys), 214);
+            knownTypes.Add(typeof(global::QualeTra.DB.RoleExp), 215);
+            knownTypes.Add(typeof(global::QualeTra.DB.RoleModel), 216);
+            knownTypes.Add(typeof(global::QualeTra.DB.RoleNameBase), 217);
+            knownTypes.Add(typeof(global::QualeTra.DB.RoleNameBase.EnumKeys), 218);
+            knownTypes.Add(typeof(global::QualeTra.DB.Rules), 219);
+            knownTypes.Add(typeof(global::QualeTra.DB.RulesAward), 220);
+            knownTypes.Add(typeof(global::QualeTra.DB.Scene), 221);
+            knownTypes.Add(typeof(global::QualeTra.DB.SevenDayShop), 222);
+            knownTypes.Add(typeof(global::QualeTra.DB.SevenDayTask), 223);
+            knownTypes.Add(typeof(global::QualeTra.DB.ShareBase), 224);
+            knownTypes.Add(typeof(global::QualeTra.DB.ShareBase.EnumKeys), 225);
+            knownTypes.Add(typeof(global::QualeTra.DB.ShieldWord), 226);
+            knownTypes.Add(typeof(global::QualeTra.DB.Shopitem), 227);
+            knownTypes.Add(typeof(global::QualeTra.DB.ShopReset), 228);
+            knownTypes.Add(typeof(global::QualeTra.DB.Shopturn), 229);
+            knownTypes.Add(typeof(global::QualeTra.DB.SignPay), 230);
+            knownTypes.Add(typeof(global::QualeTra.DB.SignReward), 231);
+            knownTypes.Add(typeof(global::QualeTra.DB.Skill), 232);
+            knownTypes.Add(typeof(global::QualeTra.DB.SkillBase), 233);
+            knownTypes.Add(typeof(global::QualeTra.DB.SkillElement), 234);
+            knownTypes.Add(typeof(global::QualeTra.DB.SkillGift), 235);
+            knownTypes.Add(typeof(global::QualeTra.DB.SkillPoint), 236);
+            knownTypes.Add(typeof(global::QualeTra.DB.SkillSound), 237);
+            knownTypes.Add(typeof(global::QualeTra.DB.SkillTree), 238);
+            knownTypes.Add(typeof(global::QualeTra.DB.Skin), 239);
+            knownTypes.Add(typeof(global::QualeTra.DB.SnowmanBase), 240);
+            knownTypes.Add(typeof(global::QualeTra.DB.SnowmanQuestion), 241);
+            knownTypes.Add(typeof(global::QualeTra.DB.SoulCost), 242);
+            knownTypes.Add(typeof(global::QualeTra.DB.SoulSkill), 243);
+            knownTypes.Add(typeof(global::QualeTra.DB.Sound), 244);
+            knownTypes.Add(typeof(global::QualeTra.DB.SoundGroup), 245);
+            knownTypes.Add(typeof(global::QualeTra.DB.SpeBase), 246);
+            knownTypes.Add(typeof(global::QualeTra.DB.SpeRefCost), 247);
+            knownTypes.Add(typeof(global::QualeTra.DB.SpiritPurchase), 248);
+            knownTypes.Add(typeof(global::QualeTra.DB.StaminaPurchase), 249);
+            knownTypes.Add(typeof(global::QualeTra.DB.StaminaReward), 250);
+            knownTypes.Add(typeof(global::QualeTra.DB.StarCondition), 251);
+            knownTypes.Add(typeof(global::QualeTra.DB.SysSwitch), 252);
+            knownTypes.Add(typeof(global::QualeTra.DB.SysSwitch.EnumKeys), 253);
+            knownTypes.Add(typeof(global::QualeTra.DB.Talent), 254);
+            knownTypes.Add(typeof(global::QualeTra.DB.TalentBase), 255);
+            knownTypes.Add(typeof(global::QualeTra.DB.TalentBase.EnumKeys), 256);
+            knownTypes.Add(typeof(global::QualeTra.DB.TalentDrawChooseItem), 257);
+            knownTypes.Add(typeof(global::QualeTra.DB.TalentDrawFirst), 258);
+            knownTypes.Add(typeof(global::QualeTra.DB.TalentSkill), 259);
+            knownTypes.Add(typeof(global::QualeTra.DB.Task), 260);
+            knownTypes.Add(typeof(global::QualeTra.DB.TaskType), 261);
+            knownTypes.Add(typeof(global::QualeTra.DB.TeamChallengeLevel), 262);
+            knownTypes.Add(typeof(global::QualeTra.DB.TeamChallengeLevelSearch), 263);
+            knownTypes.Add(typeof(global::QualeTra.DB.TeamChallengeMonster), 264);
+            knownTypes.Add(typeof(global::QualeTra.DB.TeamChallengePrecious), 265);
+            knownTypes.Add(typeof(global::QualeTra.DB.TeamChallengeReward), 266);
+            knownTypes.Add(typeof(global::QualeTra.DB.ToolResult), 267);
+            knownTypes.Add(typeof(global::QualeTra.DB.ToolResult.EnumKeys), 268);
+            knownTypes.Add(typeof(global::QualeTra.DB.TopCupReward), 269);
+            knownTypes.Add(typeof(global::QualeTra.DB.Tower), 270);
+            knownTypes.Add(typeof(global::QualeTra.DB.TowerAward), 271);
+            knownTypes.Add(typeof(global::QualeTra.DB.TowerNormalAward), 272);
+            knownTypes.Add(typeof(global::QualeTra.DB.TrialBase), 273);
+            knownTypes.Add(typeof(global::QualeTra.DB.TrialBase.EnumKeys), 274);
+            knownTypes.Add(typeof(global::QualeTra.DB.Trialmove), 275);
+            knownTypes.Add(typeof(global::QualeTra.DB.TrialRebornCost), 276);
+            knownTypes.Add(typeof(global::QualeTra.DB.Upgrade), 277);
+            knownTypes.Add(typeof(global::QualeTra.DB.Vip), 278);
+            knownTypes.Add(typeof(global::QualeTra.DB.VipBase), 279);
+            knownTypes.Add(typeof(global::QualeTra.DB.VipBase.EnumKeys), 280);
+            knownTypes.Add(typeof(global::QualeTra.DB.VipCount), 281);
+            knownTypes.Add(typeof(global::QualeTra.DB.VipGift), 282);
+            knownTypes.Add(typeof(global::QualeTra.DB.VipMounts), 283);
+            knownTypes.Add(typeof(global::QualeTra.DB.VipShow), 284);
+            knownTypes.Add(typeof(global::QualeTra.DB.Weather), 285);
+            knownTypes.Add(typeof(global::QualeTra.DB.WorldBoss), 286);
+            knownTypes.Add(typeof(global::QualeTra.DB.WorldBossBase), 287);
+            knownTypes.Add(typeof(global::QualeTra.DB.WorldBossBase.EnumKeys), 288);
+            knownTypes.Add(typeof(global::QualeTra.DB.WorldBossCity), 289);
+            knownTypes.Add(typeof(global::QualeTra.DB.WorldBossLevel), 290);
+            knownTypes.Add(typeof(global::QualeTra.DB.WorldBossLevelRewardShow), 291);
+            knownTypes.Add(typeof(global::QualeTra.DB.WorldBossRankReward), 292);
+        }
+        private static void Write(global::QualeTra.DB.CampBase.EnumKeys obj, ProtoWriter writer) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            switch (obj) {
+                default:
+                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    break;
+            }
+        }
+        private static global::QualeTra.DB.CampBase.EnumKeys Read(global::QualeTra.DB.CampBase.EnumKeys obj, ProtoReader reader) {
+            global::QualeTra.DB.CampBase.EnumKeys value = default(global::QualeTra.DB.CampBase.EnumKeys);
+            int raw = reader.ReadInt32();
+            switch (raw) {
+                default: reader.ThrowEnumException(typeof(global::QualeTra.DB.CampBase.EnumKeys), raw);
+                    break;
+            }
+            return value;
+        }
+        private static void Write(global::QualeTra.DB.CampBattlePersonalTask obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.CampBattlePersonalTask))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampBattlePersonalTask), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.CampBattlePersonalTask Read(global::QualeTra.DB.CampBattlePersonalTask obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.CampBattlePersonalTask tmp1 = new global::QualeTra.DB.CampBattlePersonalTask();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.CampBattlePersonalTask tmp2 = new global::QualeTra.DB.CampBattlePersonalTask();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.CampBattlePersonalTask tmp3 = new global::QualeTra.DB.CampBattlePersonalTask();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.CampBattleSlot obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.CampBattleSlot))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampBattleSlot), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.CampBattleSlot Read(global::QualeTra.DB.CampBattleSlot obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.CampBattleSlot tmp1 = new global::QualeTra.DB.CampBattleSlot();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.CampBattleSlot tmp2 = new global::QualeTra.DB.CampBattleSlot();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.CampBattleSlot tmp3 = new global::QualeTra.DB.CampBattleSlot();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.CampBattleSpot obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.CampBattleSpot))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampBattleSpot), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.CampBattleSpot Read(global::QualeTra.DB.CampBattleSpot obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.CampBattleSpot tmp1 = new global::QualeTra.DB.CampBattleSpot();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.CampBattleSpot tmp2 = new global::QualeTra.DB.CampBattleSpot();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.CampBattleSpot tmp3 = new global::QualeTra.DB.CampBattleSpot();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.CampBattleSpotLine obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.CampBattleSpotLine))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampBattleSpotLine), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.CampBattleSpotLine Read(global::QualeTra.DB.CampBattleSpotLine obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.CampBattleSpotLine tmp1 = new global::QualeTra.DB.CampBattleSpotLine();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.CampBattleSpotLine tmp2 = new global::QualeTra.DB.CampBattleSpotLine();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.CampBattleSpotLine tmp3 = new global::QualeTra.DB.CampBattleSpotLine();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static global::QualeTra.DB.GuildBase Read(global::QualeTra.DB.GuildBase obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildBase tmp1 = new global::QualeTra.DB.GuildBase();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.GuildBaseID = val;
+                        break;
+                    }
+                    case 2: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildBase tmp2 = new global::QualeTra.DB.GuildBase();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        string tmp3 = reader.ReadString();
+                        if (tmp3 != null) obj.Key = tmp3;
+                        break;
+                    }
+                    case 3: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildBase tmp4 = new global::QualeTra.DB.GuildBase();
+                            ProtoReader.NoteObject((object)tmp4, reader);
+                            obj = tmp4;
+                        }
+                        string tmp5 = reader.ReadString();
+                        if (tmp5 != null) obj.Value = tmp5;
+                        break;
+                    }
+                    case 4: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildBase tmp6 = new global::QualeTra.DB.GuildBase();
+                            ProtoReader.NoteObject((object)tmp6, reader);
+                            obj = tmp6;
+                        }
+                        string tmp7 = reader.ReadString();
+                        if (tmp7 != null) obj.Des = tmp7;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildBase tmp8 = new global::QualeTra.DB.GuildBase();
+                            ProtoReader.NoteObject((object)tmp8, reader);
+                            obj = tmp8;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.GuildBase tmp9 = new global::QualeTra.DB.GuildBase();
+                ProtoReader.NoteObject((object)tmp9, reader);
+                obj = tmp9;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.GuildBase.EnumKeys obj, ProtoWriter writer) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            switch (obj) {
+                case global::QualeTra.DB.GuildBase.EnumKeys.ID:
+                    ProtoWriter.WriteInt32((int)1, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.CityKey:
+                    ProtoWriter.WriteInt32((int)2, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.StartTime:
+                    ProtoWriter.WriteInt32((int)3, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.EndTime:
+                    ProtoWriter.WriteInt32((int)4, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Status:
+                    ProtoWriter.WriteInt32((int)5, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.PhaseId:
+                    ProtoWriter.WriteInt32((int)6, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.SessionType:
+                    ProtoWriter.WriteInt32((int)7, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Logs:
+                    ProtoWriter.WriteInt32((int)8, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Numbers:
+                    ProtoWriter.WriteInt32((int)9, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Points:
+                    ProtoWriter.WriteInt32((int)10, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.MVP:
+                    ProtoWriter.WriteInt32((int)11, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DecisivePointName:
+                    ProtoWriter.WriteInt32((int)12, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DecisiveDesc:
+                    ProtoWriter.WriteInt32((int)13, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.OppoId:
+                    ProtoWriter.WriteInt32((int)14, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DefenderId:
+                    ProtoWriter.WriteInt32((int)15, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.AttackerId:
+                    ProtoWriter.WriteInt32((int)16, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Attacker:
+                    ProtoWriter.WriteInt32((int)17, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.AttackerServer:
+                    ProtoWriter.WriteInt32((int)18, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.AttackerGuild:
+                    ProtoWriter.WriteInt32((int)19, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.AttackerGuildId:
+                    ProtoWriter.WriteInt32((int)20, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.AttackerHeadImg:
+                    ProtoWriter.WriteInt32((int)21, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.AttackerLevel:
+                    ProtoWriter.WriteInt32((int)22, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.AttackerFight:
+                    ProtoWriter.WriteInt32((int)23, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.AttackerVipLevel:
+                    ProtoWriter.WriteInt32((int)24, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.AttackerVIP:
+                    ProtoWriter.WriteInt32((int)25, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.AttackerHeroImg:
+                    ProtoWriter.WriteInt32((int)26, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Defender:
+                    ProtoWriter.WriteInt32((int)27, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DefenderServer:
+                    ProtoWriter.WriteInt32((int)28, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DefenderGuild:
+                    ProtoWriter.WriteInt32((int)29, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DefenderGuildId:
+                    ProtoWriter.WriteInt32((int)30, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DefenderHeadImg:
+                    ProtoWriter.WriteInt32((int)31, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DefenderLevel:
+                    ProtoWriter.WriteInt32((int)32, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DefenderFight:
+                    ProtoWriter.WriteInt32((int)33, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DefenderVipLevel:
+                    ProtoWriter.WriteInt32((int)34, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DefenderVIP:
+                    ProtoWriter.WriteInt32((int)35, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DefenderHeroImg:
+                    ProtoWriter.WriteInt32((int)36, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.AttackerMemberEnroll:
+                    ProtoWriter.WriteInt32((int)37, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.AttackerCities:
+                    ProtoWriter.WriteInt32((int)38, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DefenderMemberEnroll:
+                    ProtoWriter.WriteInt32((int)39, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DefenderCities:
+                    ProtoWriter.WriteInt32((int)40, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Cities:
+                    ProtoWriter.WriteInt32((int)41, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.CityID:
+                    ProtoWriter.WriteInt32((int)42, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.CityName:
+                    ProtoWriter.WriteInt32((int)43, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.CityNameLangId:
+                    ProtoWriter.WriteInt32((int)44, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.CityType:
+                    ProtoWriter.WriteInt32((int)45, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Shop:
+                    ProtoWriter.WriteInt32((int)46, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.ShopName:
+                    ProtoWriter.WriteInt32((int)47, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.ConquerAward:
+                    ProtoWriter.WriteInt32((int)48, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.GateScore:
+                    ProtoWriter.WriteInt32((int)49, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.SpotScore:
+                    ProtoWriter.WriteInt32((int)50, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.SpotHonor:
+                    ProtoWriter.WriteInt32((int)51, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.GuildRank:
+                    ProtoWriter.WriteInt32((int)52, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Award:
+                    ProtoWriter.WriteInt32((int)53, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.GuildRate:
+                    ProtoWriter.WriteInt32((int)54, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DropBox:
+                    ProtoWriter.WriteInt32((int)55, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.PersonalRank:
+                    ProtoWriter.WriteInt32((int)56, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.PersonalRankRate:
+                    ProtoWriter.WriteInt32((int)57, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.key:
+                    ProtoWriter.WriteInt32((int)58, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.content:
+                    ProtoWriter.WriteInt32((int)59, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.des:
+                    ProtoWriter.WriteInt32((int)60, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.MovePoints:
+                    ProtoWriter.WriteInt32((int)61, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.AtkCount:
+                    ProtoWriter.WriteInt32((int)62, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Result:
+                    ProtoWriter.WriteInt32((int)63, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Round:
+                    ProtoWriter.WriteInt32((int)64, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.OppoName:
+                    ProtoWriter.WriteInt32((int)65, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Wins:
+                    ProtoWriter.WriteInt32((int)66, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Lose:
+                    ProtoWriter.WriteInt32((int)67, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Draw:
+                    ProtoWriter.WriteInt32((int)68, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Hp:
+                    ProtoWriter.WriteInt32((int)69, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.SpHp:
+                    ProtoWriter.WriteInt32((int)70, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.HurtHp:
+                    ProtoWriter.WriteInt32((int)71, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.TotalDamageHp:
+                    ProtoWriter.WriteInt32((int)72, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.TotalHurtHp:
+                    ProtoWriter.WriteInt32((int)73, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Score:
+                    ProtoWriter.WriteInt32((int)74, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Honor:
+                    ProtoWriter.WriteInt32((int)75, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.MvpValue:
+                    ProtoWriter.WriteInt32((int)76, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.IDCount:
+                    ProtoWriter.WriteInt32((int)77, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Count:
+                    ProtoWriter.WriteInt32((int)78, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.TeamPoint:
+                    ProtoWriter.WriteInt32((int)79, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.HerosScore:
+                    ProtoWriter.WriteInt32((int)81, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Value:
+                    ProtoWriter.WriteInt32((int)82, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Type:
+                    ProtoWriter.WriteInt32((int)83, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Status1:
+                    ProtoWriter.WriteInt32((int)84, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Phase:
+                    ProtoWriter.WriteInt32((int)85, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Order:
+                    ProtoWriter.WriteInt32((int)86, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Img:
+                    ProtoWriter.WriteInt32((int)87, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Level:
+                    ProtoWriter.WriteInt32((int)88, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Fight:
+                    ProtoWriter.WriteInt32((int)89, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.VipLevel:
+                    ProtoWriter.WriteInt32((int)90, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.VIP:
+                    ProtoWriter.WriteInt32((int)91, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.HeroImg:
+                    ProtoWriter.WriteInt32((int)92, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.GameClient:
+                    ProtoWriter.WriteInt32((int)93, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Display:
+                    ProtoWriter.WriteInt32((int)94, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Touxiang:
+                    ProtoWriter.WriteInt32((int)95, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.FiveHeros:
+                    ProtoWriter.WriteInt32((int)96, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Zhengong:
+                    ProtoWriter.WriteInt32((int)97, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.WuJiangInfos:
+                    ProtoWriter.WriteInt32((int)98, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.GuildName:
+                    ProtoWriter.WriteInt32((int)99, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Multiple:
+                    ProtoWriter.WriteInt32((int)100, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.ExtraInfo:
+                    ProtoWriter.WriteInt32((int)101, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Model:
+                    ProtoWriter.WriteInt32((int)102, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Direction:
+                    ProtoWriter.WriteInt32((int)103, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Stars:
+                    ProtoWriter.WriteInt32((int)104, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.StarSlotStates:
+                    ProtoWriter.WriteInt32((int)105, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Category:
+                    ProtoWriter.WriteInt32((int)106, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Path:
+                    ProtoWriter.WriteInt32((int)107, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Special:
+                    ProtoWriter.WriteInt32((int)108, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Value1:
+                    ProtoWriter.WriteInt32((int)109, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Attr:
+                    ProtoWriter.WriteInt32((int)110, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Boss:
+                    ProtoWriter.WriteInt32((int)111, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.MetalEffect:
+                    ProtoWriter.WriteInt32((int)112, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Dir:
+                    ProtoWriter.WriteInt32((int)113, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Place:
+                    ProtoWriter.WriteInt32((int)114, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Flag:
+                    ProtoWriter.WriteInt32((int)115, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Lv:
+                    ProtoWriter.WriteInt32((int)116, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.GateID:
+                    ProtoWriter.WriteInt32((int)117, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Name:
+                    ProtoWriter.WriteInt32((int)118, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.DefMembers:
+                    ProtoWriter.WriteInt32((int)119, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.SpotState:
+                    ProtoWriter.WriteInt32((int)120, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.ExSpotState:
+                    ProtoWriter.WriteInt32((int)121, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Defender_server:
+                    ProtoWriter.WriteInt32((int)122, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Guild:
+                    ProtoWriter.WriteInt32((int)123, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.GuildId:
+                    ProtoWriter.WriteInt32((int)124, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Occupy:
+                    ProtoWriter.WriteInt32((int)125, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.HotValue:
+                    ProtoWriter.WriteInt32((int)126, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.LastAtkTime:
+                    ProtoWriter.WriteInt32((int)127, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.SpotRank:
+                    ProtoWriter.WriteInt32((int)128, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Lang:
+                    ProtoWriter.WriteInt32((int)129, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.ColonyID:
+                    ProtoWriter.WriteInt32((int)130, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.QizhiState:
+                    ProtoWriter.WriteInt32((int)131, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Hero:
+                    ProtoWriter.WriteInt32((int)132, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Resources:
+                    ProtoWriter.WriteInt32((int)133, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Bufs:
+                    ProtoWriter.WriteInt32((int)134, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Total:
+                    ProtoWriter.WriteInt32((int)135, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.TotalRate:
+                    ProtoWriter.WriteInt32((int)136, writer);
+                    break;
+                case global::QualeTra.DB.GuildBase.EnumKeys.Card:
+                    ProtoWriter.WriteInt32((int)137, writer);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    break;
+            }
+        }
+        private static global::QualeTra.DB.GuildDungeonAward Read(global::QualeTra.DB.GuildDungeonAward obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildDungeonAward tmp1 = new global::QualeTra.DB.GuildDungeonAward();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.Id = val;
+                        break;
+                    }
+                    case 2: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildDungeonAward tmp2 = new global::QualeTra.DB.GuildDungeonAward();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.Dungeon = val;
+                        break;
+                    }
+                    case 3: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildDungeonAward tmp3 = new global::QualeTra.DB.GuildDungeonAward();
+                            ProtoReader.NoteObject((object)tmp3, reader);
+                            obj = tmp3;
+                        }
+                        List<int> arr = obj.Rank;
+                        if (arr == null) arr = new List<int>();
+                        if (reader.WireType == WireType.String) {
+                            SubItemToken subToken = ProtoReader.StartSubItem(reader);
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                                arr.Add((int)reader.ReadInt32());
+                            ProtoReader.EndSubItem(subToken, reader);
+                        } else {
+                            int tmp4 = reader.FieldNumber;
+                            do {
+                                arr.Add((int)reader.ReadInt32());
+                            } while (reader.TryReadFieldHeader(tmp4));
+                        }
+                        break;
+                    }
+                    case 4: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildDungeonAward tmp5 = new global::QualeTra.DB.GuildDungeonAward();
+                            ProtoReader.NoteObject((object)tmp5, reader);
+                            obj = tmp5;
+                        }
+                        List<global::QualeTra.DB.IDCount> arr = obj.Award;
+                        if (arr == null) arr = new List<global::QualeTra.DB.IDCount>();
+                        int tmp6 = reader.FieldNumber;
+                        do {
+                            SubItemToken subToken = ProtoReader.StartSubItem(reader);
+                            global::QualeTra.DB.IDCount item = Read((global::QualeTra.DB.IDCount)null, reader);
+                            ProtoReader.EndSubItem(subToken, reader);
+                            arr.Add(item);
+                        } while (reader.TryReadFieldHeader(tmp6));
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildDungeonAward tmp7 = new global::QualeTra.DB.GuildDungeonAward();
+                            ProtoReader.NoteObject((object)tmp7, reader);
+                            obj = tmp7;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.GuildDungeonAward tmp8 = new global::QualeTra.DB.GuildDungeonAward();
+                ProtoReader.NoteObject((object)tmp8, reader);
+                obj = tmp8;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.GuildDungeonBoss obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.GuildDungeonBoss))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildDungeonBoss), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.GuildDungeonBoss Read(global::QualeTra.DB.GuildDungeonBoss obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildDungeonBoss tmp1 = new global::QualeTra.DB.GuildDungeonBoss();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildDungeonBoss tmp2 = new global::QualeTra.DB.GuildDungeonBoss();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.GuildDungeonBoss tmp3 = new global::QualeTra.DB.GuildDungeonBoss();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.GuildDungeonSpot obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.GuildDungeonSpot))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildDungeonSpot), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.GuildDungeonSpot Read(global::QualeTra.DB.GuildDungeonSpot obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildDungeonSpot tmp1 = new global::QualeTra.DB.GuildDungeonSpot();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildDungeonSpot tmp2 = new global::QualeTra.DB.GuildDungeonSpot();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.GuildDungeonSpot tmp3 = new global::QualeTra.DB.GuildDungeonSpot();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.GuildFlag obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.GuildFlag))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildFlag), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.GuildFlag Read(global::QualeTra.DB.GuildFlag obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildFlag tmp1 = new global::QualeTra.DB.GuildFlag();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildFlag tmp2 = new global::QualeTra.DB.GuildFlag();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.GuildFlag tmp3 = new global::QualeTra.DB.GuildFlag();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.GuildFlagLv obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.GuildFlagLv))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildFlagLv), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.GuildFlagLv Read(global::QualeTra.DB.GuildFlagLv obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildFlagLv tmp1 = new global::QualeTra.DB.GuildFlagLv();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildFlagLv tmp2 = new global::QualeTra.DB.GuildFlagLv();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.GuildFlagLv tmp3 = new global::QualeTra.DB.GuildFlagLv();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.GuildLog obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.GuildLog))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildLog), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.GuildLog Read(global::QualeTra.DB.GuildLog obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildLog tmp1 = new global::QualeTra.DB.GuildLog();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.GuildLog tmp2 = new global::QualeTra.DB.GuildLog();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.GuildLog tmp3 = new global::QualeTra.DB.GuildLog();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.GuildLog.EnumKeys obj, ProtoWriter writer) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            switch (obj) {
+                default:
+                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    break;
+            }
+        }
+        private static global::QualeTra.DB.GuildLog.EnumKeys Read(global::QualeTra.DB.GuildLog.EnumKeys obj, ProtoReader reader) {
+            global::QualeTra.DB.GuildLog.EnumKeys value = default(global::QualeTra.DB.GuildLog.EnumKeys);
+            int raw = reader.ReadInt32();
+            switch (raw) {
+                default: reader.ThrowEnumException(typeof(global::QualeTra.DB.GuildLog.EnumKeys), raw);
+                    break;
+            }
+            return value;
+        }
+        private static global::QualeTra.DB.RecruitBase Read(global::QualeTra.DB.RecruitBase obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RecruitBase tmp1 = new global::QualeTra.DB.RecruitBase();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    case 2: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RecruitBase tmp2 = new global::QualeTra.DB.RecruitBase();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        string tmp3 = reader.ReadString();
+                        if (tmp3 != null) obj.Key = tmp3;
+                        break;
+                    }
+                    case 3: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RecruitBase tmp4 = new global::QualeTra.DB.RecruitBase();
+                            ProtoReader.NoteObject((object)tmp4, reader);
+                            obj = tmp4;
+                        }
+                        string tmp5 = reader.ReadString();
+                        if (tmp5 != null) obj.Value = tmp5;
+                        break;
+                    }
+                    case 4: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RecruitBase tmp6 = new global::QualeTra.DB.RecruitBase();
+                            ProtoReader.NoteObject((object)tmp6, reader);
+                            obj = tmp6;
+                        }
+                        string tmp7 = reader.ReadString();
+                        if (tmp7 != null) obj.Des = tmp7;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RecruitBase tmp8 = new global::QualeTra.DB.RecruitBase();
+                            ProtoReader.NoteObject((object)tmp8, reader);
+                            obj = tmp8;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.RecruitBase tmp9 = new global::QualeTra.DB.RecruitBase();
+                ProtoReader.NoteObject((object)tmp9, reader);
+                obj = tmp9;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.RecruitBase.EnumKeys obj, ProtoWriter writer) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            switch (obj) {
+                default:
+                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    break;
+            }
+        }
+        private static global::QualeTra.DB.RecruitBase.EnumKeys Read(global::QualeTra.DB.RecruitBase.EnumKeys obj, ProtoReader reader) {
+            global::QualeTra.DB.RecruitBase.EnumKeys value = default(global::QualeTra.DB.RecruitBase.EnumKeys);
+            int raw = reader.ReadInt32();
+            switch (raw) {
+                default: reader.ThrowEnumException(typeof(global::QualeTra.DB.RecruitBase.EnumKeys), raw);
+                    break;
+            }
+            return value;
+        }
+        private static void Write(global::QualeTra.DB.RecruitShowList obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.RecruitShowList))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RecruitShowList), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.RecruitShowList Read(global::QualeTra.DB.RecruitShowList obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RecruitShowList tmp1 = new global::QualeTra.DB.RecruitShowList();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RecruitShowList tmp2 = new global::QualeTra.DB.RecruitShowList();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.RecruitShowList tmp3 = new global::QualeTra.DB.RecruitShowList();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.relics obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.relics))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.relics), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.relics Read(global::QualeTra.DB.relics obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.relics tmp1 = new global::QualeTra.DB.relics();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.relics tmp2 = new global::QualeTra.DB.relics();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.relics tmp3 = new global::QualeTra.DB.relics();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.RelicsStrength obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.RelicsStrength))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RelicsStrength), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            int tmp2 = obj.Type;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp2, writer);
+            int tmp3 = obj.Level;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp3, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.RelicsStrength Read(global::QualeTra.DB.RelicsStrength obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RelicsStrength tmp1 = new global::QualeTra.DB.RelicsStrength();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    case 2: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RelicsStrength tmp2 = new global::QualeTra.DB.RelicsStrength();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.Type = val;
+                        break;
+                    }
+                    case 3: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RelicsStrength tmp3 = new global::QualeTra.DB.RelicsStrength();
+                            ProtoReader.NoteObject((object)tmp3, reader);
+                            obj = tmp3;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.Level = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RelicsStrength tmp4 = new global::QualeTra.DB.RelicsStrength();
+                            ProtoReader.NoteObject((object)tmp4, reader);
+                            obj = tmp4;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.RelicsStrength tmp5 = new global::QualeTra.DB.RelicsStrength();
+                ProtoReader.NoteObject((object)tmp5, reader);
+                obj = tmp5;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.RelicsTask obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.RelicsTask))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RelicsTask), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.RelicsTask Read(global::QualeTra.DB.RelicsTask obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RelicsTask tmp1 = new global::QualeTra.DB.RelicsTask();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RelicsTask tmp2 = new global::QualeTra.DB.RelicsTask();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.RelicsTask tmp3 = new global::QualeTra.DB.RelicsTask();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.RelicsUpgrade obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.RelicsUpgrade))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RelicsUpgrade), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            int tmp2 = obj.RelicsId;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp2, writer);
+            int tmp3 = obj.RelicsLevel;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp3, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.RelicsUpgrade Read(global::QualeTra.DB.RelicsUpgrade obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RelicsUpgrade tmp1 = new global::QualeTra.DB.RelicsUpgrade();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    case 2: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RelicsUpgrade tmp2 = new global::QualeTra.DB.RelicsUpgrade();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.RelicsId = val;
+                        break;
+                    }
+                    case 3: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RelicsUpgrade tmp3 = new global::QualeTra.DB.RelicsUpgrade();
+                            ProtoReader.NoteObject((object)tmp3, reader);
+                            obj = tmp3;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.RelicsLevel = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RelicsUpgrade tmp4 = new global::QualeTra.DB.RelicsUpgrade();
+                            ProtoReader.NoteObject((object)tmp4, reader);
+                            obj = tmp4;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.RelicsUpgrade tmp5 = new global::QualeTra.DB.RelicsUpgrade();
+                ProtoReader.NoteObject((object)tmp5, reader);
+                obj = tmp5;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.Rising obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.Rising))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Rising), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.Rising Read(global::QualeTra.DB.Rising obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.Rising tmp1 = new global::QualeTra.DB.Rising();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.Rising tmp2 = new global::QualeTra.DB.Rising();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.Rising tmp3 = new global::QualeTra.DB.Rising();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.RoleAvatar obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.RoleAvatar))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RoleAvatar), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.RoleAvatar Read(global::QualeTra.DB.RoleAvatar obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RoleAvatar tmp1 = new global::QualeTra.DB.RoleAvatar();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RoleAvatar tmp2 = new global::QualeTra.DB.RoleAvatar();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.RoleAvatar tmp3 = new global::QualeTra.DB.RoleAvatar();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.RoleBase obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.RoleBase))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RoleBase), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.RoleBase Read(global::QualeTra.DB.RoleBase obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RoleBase tmp1 = new global::QualeTra.DB.RoleBase();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.RoleBase tmp2 = new global::QualeTra.DB.RoleBase();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.RoleBase tmp3 = new global::QualeTra.DB.RoleBase();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static global::QualeTra.DB.SoulSkill Read(global::QualeTra.DB.SoulSkill obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SoulSkill tmp1 = new global::QualeTra.DB.SoulSkill();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    case 2: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SoulSkill tmp2 = new global::QualeTra.DB.SoulSkill();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.SkillID = val;
+                        break;
+                    }
+                    case 3: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SoulSkill tmp3 = new global::QualeTra.DB.SoulSkill();
+                            ProtoReader.NoteObject((object)tmp3, reader);
+                            obj = tmp3;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.SkillLv = val;
+                        break;
+                    }
+                    case 4: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SoulSkill tmp4 = new global::QualeTra.DB.SoulSkill();
+                            ProtoReader.NoteObject((object)tmp4, reader);
+                            obj = tmp4;
+                        }
+                        List<global::QualeTra.DB.IDCount> arr = obj.Absolute;
+                        if (arr == null) arr = new List<global::QualeTra.DB.IDCount>();
+                        int tmp5 = reader.FieldNumber;
+                        do {
+                            SubItemToken subToken = ProtoReader.StartSubItem(reader);
+                            global::QualeTra.DB.IDCount item = Read((global::QualeTra.DB.IDCount)null, reader);
+                            ProtoReader.EndSubItem(subToken, reader);
+                            arr.Add(item);
+                        } while (reader.TryReadFieldHeader(tmp5));
+                        break;
+                    }
+                    case 5: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SoulSkill tmp6 = new global::QualeTra.DB.SoulSkill();
+                            ProtoReader.NoteObject((object)tmp6, reader);
+                            obj = tmp6;
+                        }
+                        List<global::QualeTra.DB.IDCount> arr = obj.Percent;
+                        if (arr == null) arr = new List<global::QualeTra.DB.IDCount>();
+                        int tmp7 = reader.FieldNumber;
+                        do {
+                            SubItemToken subToken = ProtoReader.StartSubItem(reader);
+                            global::QualeTra.DB.IDCount item = Read((global::QualeTra.DB.IDCount)null, reader);
+                            ProtoReader.EndSubItem(subToken, reader);
+                            arr.Add(item);
+                        } while (reader.TryReadFieldHeader(tmp7));
+                        break;
+                    }
+                    case 6: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SoulSkill tmp8 = new global::QualeTra.DB.SoulSkill();
+                            ProtoReader.NoteObject((object)tmp8, reader);
+                            obj = tmp8;
+                        }
+                        string tmp9 = reader.ReadString();
+                        if (tmp9 != null) obj.effect = tmp9;
+                        break;
+                    }
+                    case 7: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SoulSkill tmp10 = new global::QualeTra.DB.SoulSkill();
+                            ProtoReader.NoteObject((object)tmp10, reader);
+                            obj = tmp10;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.fight = val;
+                        break;
+                    }
+                    case 8: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SoulSkill tmp11 = new global::QualeTra.DB.SoulSkill();
+                            ProtoReader.NoteObject((object)tmp11, reader);
+                            obj = tmp11;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.HeroLv = val;
+                        break;
+                    }
+                    case 9: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SoulSkill tmp12 = new global::QualeTra.DB.SoulSkill();
+                            ProtoReader.NoteObject((object)tmp12, reader);
+                            obj = tmp12;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.GiftLv = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SoulSkill tmp13 = new global::QualeTra.DB.SoulSkill();
+                            ProtoReader.NoteObject((object)tmp13, reader);
+                            obj = tmp13;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.SoulSkill tmp14 = new global::QualeTra.DB.SoulSkill();
+                ProtoReader.NoteObject((object)tmp14, reader);
+                obj = tmp14;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.Sound obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.Sound))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Sound), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.Sound Read(global::QualeTra.DB.Sound obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.Sound tmp1 = new global::QualeTra.DB.Sound();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.Sound tmp2 = new global::QualeTra.DB.Sound();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.Sound tmp3 = new global::QualeTra.DB.Sound();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.SoundGroup obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.SoundGroup))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SoundGroup), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.SoundGroup Read(global::QualeTra.DB.SoundGroup obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SoundGroup tmp1 = new global::QualeTra.DB.SoundGroup();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SoundGroup tmp2 = new global::QualeTra.DB.SoundGroup();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.SoundGroup tmp3 = new global::QualeTra.DB.SoundGroup();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.SpeBase obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.SpeBase))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SpeBase), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.SpeBase Read(global::QualeTra.DB.SpeBase obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SpeBase tmp1 = new global::QualeTra.DB.SpeBase();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SpeBase tmp2 = new global::QualeTra.DB.SpeBase();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.SpeBase tmp3 = new global::QualeTra.DB.SpeBase();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.SpeRefCost obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.SpeRefCost))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SpeRefCost), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.SpeRefCost Read(global::QualeTra.DB.SpeRefCost obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SpeRefCost tmp1 = new global::QualeTra.DB.SpeRefCost();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SpeRefCost tmp2 = new global::QualeTra.DB.SpeRefCost();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.SpeRefCost tmp3 = new global::QualeTra.DB.SpeRefCost();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.SpiritPurchase obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.SpiritPurchase))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SpiritPurchase), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.SpiritPurchase Read(global::QualeTra.DB.SpiritPurchase obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SpiritPurchase tmp1 = new global::QualeTra.DB.SpiritPurchase();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SpiritPurchase tmp2 = new global::QualeTra.DB.SpiritPurchase();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.SpiritPurchase tmp3 = new global::QualeTra.DB.SpiritPurchase();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.StaminaPurchase obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.StaminaPurchase))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.StaminaPurchase), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.StaminaPurchase Read(global::QualeTra.DB.StaminaPurchase obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.StaminaPurchase tmp1 = new global::QualeTra.DB.StaminaPurchase();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.StaminaPurchase tmp2 = new global::QualeTra.DB.StaminaPurchase();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.StaminaPurchase tmp3 = new global::QualeTra.DB.StaminaPurchase();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.StaminaReward obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.StaminaReward))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.StaminaReward), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.StaminaReward Read(global::QualeTra.DB.StaminaReward obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.StaminaReward tmp1 = new global::QualeTra.DB.StaminaReward();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.StaminaReward tmp2 = new global::QualeTra.DB.StaminaReward();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.StaminaReward tmp3 = new global::QualeTra.DB.StaminaReward();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.StarCondition obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.StarCondition))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.StarCondition), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.StarCondition Read(global::QualeTra.DB.StarCondition obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.StarCondition tmp1 = new global::QualeTra.DB.StarCondition();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.StarCondition tmp2 = new global::QualeTra.DB.StarCondition();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.StarCondition tmp3 = new global::QualeTra.DB.StarCondition();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.SysSwitch obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.SysSwitch))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SysSwitch), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.SysSwitch Read(global::QualeTra.DB.SysSwitch obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SysSwitch tmp1 = new global::QualeTra.DB.SysSwitch();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.SysSwitch tmp2 = new global::QualeTra.DB.SysSwitch();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.SysSwitch tmp3 = new global::QualeTra.DB.SysSwitch();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.SysSwitch.EnumKeys obj, ProtoWriter writer) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            switch (obj) {
+                default:
+                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    break;
+            }
+        }
+        private static global::QualeTra.DB.SysSwitch.EnumKeys Read(global::QualeTra.DB.SysSwitch.EnumKeys obj, ProtoReader reader) {
+            global::QualeTra.DB.SysSwitch.EnumKeys value = default(global::QualeTra.DB.SysSwitch.EnumKeys);
+            int raw = reader.ReadInt32();
+            switch (raw) {
+                default: reader.ThrowEnumException(typeof(global::QualeTra.DB.SysSwitch.EnumKeys), raw);
+                    break;
+            }
+            return value;
+        }
+        private static void Write(global::QualeTra.DB.Talent obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.Talent))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Talent), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            int tmp2 = obj.TalentType;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp2, writer);
+            int tmp3 = obj.TalentLv;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp3, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.Talent Read(global::QualeTra.DB.Talent obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.Talent tmp1 = new global::QualeTra.DB.Talent();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    case 2: {
+                        if (obj == null) {
+                            global::QualeTra.DB.Talent tmp2 = new global::QualeTra.DB.Talent();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.TalentType = val;
+                        break;
+                    }
+                    case 3: {
+                        if (obj == null) {
+                            global::QualeTra.DB.Talent tmp3 = new global::QualeTra.DB.Talent();
+                            ProtoReader.NoteObject((object)tmp3, reader);
+                            obj = tmp3;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.TalentLv = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.Talent tmp4 = new global::QualeTra.DB.Talent();
+                            ProtoReader.NoteObject((object)tmp4, reader);
+                            obj = tmp4;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.Talent tmp5 = new global::QualeTra.DB.Talent();
+                ProtoReader.NoteObject((object)tmp5, reader);
+                obj = tmp5;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.TalentBase obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.TalentBase))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TalentBase), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.TalentBase Read(global::QualeTra.DB.TalentBase obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.TalentBase tmp1 = new global::QualeTra.DB.TalentBase();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.TalentBase tmp2 = new global::QualeTra.DB.TalentBase();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.TalentBase tmp3 = new global::QualeTra.DB.TalentBase();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.TalentBase.EnumKeys obj, ProtoWriter writer) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            switch (obj) {
+                default:
+                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    break;
+            }
+        }
+        private static global::QualeTra.DB.TalentBase.EnumKeys Read(global::QualeTra.DB.TalentBase.EnumKeys obj, ProtoReader reader) {
+            global::QualeTra.DB.TalentBase.EnumKeys value = default(global::QualeTra.DB.TalentBase.EnumKeys);
+            int raw = reader.ReadInt32();
+            switch (raw) {
+                default: reader.ThrowEnumException(typeof(global::QualeTra.DB.TalentBase.EnumKeys), raw);
+                    break;
+            }
+            return value;
+        }
+        private static void Write(global::QualeTra.DB.TalentDrawChooseItem obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.TalentDrawChooseItem))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TalentDrawChooseItem), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+        private static global::QualeTra.DB.TalentDrawChooseItem Read(global::QualeTra.DB.TalentDrawChooseItem obj, ProtoReader reader) {
+            int token;
+            while ((token = reader.ReadFieldHeader()) > 0) {
+                switch (token) {
+                    case 1: {
+                        if (obj == null) {
+                            global::QualeTra.DB.TalentDrawChooseItem tmp1 = new global::QualeTra.DB.TalentDrawChooseItem();
+                            ProtoReader.NoteObject((object)tmp1, reader);
+                            obj = tmp1;
+                        }
+                        int val = reader.ReadInt32();
+                        obj.ID = val;
+                        break;
+                    }
+                    default: {
+                        if (obj == null) {
+                            global::QualeTra.DB.TalentDrawChooseItem tmp2 = new global::QualeTra.DB.TalentDrawChooseItem();
+                            ProtoReader.NoteObject((object)tmp2, reader);
+                            obj = tmp2;
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                    }
+                }
+            }
+            if (obj == null) {
+                global::QualeTra.DB.TalentDrawChooseItem tmp3 = new global::QualeTra.DB.TalentDrawChooseItem();
+                ProtoReader.NoteObject((object)tmp3, reader);
+                obj = tmp3;
+            }
+            return obj;
+        }
+        private static void Write(global::QualeTra.DB.TalentDrawFirst obj, ProtoWriter writer) {
+            if (((object)obj).GetType() != typeof(global::QualeTra.DB.TalentDrawFirst))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TalentDrawFirst), ((object)obj).GetType());
+            int tmp = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmp, writer);
+            List<global::QualeTra.DB.IDCount> arr = obj.DropBoxID;
+            if (arr != null) {
+                foreach (global::QualeTra.DB.IDCount item in arr) {
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                    Write((global::QualeTra.DB.IDCount)item, writer);
+                    ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+            List<int> arr2 = obj.DropChance;
+            if (arr2 != null) {
+                foreach (int item in arr2) {
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+                    ProtoWriter.WriteInt32((int)item, writer);
+                }
+            }
+            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        }
+    }
+}
