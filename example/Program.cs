@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using Battle;
+using QualeTra.DB;
 using QualeTra.Protocol;
 using UnityEngine;
 
@@ -19,9 +20,16 @@ public static class Program
             case "storyline-jump" when args.Length == 1:
                 StoryLineJump();
                 return 0;
+            case "tables" when args.Length == 3:
+                Tables(args[1], args[2]);
+                return 0;
+            case "lookup" when args.Length == 5:
+                return Lookup(args[1], args[2], int.Parse(args[3]), int.Parse(args[4]));
             default:
                 Console.Error.WriteLine("usage: packet <file> <MessageName>");
                 Console.Error.WriteLine("       storyline-jump");
+                Console.Error.WriteLine("       tables <tables file> <dir>");
+                Console.Error.WriteLine("       lookup <dir> <Table> <key1> <key2>");
                 return 2;
         }
     }
@@ -58,6 +66,55 @@ public static class Program
         go.SendMessage("Start");
         listener.onClick(go);
         Console.WriteLine($"button active: {go.activeSelf}");
+    }
+
+    // A whole table set (a DBStoreList as DBSerializer writes it): each table to its .pro file in
+    // <dir>/DBTemp, then all of them loaded back by a new store.
+    static void Tables(string tablesFile, string dir)
+    {
+        Application.temporaryCachePath = dir;
+        using (FileStream file = File.OpenRead(tablesFile))
+        {
+            DBStore.instance = new DBStoreEx
+            {
+                dbStoreList = (DBStoreList)new DBSerializer().Deserialize(file, null, typeof(DBStoreList)),
+            };
+        }
+        DBStore.instance.SerializeAll();
+        DBStoreEx store = new DBStoreEx();
+        store.LoadAll();
+        foreach (PropertyInfo list in typeof(DBStoreList).GetProperties())
+        {
+            string table = list.Name.Substring("list".Length);
+            int count = ((ICollection)typeof(DBStore).GetField("m" + table + "Dic").GetValue(store)).Count;
+            if (count > 0)
+            {
+                Console.WriteLine($"{table}: {count} rows");
+            }
+        }
+    }
+
+    // The table's two-key getter on a new store over the folder written by `tables`.
+    static int Lookup(string dir, string table, int key1, int key2)
+    {
+        Application.temporaryCachePath = dir;
+        MethodInfo getter = typeof(DBStore).GetMethods()
+            .FirstOrDefault(m => m.Name.StartsWith("get" + table + "by") && m.GetParameters().Length == 2);
+        if (getter == null)
+        {
+            Console.Error.WriteLine($"no two-key getter for {table}");
+            return 1;
+        }
+        object row = getter.Invoke(new DBStoreEx(), new object[] { key1, key2 });
+        if (row == null)
+        {
+            Console.WriteLine("not found");
+        }
+        else
+        {
+            PrintMembers(row);
+        }
+        return 0;
     }
 
     // Each public property as "name = value": byte[] in hex, lists one element a line.

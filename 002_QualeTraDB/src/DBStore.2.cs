@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.IO;
 using ProtoBuf;
-using Pathfinding.JsonFx;
 
 namespace QualeTra.DB
 {
