@@ -303,8 +303,8 @@ namespace QualeTra.DB
 		}
 
 		/// <summary>
-		/// Reads <table>.pro from the temp folder as a list of rows, the way its Serialize method wrote
-		/// it, and puts each row into dic under its key.
+		/// Reads the table's .pro file from the temp folder as a list of rows, the way its Serialize
+		/// method wrote it, and puts each row into dic under its key.
 		/// </summary>
 		private void LoadTable<TKey, TRow>(string table, Dictionary<TKey, TRow> dic, Func<TRow, TKey> key)
 		{
@@ -326,11 +326,13 @@ namespace QualeTra.DB
 		{
 			foreach (TRow row in dic.Values)
 			{
-				if (!dicDic.ContainsKey(key1(row)))
+				int first = key1(row);
+				if (!dicDic.TryGetValue(first, out Dictionary<int, TRow> inner))
 				{
-					dicDic[key1(row)] = new Dictionary<int, TRow>();
+					inner = new Dictionary<int, TRow>();
+					dicDic[first] = inner;
 				}
-				dicDic[key1(row)][key2(row)] = row;
+				inner[key2(row)] = row;
 			}
 		}
 
