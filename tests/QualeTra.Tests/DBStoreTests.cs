@@ -12,12 +12,19 @@ namespace QualeTra.Tests
 {
     // One class, so that its tests, which set the host's static temp folder and DBStore.instance,
     // run one at a time.
-    public class DBStoreTests
+    public class DBStoreTests : IDisposable
     {
-        static void NewTempFolderWith(DBStoreList tables)
+        readonly string folder = Path.Combine(Path.GetTempPath(), "dbstore-" + Guid.NewGuid());
+
+        void NewTempFolderWith(DBStoreList tables)
         {
-            Application.temporaryCachePath = Path.Combine(Path.GetTempPath(), "dbstore-" + Guid.NewGuid());
+            Application.temporaryCachePath = folder;
             DBStore.instance = new DBStoreEx { dbStoreList = tables };
+        }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
         }
 
         [Fact]
