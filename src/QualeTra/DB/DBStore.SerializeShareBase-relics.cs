@@ -932,5 +932,35 @@ namespace QualeTra.DB
             serializer.Serialize(stream2, instance.dbStoreList.listWorldBossLevel);
             stream2.Close();
         }
+
+        public void SerializeWorldBossLevelRewardShow()
+        {
+            string _DBTempDir = CheckDBTempDir();
+            using (FileStream file = File.Open(_DBTempDir + "/WorldBossLevelRewardShow.pro", FileMode.Create))
+            {
+                DBSerializer Serializer = new DBSerializer();
+                Serializer.Serialize(file, instance.dbStoreList.listWorldBossLevelRewardShow);
+            }
+        }
+
+        public void SerializeWorldBossRankReward()
+        {
+            string _DBTempDir = CheckDBTempDir();
+            using (FileStream file = File.Open(_DBTempDir + "/WorldBossRankReward.pro", FileMode.Create))
+            {
+                DBSerializer Serializer = new DBSerializer();
+                Serializer.Serialize(file, instance.dbStoreList.listWorldBossRankReward);
+            }
+        }
+
+        public void Serializerelics()
+        {
+            string _DBTempDir = CheckDBTempDir();
+            using (FileStream file = File.Open(_DBTempDir + "/relics.pro", FileMode.Create))
+            {
+                DBSerializer Serializer = new DBSerializer();
+                Serializer.Serialize(file, instance.dbStoreList.listrelics);
+            }
+        }
     }
 }
