@@ -13,7 +13,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeAwake()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			// FileMode.Create makes a new file or truncates an existing one to zero length. The
 			// new table fully replaces the older copy and no bytes from a longer earlier file stay
@@ -36,7 +35,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeBackGift()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/BackGift.pro", FileMode.Create);
 			file.Position = 0;
@@ -50,7 +48,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeBackLogin()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/BackLogin.pro", FileMode.Create);
 			file.Position = 0;
@@ -64,7 +61,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeBackPay()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/BackPay.pro", FileMode.Create);
 			file.Position = 0;
@@ -79,7 +75,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeBarbarian()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/Barbarian.pro", FileMode.Create);
 			file.Position = 0;
@@ -93,7 +88,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeBarbarianBase()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/BarbarianBase.pro", FileMode.Create);
 			file.Position = 0;
@@ -107,7 +101,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeBarbarianEvent()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/BarbarianEvent.pro", FileMode.Create);
 			file.Position = 0;
@@ -121,7 +114,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeBarbarianMonster()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/BarbarianMonster.pro", FileMode.Create);
 			file.Position = 0;
@@ -135,7 +127,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeBarbarianRank()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/BarbarianRank.pro", FileMode.Create);
 			file.Position = 0;
@@ -149,7 +140,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeBossDrop()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/BossDrop.pro", FileMode.Create);
 			file.Position = 0;
@@ -163,7 +153,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeBoxN()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/BoxN.pro", FileMode.Create);
 			file.Position = 0;
@@ -177,7 +166,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeBuffList()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/BuffList.pro", FileMode.Create);
 			file.Position = 0;
@@ -192,7 +180,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampActOpen()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampActOpen.pro", FileMode.Create);
 			file.Position = 0;
@@ -206,7 +193,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampBase()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampBase.pro", FileMode.Create);
 			file.Position = 0;
@@ -220,7 +206,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampBattlePersonalTask()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampBattlePersonalTask.pro", FileMode.Create);
 			file.Position = 0;
@@ -234,7 +219,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampBattleSlot()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampBattleSlot.pro", FileMode.Create);
 			file.Position = 0;
@@ -248,7 +232,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampBattleSpot()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampBattleSpot.pro", FileMode.Create);
 			file.Position = 0;
@@ -262,7 +245,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampBattleSpotLine()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampBattleSpotLine.pro", FileMode.Create);
 			file.Position = 0;
@@ -276,7 +258,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampBattleTask()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampBattleTask.pro", FileMode.Create);
 			file.Position = 0;
@@ -290,7 +271,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampBattleTaskOpen()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampBattleTaskOpen.pro", FileMode.Create);
 			file.Position = 0;
@@ -304,7 +284,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampGrain()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampGrain.pro", FileMode.Create);
 			file.Position = 0;
@@ -318,7 +297,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampMine()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampMine.pro", FileMode.Create);
 			file.Position = 0;
@@ -332,7 +310,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampMineProduction()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampMineProduction.pro", FileMode.Create);
 			file.Position = 0;
@@ -346,7 +323,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampMineUnlock()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampMineUnlock.pro", FileMode.Create);
 			file.Position = 0;
@@ -360,7 +336,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampMineUpgrade()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampMineUpgrade.pro", FileMode.Create);
 			file.Position = 0;
@@ -374,7 +349,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampOfficeRank()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampOfficeRank.pro", FileMode.Create);
 			file.Position = 0;
@@ -388,7 +362,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampOfficeRight()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampOfficeRight.pro", FileMode.Create);
 			file.Position = 0;
@@ -402,7 +375,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampReward()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampReward.pro", FileMode.Create);
 			file.Position = 0;
@@ -416,7 +388,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampRoleReward()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampRoleReward.pro", FileMode.Create);
 			file.Position = 0;
@@ -430,7 +401,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampThrough()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampThrough.pro", FileMode.Create);
 			file.Position = 0;
@@ -444,7 +414,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampThroughItem()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampThroughItem.pro", FileMode.Create);
 			file.Position = 0;
@@ -458,7 +427,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCampTurntable()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CampTurntable.pro", FileMode.Create);
 			file.Position = 0;
@@ -472,7 +440,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeChannelBase()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/ChannelBase.pro", FileMode.Create);
 			file.Position = 0;
@@ -486,7 +453,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeChapter()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/Chapter.pro", FileMode.Create);
 			file.Position = 0;
@@ -500,7 +466,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeChatBase()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/ChatBase.pro", FileMode.Create);
 			file.Position = 0;
@@ -514,7 +479,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeChatNotice()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/ChatNotice.pro", FileMode.Create);
 			file.Position = 0;
@@ -529,7 +493,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCoin()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/Coin.pro", FileMode.Create);
 			file.Position = 0;
@@ -543,7 +506,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCoinLevel()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CoinLevel.pro", FileMode.Create);
 			file.Position = 0;
@@ -557,7 +519,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeCoinPurchase()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/CoinPurchase.pro", FileMode.Create);
 			file.Position = 0;
@@ -571,7 +532,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeDailySumPayReward()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/DailySumPayReward.pro", FileMode.Create);
 			file.Position = 0;
@@ -585,7 +545,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeDailyTask()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/DailyTask.pro", FileMode.Create);
 			file.Position = 0;
@@ -599,7 +558,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeDepreFactor()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/DepreFactor.pro", FileMode.Create);
 			file.Position = 0;
@@ -613,7 +571,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeDrawing()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/Drawing.pro", FileMode.Create);
 			file.Position = 0;
@@ -627,7 +584,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeDropbox()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/Dropbox.pro", FileMode.Create);
 			file.Position = 0;
@@ -641,7 +597,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeEmail()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/Email.pro", FileMode.Create);
 			file.Position = 0;
@@ -656,7 +611,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeEquip()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/Equip.pro", FileMode.Create);
 			file.Position = 0;
@@ -670,7 +624,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeEquipBase()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/EquipBase.pro", FileMode.Create);
 			file.Position = 0;
@@ -684,7 +637,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeEquipCoinCost()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/EquipCoinCost.pro", FileMode.Create);
 			file.Position = 0;
@@ -698,7 +650,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeEquipMaterialGroup()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/EquipMaterialGroup.pro", FileMode.Create);
 			file.Position = 0;
@@ -712,7 +663,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeEquipRecycle()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/EquipRecycle.pro", FileMode.Create);
 			file.Position = 0;
@@ -727,7 +677,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeErrorcode()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/Errorcode.pro", FileMode.Create);
 			file.Position = 0;
@@ -741,7 +690,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeEventRecruit()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/EventRecruit.pro", FileMode.Create);
 			file.Position = 0;
@@ -755,7 +703,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeExchange()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/Exchange.pro", FileMode.Create);
 			file.Position = 0;
@@ -769,7 +716,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeExchangeBase()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/ExchangeBase.pro", FileMode.Create);
 			file.Position = 0;
@@ -783,7 +729,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeFemaleFirstName()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/FemaleFirstName.pro", FileMode.Create);
 			file.Position = 0;
@@ -797,7 +742,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeFightBorn()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/FightBorn.pro", FileMode.Create);
 			file.Position = 0;
@@ -811,7 +755,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeFightGuide()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/FightGuide.pro", FileMode.Create);
 			file.Position = 0;
@@ -825,7 +768,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeFightSet()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/FightSet.pro", FileMode.Create);
 			file.Position = 0;
@@ -839,7 +781,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeForge()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/Forge.pro", FileMode.Create);
 			file.Position = 0;
@@ -854,7 +795,6 @@ namespace QualeTra.DB
 		/// </summary>
 		public void SerializeForm()
         {
-			MemoryStream memoryStream = new MemoryStream();
 			string FileDir = CheckDBTempDir();
 			FileStream file = System.IO.File.Open(FileDir + "/Form.pro", FileMode.Create);
 			file.Position = 0;

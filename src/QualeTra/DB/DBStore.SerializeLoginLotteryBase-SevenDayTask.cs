@@ -15,7 +15,6 @@ public partial class DBStore {
 	 /// this on any other DBStore instance still writes the singleton's table.
 	 /// </summary>
 	 public void  SerializeLoginLotteryBase (){
-		MemoryStream ms = new MemoryStream();
 		// The folder path is fetched again on every call, so each method can run alone without any
 		// setup step first.
 		string path = CheckDBTempDir ();
@@ -37,7 +36,6 @@ public partial class DBStore {
 	 /// Writes listLottery to Lottery.pro. The file is truncated and replaced on every call.
 	 /// </summary>
 	 public void  SerializeLottery (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/Lottery.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -50,7 +48,6 @@ public partial class DBStore {
 	 /// each one can be rewritten on its own.
 	 /// </summary>
 	 public void  SerializeLotteryBase (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/LotteryBase.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -62,7 +59,6 @@ public partial class DBStore {
 	 /// Writes listLuckyTurntable to LuckyTurntable.pro.
 	 /// </summary>
 	 public void  SerializeLuckyTurntable (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/LuckyTurntable.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -74,7 +70,6 @@ public partial class DBStore {
 	 /// Writes listLuckyTurntableBase to LuckyTurntableBase.pro.
 	 /// </summary>
 	 public void  SerializeLuckyTurntableBase (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/LuckyTurntableBase.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -86,7 +81,6 @@ public partial class DBStore {
 	 /// Writes listMaleFirstName to MaleFirstName.pro.
 	 /// </summary>
 	 public void  SerializeMaleFirstName (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/MaleFirstName.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -99,7 +93,6 @@ public partial class DBStore {
 	 /// one mine table needs only its own method to run again.
 	 /// </summary>
 	 public void  SerializeMineBase (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/MineBase.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -111,7 +104,6 @@ public partial class DBStore {
 	 /// Writes listMineProduction to MineProduction.pro.
 	 /// </summary>
 	 public void  SerializeMineProduction (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/MineProduction.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -123,7 +115,6 @@ public partial class DBStore {
 	 /// Writes listMineSpeed to MineSpeed.pro.
 	 /// </summary>
 	 public void  SerializeMineSpeed (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/MineSpeed.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -135,7 +126,6 @@ public partial class DBStore {
 	 /// Writes listMineUnlock to MineUnlock.pro.
 	 /// </summary>
 	 public void  SerializeMineUnlock (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/MineUnlock.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -147,7 +137,6 @@ public partial class DBStore {
 	 /// Writes listModelSound to ModelSound.pro.
 	 /// </summary>
 	 public void  SerializeModelSound (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/ModelSound.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -159,7 +148,6 @@ public partial class DBStore {
 	 /// Writes listMonsterBase to MonsterBase.pro.
 	 /// </summary>
 	 public void  SerializeMonsterBase (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/MonsterBase.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -171,7 +159,6 @@ public partial class DBStore {
 	 /// Writes listMonsterProperty to MonsterProperty.pro.
 	 /// </summary>
 	 public void  SerializeMonsterProperty (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/MonsterProperty.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -183,7 +170,6 @@ public partial class DBStore {
 	 /// Writes listMonsterStrength to MonsterStrength.pro.
 	 /// </summary>
 	 public void  SerializeMonsterStrength (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/MonsterStrength.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -195,7 +181,6 @@ public partial class DBStore {
 	 /// Writes listMounts to Mounts.pro.
 	 /// </summary>
 	 public void  SerializeMounts (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/Mounts.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -208,7 +193,6 @@ public partial class DBStore {
 	 /// and file from MountsEquipment, so keep the two apart when renaming.
 	 /// </summary>
 	 public void  SerializeMountsEquip (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/MountsEquip.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -221,7 +205,6 @@ public partial class DBStore {
 	 /// MountsEquip.
 	 /// </summary>
 	 public void  SerializeMountsEquipment (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/MountsEquipment.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -233,7 +216,6 @@ public partial class DBStore {
 	 /// Writes listMountsStar to MountsStar.pro.
 	 /// </summary>
 	 public void  SerializeMountsStar (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/MountsStar.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -245,7 +227,6 @@ public partial class DBStore {
 	 /// Writes listMountsTrain to MountsTrain.pro.
 	 /// </summary>
 	 public void  SerializeMountsTrain (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/MountsTrain.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -258,7 +239,6 @@ public partial class DBStore {
 	 /// name and the file name, so keep the case as it is.
 	 /// </summary>
 	 public void  SerializeMysticshop (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/Mysticshop.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -270,7 +250,6 @@ public partial class DBStore {
 	 /// Writes listMysticshopRefreshCost to MysticshopRefreshCost.pro.
 	 /// </summary>
 	 public void  SerializeMysticshopRefreshCost (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/MysticshopRefreshCost.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -282,7 +261,6 @@ public partial class DBStore {
 	 /// Writes listNPC to NPC.pro.
 	 /// </summary>
 	 public void  SerializeNPC (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/NPC.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -294,7 +272,6 @@ public partial class DBStore {
 	 /// Writes listOffice to Office.pro.
 	 /// </summary>
 	 public void  SerializeOffice (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/Office.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -306,7 +283,6 @@ public partial class DBStore {
 	 /// Writes listOfficeBase to OfficeBase.pro.
 	 /// </summary>
 	 public void  SerializeOfficeBase (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/OfficeBase.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -318,7 +294,6 @@ public partial class DBStore {
 	 /// Writes listOfficePrestigeLevel to OfficePrestigeLevel.pro.
 	 /// </summary>
 	 public void  SerializeOfficePrestigeLevel (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/OfficePrestigeLevel.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -330,7 +305,6 @@ public partial class DBStore {
 	 /// Writes listOfficeType to OfficeType.pro.
 	 /// </summary>
 	 public void  SerializeOfficeType (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/OfficeType.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -342,7 +316,6 @@ public partial class DBStore {
 	 /// Writes listParameters to Parameters.pro.
 	 /// </summary>
 	 public void  SerializeParameters (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/Parameters.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -354,7 +327,6 @@ public partial class DBStore {
 	 /// Writes listPay to Pay.pro.
 	 /// </summary>
 	 public void  SerializePay (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/Pay.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -367,7 +339,6 @@ public partial class DBStore {
 	 /// can be written in any order.
 	 /// </summary>
 	 public void  SerializePeakArena (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/PeakArena.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -379,7 +350,6 @@ public partial class DBStore {
 	 /// Writes listPeakArenaAddTimesCost to PeakArenaAddTimesCost.pro.
 	 /// </summary>
 	 public void  SerializePeakArenaAddTimesCost (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/PeakArenaAddTimesCost.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -391,7 +361,6 @@ public partial class DBStore {
 	 /// Writes listPeakArenaBase to PeakArenaBase.pro.
 	 /// </summary>
 	 public void  SerializePeakArenaBase (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/PeakArenaBase.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -403,7 +372,6 @@ public partial class DBStore {
 	 /// Writes listPeakArenaFormat to PeakArenaFormat.pro.
 	 /// </summary>
 	 public void  SerializePeakArenaFormat (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/PeakArenaFormat.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -415,7 +383,6 @@ public partial class DBStore {
 	 /// Writes listPeakArenaMatch to PeakArenaMatch.pro.
 	 /// </summary>
 	 public void  SerializePeakArenaMatch (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/PeakArenaMatch.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -427,7 +394,6 @@ public partial class DBStore {
 	 /// Writes listPeakArenaReward to PeakArenaReward.pro.
 	 /// </summary>
 	 public void  SerializePeakArenaReward (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/PeakArenaReward.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -439,7 +405,6 @@ public partial class DBStore {
 	 /// Writes listPlot to Plot.pro.
 	 /// </summary>
 	 public void  SerializePlot (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/Plot.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -451,7 +416,6 @@ public partial class DBStore {
 	 /// Writes listPlotRole to PlotRole.pro.
 	 /// </summary>
 	 public void  SerializePlotRole (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/PlotRole.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -463,7 +427,6 @@ public partial class DBStore {
 	 /// Writes listPowerSet to PowerSet.pro.
 	 /// </summary>
 	 public void  SerializePowerSet (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/PowerSet.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -475,7 +438,6 @@ public partial class DBStore {
 	 /// Writes listPrologueSubtitle to PrologueSubtitle.pro.
 	 /// </summary>
 	 public void  SerializePrologueSubtitle (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/PrologueSubtitle.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -487,7 +449,6 @@ public partial class DBStore {
 	 /// Writes listPromotionsBase to PromotionsBase.pro.
 	 /// </summary>
 	 public void  SerializePromotionsBase (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/PromotionsBase.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -499,7 +460,6 @@ public partial class DBStore {
 	 /// Writes listPropTransformation to PropTransformation.pro.
 	 /// </summary>
 	 public void  SerializePropTransformation (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/PropTransformation.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -511,7 +471,6 @@ public partial class DBStore {
 	 /// Writes listPushMessages to PushMessages.pro.
 	 /// </summary>
 	 public void  SerializePushMessages (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/PushMessages.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -523,7 +482,6 @@ public partial class DBStore {
 	 /// Writes listQuenchProp to QuenchProp.pro.
 	 /// </summary>
 	 public void  SerializeQuenchProp (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/QuenchProp.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -535,7 +493,6 @@ public partial class DBStore {
 	 /// Writes listQuestionRank to QuestionRank.pro.
 	 /// </summary>
 	 public void  SerializeQuestionRank (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/QuestionRank.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -547,7 +504,6 @@ public partial class DBStore {
 	 /// Writes listRanking to Ranking.pro.
 	 /// </summary>
 	 public void  SerializeRanking (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/Ranking.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -559,7 +515,6 @@ public partial class DBStore {
 	 /// Writes listRecruitBase to RecruitBase.pro.
 	 /// </summary>
 	 public void  SerializeRecruitBase (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/RecruitBase.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -571,7 +526,6 @@ public partial class DBStore {
 	 /// Writes listRecruitShowList to RecruitShowList.pro.
 	 /// </summary>
 	 public void  SerializeRecruitShowList (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/RecruitShowList.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -583,7 +537,6 @@ public partial class DBStore {
 	 /// Writes listRelicsStrength to RelicsStrength.pro.
 	 /// </summary>
 	 public void  SerializeRelicsStrength (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/RelicsStrength.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -595,7 +548,6 @@ public partial class DBStore {
 	 /// Writes listRelicsTask to RelicsTask.pro.
 	 /// </summary>
 	 public void  SerializeRelicsTask (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/RelicsTask.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -607,7 +559,6 @@ public partial class DBStore {
 	 /// Writes listRelicsUpgrade to RelicsUpgrade.pro.
 	 /// </summary>
 	 public void  SerializeRelicsUpgrade (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/RelicsUpgrade.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -619,7 +570,6 @@ public partial class DBStore {
 	 /// Writes listRising to Rising.pro.
 	 /// </summary>
 	 public void  SerializeRising (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/Rising.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -631,7 +581,6 @@ public partial class DBStore {
 	 /// Writes listRoleAvatar to RoleAvatar.pro.
 	 /// </summary>
 	 public void  SerializeRoleAvatar (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/RoleAvatar.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -643,7 +592,6 @@ public partial class DBStore {
 	 /// Writes listRoleBase to RoleBase.pro.
 	 /// </summary>
 	 public void  SerializeRoleBase (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/RoleBase.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -655,7 +603,6 @@ public partial class DBStore {
 	 /// Writes listRoleExp to RoleExp.pro.
 	 /// </summary>
 	 public void  SerializeRoleExp (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/RoleExp.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -667,7 +614,6 @@ public partial class DBStore {
 	 /// Writes listRoleModel to RoleModel.pro.
 	 /// </summary>
 	 public void  SerializeRoleModel (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/RoleModel.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -679,7 +625,6 @@ public partial class DBStore {
 	 /// Writes listRoleNameBase to RoleNameBase.pro.
 	 /// </summary>
 	 public void  SerializeRoleNameBase (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/RoleNameBase.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -691,7 +636,6 @@ public partial class DBStore {
 	 /// Writes listRules to Rules.pro.
 	 /// </summary>
 	 public void  SerializeRules (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/Rules.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -703,7 +647,6 @@ public partial class DBStore {
 	 /// Writes listRulesAward to RulesAward.pro.
 	 /// </summary>
 	 public void  SerializeRulesAward (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/RulesAward.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -715,7 +658,6 @@ public partial class DBStore {
 	 /// Writes listScene to Scene.pro.
 	 /// </summary>
 	 public void  SerializeScene (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/Scene.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -727,7 +669,6 @@ public partial class DBStore {
 	 /// Writes listSevenDayShop to SevenDayShop.pro.
 	 /// </summary>
 	 public void  SerializeSevenDayShop (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/SevenDayShop.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;
@@ -740,7 +681,6 @@ public partial class DBStore {
 	 /// replaces the file rather than adding to it.
 	 /// </summary>
 	 public void  SerializeSevenDayTask (){
-		MemoryStream ms = new MemoryStream();
 		string path = CheckDBTempDir ();
 		FileStream fs = (FileStream)File.Open(path+"/SevenDayTask.pro",FileMode.Create,FileAccess.ReadWrite);
 		fs.Position = 0;

@@ -15,28 +15,26 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeShareBase()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
             // CheckDBTempDir is called on every write, so each method can run on its own, in any
             // order, without a separate setup step.
-            tempDir = CheckDBTempDir();
+            string tempDir = CheckDBTempDir();
             // FileMode.Create makes the file if it is missing and cuts an existing one to zero
             // length, so each call replaces the previous output completely and never appends to
             // it. The path is joined with a forward slash, which Mono accepts on every platform
             // Unity targets.
-            FileStream stream2 = File.Open(tempDir + "/ShareBase.pro", FileMode.Create);
+            FileStream stream = File.Open(tempDir + "/ShareBase.pro", FileMode.Create);
             // A stream opened with FileMode.Create already starts at zero. This line only matters
             // if the open mode is changed to one that keeps existing bytes, where writing from
             // zero without truncating could leave old trailing data after a shorter table.
-            stream2.Position = 0L;
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
             // The stream passed here is the open file, so the serializer's bytes go straight to
             // disk. The list is read from the shared instance, not from this object, so the table
             // must already be loaded into instance.dbStoreList before this runs.
-            serializer.Serialize(stream2, instance.dbStoreList.listShareBase);
+            serializer.Serialize(stream, instance.dbStoreList.listShareBase);
             // Closing flushes buffered bytes and releases the handle. It is reached only if
             // Serialize returns normally.
-            stream2.Close();
+            stream.Close();
         }
 
         /// <summary>
@@ -44,14 +42,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeShieldWord()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/ShieldWord.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/ShieldWord.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listShieldWord);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listShieldWord);
+            stream.Close();
         }
 
         /// <summary>
@@ -59,14 +55,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeShopReset()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/ShopReset.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/ShopReset.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listShopReset);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listShopReset);
+            stream.Close();
         }
 
         /// <summary>
@@ -75,14 +69,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeShopitem()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/Shopitem.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/Shopitem.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listShopitem);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listShopitem);
+            stream.Close();
         }
 
         /// <summary>
@@ -90,14 +82,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeShopturn()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/Shopturn.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/Shopturn.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listShopturn);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listShopturn);
+            stream.Close();
         }
 
         /// <summary>
@@ -105,14 +95,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSignPay()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SignPay.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SignPay.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSignPay);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSignPay);
+            stream.Close();
         }
 
         /// <summary>
@@ -120,14 +108,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSignReward()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SignReward.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SignReward.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSignReward);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSignReward);
+            stream.Close();
         }
 
         /// <summary>
@@ -136,14 +122,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSkill()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/Skill.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/Skill.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSkill);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSkill);
+            stream.Close();
         }
 
         /// <summary>
@@ -151,14 +135,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSkillBase()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SkillBase.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SkillBase.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSkillBase);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSkillBase);
+            stream.Close();
         }
 
         /// <summary>
@@ -166,14 +148,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSkillElement()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SkillElement.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SkillElement.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSkillElement);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSkillElement);
+            stream.Close();
         }
 
         /// <summary>
@@ -181,14 +161,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSkillGift()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SkillGift.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SkillGift.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSkillGift);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSkillGift);
+            stream.Close();
         }
 
         /// <summary>
@@ -196,14 +174,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSkillPoint()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SkillPoint.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SkillPoint.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSkillPoint);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSkillPoint);
+            stream.Close();
         }
 
         /// <summary>
@@ -211,14 +187,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSkillSound()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SkillSound.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SkillSound.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSkillSound);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSkillSound);
+            stream.Close();
         }
 
         /// <summary>
@@ -226,14 +200,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSkillTree()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SkillTree.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SkillTree.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSkillTree);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSkillTree);
+            stream.Close();
         }
 
         /// <summary>
@@ -241,14 +213,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSkin()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/Skin.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/Skin.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSkin);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSkin);
+            stream.Close();
         }
 
         /// <summary>
@@ -256,14 +226,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSnowmanBase()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SnowmanBase.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SnowmanBase.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSnowmanBase);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSnowmanBase);
+            stream.Close();
         }
 
         /// <summary>
@@ -271,14 +239,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSnowmanQuestion()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SnowmanQuestion.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SnowmanQuestion.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSnowmanQuestion);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSnowmanQuestion);
+            stream.Close();
         }
 
         /// <summary>
@@ -286,14 +252,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSoulCost()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SoulCost.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SoulCost.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSoulCost);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSoulCost);
+            stream.Close();
         }
 
         /// <summary>
@@ -301,14 +265,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSoulSkill()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SoulSkill.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SoulSkill.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSoulSkill);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSoulSkill);
+            stream.Close();
         }
 
         /// <summary>
@@ -317,14 +279,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSound()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/Sound.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/Sound.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSound);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSound);
+            stream.Close();
         }
 
         /// <summary>
@@ -332,14 +292,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSoundGroup()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SoundGroup.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SoundGroup.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSoundGroup);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSoundGroup);
+            stream.Close();
         }
 
         /// <summary>
@@ -347,14 +305,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSpeBase()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SpeBase.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SpeBase.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSpeBase);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSpeBase);
+            stream.Close();
         }
 
         /// <summary>
@@ -362,14 +318,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSpeRefCost()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SpeRefCost.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SpeRefCost.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSpeRefCost);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSpeRefCost);
+            stream.Close();
         }
 
         /// <summary>
@@ -377,14 +331,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSpiritPurchase()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SpiritPurchase.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SpiritPurchase.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSpiritPurchase);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSpiritPurchase);
+            stream.Close();
         }
 
         /// <summary>
@@ -392,14 +344,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeStaminaPurchase()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/StaminaPurchase.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/StaminaPurchase.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listStaminaPurchase);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listStaminaPurchase);
+            stream.Close();
         }
 
         /// <summary>
@@ -407,14 +357,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeStaminaReward()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/StaminaReward.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/StaminaReward.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listStaminaReward);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listStaminaReward);
+            stream.Close();
         }
 
         /// <summary>
@@ -422,14 +370,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeStarCondition()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/StarCondition.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/StarCondition.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listStarCondition);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listStarCondition);
+            stream.Close();
         }
 
         /// <summary>
@@ -437,14 +383,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeSysSwitch()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/SysSwitch.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/SysSwitch.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listSysSwitch);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listSysSwitch);
+            stream.Close();
         }
 
         /// <summary>
@@ -453,14 +397,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTalent()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/Talent.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/Talent.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTalent);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTalent);
+            stream.Close();
         }
 
         /// <summary>
@@ -468,14 +410,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTalentBase()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TalentBase.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TalentBase.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTalentBase);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTalentBase);
+            stream.Close();
         }
 
         /// <summary>
@@ -483,14 +423,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTalentDrawChooseItem()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TalentDrawChooseItem.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TalentDrawChooseItem.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTalentDrawChooseItem);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTalentDrawChooseItem);
+            stream.Close();
         }
 
         /// <summary>
@@ -498,14 +436,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTalentDrawFirst()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TalentDrawFirst.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TalentDrawFirst.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTalentDrawFirst);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTalentDrawFirst);
+            stream.Close();
         }
 
         /// <summary>
@@ -513,14 +449,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTalentSkill()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TalentSkill.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TalentSkill.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTalentSkill);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTalentSkill);
+            stream.Close();
         }
 
         /// <summary>
@@ -528,14 +462,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTask()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/Task.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/Task.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTask);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTask);
+            stream.Close();
         }
 
         /// <summary>
@@ -543,14 +475,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTaskType()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TaskType.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TaskType.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTaskType);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTaskType);
+            stream.Close();
         }
 
         /// <summary>
@@ -560,14 +490,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTeamChallengeLevel()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TeamChallengeLevel.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TeamChallengeLevel.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTeamChallengeLevel);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTeamChallengeLevel);
+            stream.Close();
         }
 
         /// <summary>
@@ -575,14 +503,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTeamChallengeLevelSearch()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TeamChallengeLevelSearch.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TeamChallengeLevelSearch.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTeamChallengeLevelSearch);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTeamChallengeLevelSearch);
+            stream.Close();
         }
 
         /// <summary>
@@ -590,14 +516,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTeamChallengeMonster()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TeamChallengeMonster.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TeamChallengeMonster.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTeamChallengeMonster);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTeamChallengeMonster);
+            stream.Close();
         }
 
         /// <summary>
@@ -605,14 +529,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTeamChallengePrecious()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TeamChallengePrecious.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TeamChallengePrecious.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTeamChallengePrecious);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTeamChallengePrecious);
+            stream.Close();
         }
 
         /// <summary>
@@ -620,14 +542,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTeamChallengeReward()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TeamChallengeReward.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TeamChallengeReward.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTeamChallengeReward);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTeamChallengeReward);
+            stream.Close();
         }
 
         /// <summary>
@@ -635,14 +555,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeToolResult()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/ToolResult.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/ToolResult.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listToolResult);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listToolResult);
+            stream.Close();
         }
 
         /// <summary>
@@ -650,14 +568,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTopCupReward()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TopCupReward.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TopCupReward.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTopCupReward);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTopCupReward);
+            stream.Close();
         }
 
         /// <summary>
@@ -665,14 +581,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTower()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/Tower.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/Tower.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTower);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTower);
+            stream.Close();
         }
 
         /// <summary>
@@ -680,14 +594,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTowerAward()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TowerAward.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TowerAward.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTowerAward);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTowerAward);
+            stream.Close();
         }
 
         /// <summary>
@@ -695,14 +607,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTowerNormalAward()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TowerNormalAward.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TowerNormalAward.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTowerNormalAward);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTowerNormalAward);
+            stream.Close();
         }
 
         /// <summary>
@@ -710,14 +620,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTrialBase()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TrialBase.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TrialBase.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTrialBase);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTrialBase);
+            stream.Close();
         }
 
         /// <summary>
@@ -725,14 +633,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTrialRebornCost()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/TrialRebornCost.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/TrialRebornCost.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTrialRebornCost);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTrialRebornCost);
+            stream.Close();
         }
 
         /// <summary>
@@ -741,14 +647,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeTrialmove()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/Trialmove.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/Trialmove.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listTrialmove);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listTrialmove);
+            stream.Close();
         }
 
         /// <summary>
@@ -756,14 +660,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeUpgrade()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/Upgrade.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/Upgrade.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listUpgrade);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listUpgrade);
+            stream.Close();
         }
 
         /// <summary>
@@ -772,14 +674,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeVip()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/Vip.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/Vip.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listVip);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listVip);
+            stream.Close();
         }
 
         /// <summary>
@@ -787,14 +687,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeVipBase()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/VipBase.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/VipBase.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listVipBase);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listVipBase);
+            stream.Close();
         }
 
         /// <summary>
@@ -802,14 +700,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeVipCount()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/VipCount.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/VipCount.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listVipCount);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listVipCount);
+            stream.Close();
         }
 
         /// <summary>
@@ -817,14 +713,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeVipGift()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/VipGift.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/VipGift.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listVipGift);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listVipGift);
+            stream.Close();
         }
 
         /// <summary>
@@ -832,14 +726,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeVipMounts()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/VipMounts.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/VipMounts.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listVipMounts);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listVipMounts);
+            stream.Close();
         }
 
         /// <summary>
@@ -847,14 +739,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeVipShow()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/VipShow.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/VipShow.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listVipShow);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listVipShow);
+            stream.Close();
         }
 
         /// <summary>
@@ -862,14 +752,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeWeather()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/Weather.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/Weather.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listWeather);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listWeather);
+            stream.Close();
         }
 
         /// <summary>
@@ -878,14 +766,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeWorldBoss()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/WorldBoss.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/WorldBoss.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listWorldBoss);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listWorldBoss);
+            stream.Close();
         }
 
         /// <summary>
@@ -893,14 +779,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeWorldBossBase()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/WorldBossBase.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/WorldBossBase.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listWorldBossBase);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listWorldBossBase);
+            stream.Close();
         }
 
         /// <summary>
@@ -908,14 +792,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeWorldBossCity()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/WorldBossCity.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/WorldBossCity.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listWorldBossCity);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listWorldBossCity);
+            stream.Close();
         }
 
         /// <summary>
@@ -923,14 +805,12 @@ namespace QualeTra.DB
         /// </summary>
         public void SerializeWorldBossLevel()
         {
-            MemoryStream stream = new MemoryStream();
-            string tempDir = "";
-            tempDir = CheckDBTempDir();
-            FileStream stream2 = File.Open(tempDir + "/WorldBossLevel.pro", FileMode.Create);
-            stream2.Position = 0L;
+            string tempDir = CheckDBTempDir();
+            FileStream stream = File.Open(tempDir + "/WorldBossLevel.pro", FileMode.Create);
+            stream.Position = 0L;
             DBSerializer serializer = new DBSerializer();
-            serializer.Serialize(stream2, instance.dbStoreList.listWorldBossLevel);
-            stream2.Close();
+            serializer.Serialize(stream, instance.dbStoreList.listWorldBossLevel);
+            stream.Close();
         }
 
         public void SerializeWorldBossLevelRewardShow()

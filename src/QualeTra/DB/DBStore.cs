@@ -890,8 +890,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeActiveReward()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			// FileMode.Create replaces an existing file and truncates it to zero length, so stale
 			// bytes from a longer earlier write never remain.
@@ -914,8 +912,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeActivity()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/Activity.pro", FileMode.Create))
 			{
@@ -931,8 +927,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeActivityBase()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/ActivityBase.pro", FileMode.Create))
 			{
@@ -948,8 +942,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeActivityFight()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/ActivityFight.pro", FileMode.Create))
 			{
@@ -965,8 +957,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeActivityOpen()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/ActivityOpen.pro", FileMode.Create))
 			{
@@ -982,8 +972,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeAllRank()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/AllRank.pro", FileMode.Create))
 			{
@@ -999,8 +987,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeArena()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/Arena.pro", FileMode.Create))
 			{
@@ -1016,8 +1002,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeArenaBase()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/ArenaBase.pro", FileMode.Create))
 			{
@@ -1033,8 +1017,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeArenaReward()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/ArenaReward.pro", FileMode.Create))
 			{
@@ -1050,8 +1032,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeArenaTopReward()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/ArenaTopReward.pro", FileMode.Create))
 			{
@@ -1068,8 +1048,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeArms()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/Arms.pro", FileMode.Create))
 			{
@@ -1085,8 +1063,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeArmsProp()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/ArmsProp.pro", FileMode.Create))
 			{
@@ -1102,8 +1078,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeArmsSkill()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/ArmsSkill.pro", FileMode.Create))
 			{
@@ -1119,8 +1093,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeArtifact()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/Artifact.pro", FileMode.Create))
 			{
@@ -1136,8 +1108,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeArtifactSlot()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/ArtifactSlot.pro", FileMode.Create))
 			{
@@ -1153,8 +1123,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeArtifactStar()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/ArtifactStar.pro", FileMode.Create))
 			{
@@ -1170,8 +1138,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeArtifactStrengthen()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/ArtifactStrengthen.pro", FileMode.Create))
 			{
@@ -1187,8 +1153,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeArtifactUpgrade()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/ArtifactUpgrade.pro", FileMode.Create))
 			{
@@ -1204,8 +1168,6 @@ public void SerializeAll()
 		/// </summary>
 		public void SerializeArtifactWash()
 		{
-			MemoryStream stream = new MemoryStream();
-
             	string _DBTempDir = CheckDBTempDir();
 			using (FileStream file = File.Open(_DBTempDir + "/ArtifactWash.pro", FileMode.Create))
 			{
