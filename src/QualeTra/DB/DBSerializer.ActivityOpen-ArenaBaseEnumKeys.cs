@@ -57,7 +57,7 @@ private static void Write(ActivityOpen value, ProtoBuf.ProtoWriter dest)
 	}
 // Unknown fields kept from an earlier read are written after the known fields. This lets a record
 // loaded by older code pass fields it does not know through unchanged.
-if (value is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);}
+if (value is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);}
 /// <summary>
 /// Reads fields until ReadFieldHeader returns 0, which happens at the end of the stream or of the
 /// enclosing sub-item. Fields may arrive in any order. A repeated scalar field keeps its last
@@ -203,7 +203,7 @@ private static void Write(AllRank value, ProtoBuf.ProtoWriter dest)
 		num = value.Show;
 	ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 	ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-if (value is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);}
+if (value is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);}
 /// <summary>
 /// Fields absent from the stream keep the object's existing or default value, since only the fields
 /// that are present are assigned.
@@ -407,7 +407,7 @@ private static void Write(Arena value, ProtoBuf.ProtoWriter dest)
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
-if (value is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);}
+if (value is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);}
 /// <summary>
 /// Reads an Arena using the same field numbers as Write. Reward elements are appended in stream
 /// order, so list order is preserved.
@@ -602,7 +602,7 @@ private static void Write(ArenaBase value, ProtoBuf.ProtoWriter dest)
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString(str, dest);
 	}
-if (value is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);}
+if (value is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);}
 /// <summary>
 /// Unknown fields are kept as extension data, the same as for the other record types.
 /// </summary>
@@ -682,179 +682,179 @@ private static void Write(ArenaBase.EnumKeys value, ProtoBuf.ProtoWriter dest)
 	// independent of the underlying enum values, so the enum can be reordered without affecting
 	// stored data.
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.BEGIN_TIME) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.SUREEND_TIME) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.REACH_TIME) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.UID) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.HERO_HEAD_ICO_ID) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.NAME) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.ICON) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.CURRENCY) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.RANK) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.REAL_NAME) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.WIN_TIMES) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.LAST_TIMES) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.MAX_TIMES) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.BUY_TIMES_SALE_VALUE) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.COLD_DOWN) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.CLAIMED_GIFT) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.NEW_DAILY_REWARD) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.ACHIEVEMENT) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.POWER_ENERGY) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.AETHER_ENERGY) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.FIGHT_PLACE) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.GET_FIGHT_PLACE) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(22, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.BEGIN_DATE) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(23, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.END_TIME) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(24, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.NEW_ARENA_TOP_REWARDS) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(25, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.WAIT_AWARDS) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(26, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.AWARDED) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(27, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.BEGIN_ARENA_MSG) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(28, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.OP_MODE) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(29, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.HISTORY) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(30, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.NEW_HISTORY) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(31, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.DEFANSE_TEAM) {
 		// Wire numbers follow the order of this chain. For example, DEFANSE_TEAM, which is
 		// 32, comes directly after NEW_HISTORY, which is 31.
-		ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.GET_DEFANSE_TEAM) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(33, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.SET_DEFANSE_TEAM) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(34, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.CHALLENGE) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(35, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.NEW_RECORDS) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(36, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.CLAIM_NEW_DAY_GIFT) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(37, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.CLAIM_ACHIEVEMENT) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(38, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.DAILY_REWARDS) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(39, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.BUY_TIMES) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(40, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.REFRESH) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(41, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.OPEN_POWER_ENERGY) {
-		ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(42, dest);
 	}
 	else
 	if(value == QualeTra.DB.ArenaBase.EnumKeys.OPEN_AETHER_ENERGY) {
 		// OPEN_AETHER_ENERGY, at 43, is the highest number written. Any member not listed here ends in the
 		// exception below, after the field header has already been written.
-		ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(43, dest);
 	}
 	else
 		ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);

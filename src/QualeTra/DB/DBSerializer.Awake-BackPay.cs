@@ -10,7 +10,7 @@ namespace QualeTra.DB
         {
             // Only the exact type is accepted. A subclass would carry members this writer knows
             // nothing about, so it throws rather than silently dropping them.
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.Awake)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Awake), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.Awake)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Awake), obj.GetType());
             // ID is always written, even when it is 0. No default-value skipping is done here, so
             // every scalar field costs at least two bytes. For example, ID = 150 encodes as header
             // 0x08 followed by varint 0x96 0x01, three bytes in all.
@@ -42,7 +42,7 @@ namespace QualeTra.DB
                     // The token returned here must be handed back to EndSubItem in the same order.
                     // That is how the writer fixes up the length prefix of the nested message. An
                     // unbalanced Start/End pair corrupts everything written after it.
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(((object)item), writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     // This resolves by overload to the IDCount writer, which is not the Awake
                     // writer, so it does not recurse into this method.
                     Write(item, writer);
@@ -52,7 +52,7 @@ namespace QualeTra.DB
                 foreach (var item in obj.RecycleItem)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(((object)item), writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -60,7 +60,7 @@ namespace QualeTra.DB
                 foreach (var item in obj.Coin)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(((object)item), writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -68,7 +68,7 @@ namespace QualeTra.DB
                 foreach (var item in obj.Absolute)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(((object)item), writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -76,7 +76,7 @@ namespace QualeTra.DB
                 foreach (var item in obj.Percent)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(((object)item), writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -116,7 +116,7 @@ namespace QualeTra.DB
             // Unknown fields kept from an earlier read are re-emitted after all known fields.
             // Field order on the wire therefore differs from the original input, but the reader's
             // switch does not depend on order.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Passing null asks the reader to create the object itself. A non-null obj is filled in
@@ -141,7 +141,7 @@ namespace QualeTra.DB
                             // NoteObject registers the new instance with the reader before its
                             // fields are filled. This lets reference-tracked data that points back
                             // to it resolve to the same instance.
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         int num1 = default(int);
@@ -153,7 +153,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         int num2 = default(int);
@@ -164,7 +164,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         int num3 = default(int);
@@ -175,7 +175,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         int num4 = default(int);
@@ -186,7 +186,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         var list1 = obj.Material;
@@ -211,7 +211,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         var list2 = obj.RecycleItem;
@@ -229,7 +229,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         var list3 = obj.Coin;
@@ -247,7 +247,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         var list4 = obj.Absolute;
@@ -265,7 +265,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         var list5 = obj.Percent;
@@ -283,7 +283,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         string val;
@@ -295,7 +295,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         var list7 = obj.Effect;
@@ -312,7 +312,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         string val2;
@@ -323,7 +323,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         int num13 = default(int);
@@ -334,7 +334,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         string val3;
@@ -345,7 +345,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         int num15 = default(int);
@@ -359,7 +359,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.Awake();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         reader.AppendExtensionData(obj);
@@ -370,7 +370,7 @@ namespace QualeTra.DB
             if (obj == null)
             {
                 var tmp = new global::QualeTra.DB.Awake();
-                global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                 obj = tmp;
             }
             return obj;
@@ -379,7 +379,7 @@ namespace QualeTra.DB
         {
             // Like the Awake writer, this rejects subclasses so that no unknown members are
             // dropped.
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.BackGift)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.BackGift), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.BackGift)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.BackGift), obj.GetType());
             int num1 = obj.ID;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
@@ -412,11 +412,11 @@ namespace QualeTra.DB
                 foreach (var item in obj.Item)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(((object)item), writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.BackGift Read(global::QualeTra.DB.BackGift obj, global::ProtoBuf.ProtoReader reader)
         {
@@ -428,7 +428,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackGift();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         int num1 = default(int);
@@ -439,7 +439,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackGift();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         var list1 = obj.Level;
@@ -477,7 +477,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackGift();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         int num2 = default(int);
@@ -488,7 +488,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackGift();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         var list3 = obj.ShowPrice;
@@ -518,7 +518,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackGift();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         var list5 = obj.Price;
@@ -547,7 +547,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackGift();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         var list6 = obj.Item;
@@ -568,7 +568,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackGift();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         // Unknown fields are kept on the object so that the writer can append them
@@ -580,7 +580,7 @@ namespace QualeTra.DB
             if (obj == null)
             {
                 var tmp = new global::QualeTra.DB.BackGift();
-                global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                 obj = tmp;
             }
             return obj;
@@ -589,7 +589,7 @@ namespace QualeTra.DB
         {
             // Subclasses are rejected so that fields this writer does not cover are never lost
             // without notice.
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.BackLogin)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.BackLogin), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.BackLogin)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.BackLogin), obj.GetType());
             int num1 = obj.ID;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
@@ -609,11 +609,11 @@ namespace QualeTra.DB
                     // LoginReward entries are length-delimited IDCount messages, one header per
                     // element.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(((object)item), writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.BackLogin Read(global::QualeTra.DB.BackLogin obj, global::ProtoBuf.ProtoReader reader)
         {
@@ -625,7 +625,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackLogin();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         int num1 = default(int);
@@ -636,7 +636,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackLogin();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         var list1 = obj.Level;
@@ -666,7 +666,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackLogin();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         int num2 = default(int);
@@ -677,7 +677,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackLogin();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         // Entries are added to the list already on obj when one is present, not to
@@ -698,7 +698,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackLogin();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         // Extension data keeps unrecognised fields in the same relative order they
@@ -710,7 +710,7 @@ namespace QualeTra.DB
             if (obj == null)
             {
                 var tmp = new global::QualeTra.DB.BackLogin();
-                global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                 obj = tmp;
             }
             return obj;
@@ -719,7 +719,7 @@ namespace QualeTra.DB
         {
             // Only an exact BackPay is written. Derived types throw, because their extra members
             // would be lost.
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.BackPay)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.BackPay), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.BackPay)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.BackPay), obj.GetType());
             int num1 = obj.ID;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
@@ -741,11 +741,11 @@ namespace QualeTra.DB
                 foreach (var item in obj.Item)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(((object)item), writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.BackPay Read(global::QualeTra.DB.BackPay obj, global::ProtoBuf.ProtoReader reader)
         {
@@ -757,7 +757,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackPay();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         int num1 = default(int);
@@ -768,7 +768,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackPay();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         var list1 = obj.Level;
@@ -798,7 +798,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackPay();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         int num2 = default(int);
@@ -809,7 +809,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackPay();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         int num6 = default(int);
@@ -822,7 +822,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackPay();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         var list6 = obj.Item;
@@ -843,7 +843,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             var tmp = new global::QualeTra.DB.BackPay();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
                         // Unknown fields are held as extension data and written back after the
@@ -856,7 +856,7 @@ namespace QualeTra.DB
             if (obj == null)
             {
                 var tmp = new global::QualeTra.DB.BackPay();
-                global::ProtoBuf.ProtoReader.NoteObject((object)tmp, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                 obj = tmp;
             }
             return obj;

@@ -184,7 +184,7 @@ namespace QualeTra.DB {
               global::ProtoBuf.SubItemToken token_Award = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               // _item is always null here, so each entry gets a new IDCount and items are never
               // merged.
-              _item = Read((global::QualeTra.DB.IDCount)_item, reader);
+              _item = Read(_item, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token_Award, reader);
               list.Add(_item);
             }
@@ -500,7 +500,7 @@ namespace QualeTra.DB {
             do {
               global::QualeTra.DB.IDCount _item = null;
               global::ProtoBuf.SubItemToken token_Award = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              _item = Read((global::QualeTra.DB.IDCount)_item, reader);
+              _item = Read(_item, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token_Award, reader);
               list.Add(_item);
             }

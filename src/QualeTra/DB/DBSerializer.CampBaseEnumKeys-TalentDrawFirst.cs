@@ -11,7 +11,7 @@ namespace QualeTra.DB
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    ProtoWriter.ThrowEnumException(writer, obj);
                     break;
             }
         }
@@ -25,12 +25,12 @@ namespace QualeTra.DB
             return value;
         }
         private static void Write(global::QualeTra.DB.CampBattlePersonalTask obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.CampBattlePersonalTask))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampBattlePersonalTask), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.CampBattlePersonalTask))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampBattlePersonalTask), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.CampBattlePersonalTask Read(global::QualeTra.DB.CampBattlePersonalTask obj, ProtoReader reader) {
             int token;
@@ -39,7 +39,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.CampBattlePersonalTask tmp1 = new global::QualeTra.DB.CampBattlePersonalTask();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -49,28 +49,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.CampBattlePersonalTask tmp2 = new global::QualeTra.DB.CampBattlePersonalTask();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.CampBattlePersonalTask tmp3 = new global::QualeTra.DB.CampBattlePersonalTask();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.CampBattleSlot obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.CampBattleSlot))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampBattleSlot), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.CampBattleSlot))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampBattleSlot), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.CampBattleSlot Read(global::QualeTra.DB.CampBattleSlot obj, ProtoReader reader) {
             int token;
@@ -79,7 +79,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.CampBattleSlot tmp1 = new global::QualeTra.DB.CampBattleSlot();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -89,28 +89,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.CampBattleSlot tmp2 = new global::QualeTra.DB.CampBattleSlot();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.CampBattleSlot tmp3 = new global::QualeTra.DB.CampBattleSlot();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.CampBattleSpot obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.CampBattleSpot))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampBattleSpot), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.CampBattleSpot))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampBattleSpot), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.CampBattleSpot Read(global::QualeTra.DB.CampBattleSpot obj, ProtoReader reader) {
             int token;
@@ -119,7 +119,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.CampBattleSpot tmp1 = new global::QualeTra.DB.CampBattleSpot();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -129,28 +129,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.CampBattleSpot tmp2 = new global::QualeTra.DB.CampBattleSpot();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.CampBattleSpot tmp3 = new global::QualeTra.DB.CampBattleSpot();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.CampBattleSpotLine obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.CampBattleSpotLine))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampBattleSpotLine), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.CampBattleSpotLine))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampBattleSpotLine), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.CampBattleSpotLine Read(global::QualeTra.DB.CampBattleSpotLine obj, ProtoReader reader) {
             int token;
@@ -159,7 +159,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.CampBattleSpotLine tmp1 = new global::QualeTra.DB.CampBattleSpotLine();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -169,17 +169,17 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.CampBattleSpotLine tmp2 = new global::QualeTra.DB.CampBattleSpotLine();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.CampBattleSpotLine tmp3 = new global::QualeTra.DB.CampBattleSpotLine();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
@@ -191,7 +191,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildBase tmp1 = new global::QualeTra.DB.GuildBase();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -201,7 +201,7 @@ namespace QualeTra.DB
                     case 2: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildBase tmp2 = new global::QualeTra.DB.GuildBase();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
                         string tmp3 = reader.ReadString();
@@ -211,7 +211,7 @@ namespace QualeTra.DB
                     case 3: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildBase tmp4 = new global::QualeTra.DB.GuildBase();
-                            ProtoReader.NoteObject((object)tmp4, reader);
+                            ProtoReader.NoteObject(tmp4, reader);
                             obj = tmp4;
                         }
                         string tmp5 = reader.ReadString();
@@ -221,7 +221,7 @@ namespace QualeTra.DB
                     case 4: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildBase tmp6 = new global::QualeTra.DB.GuildBase();
-                            ProtoReader.NoteObject((object)tmp6, reader);
+                            ProtoReader.NoteObject(tmp6, reader);
                             obj = tmp6;
                         }
                         string tmp7 = reader.ReadString();
@@ -231,17 +231,17 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildBase tmp8 = new global::QualeTra.DB.GuildBase();
-                            ProtoReader.NoteObject((object)tmp8, reader);
+                            ProtoReader.NoteObject(tmp8, reader);
                             obj = tmp8;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.GuildBase tmp9 = new global::QualeTra.DB.GuildBase();
-                ProtoReader.NoteObject((object)tmp9, reader);
+                ProtoReader.NoteObject(tmp9, reader);
                 obj = tmp9;
             }
             return obj;
@@ -250,415 +250,415 @@ namespace QualeTra.DB
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
                 case global::QualeTra.DB.GuildBase.EnumKeys.ID:
-                    ProtoWriter.WriteInt32((int)1, writer);
+                    ProtoWriter.WriteInt32(1, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.CityKey:
-                    ProtoWriter.WriteInt32((int)2, writer);
+                    ProtoWriter.WriteInt32(2, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.StartTime:
-                    ProtoWriter.WriteInt32((int)3, writer);
+                    ProtoWriter.WriteInt32(3, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.EndTime:
-                    ProtoWriter.WriteInt32((int)4, writer);
+                    ProtoWriter.WriteInt32(4, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Status:
-                    ProtoWriter.WriteInt32((int)5, writer);
+                    ProtoWriter.WriteInt32(5, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.PhaseId:
-                    ProtoWriter.WriteInt32((int)6, writer);
+                    ProtoWriter.WriteInt32(6, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.SessionType:
-                    ProtoWriter.WriteInt32((int)7, writer);
+                    ProtoWriter.WriteInt32(7, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Logs:
-                    ProtoWriter.WriteInt32((int)8, writer);
+                    ProtoWriter.WriteInt32(8, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Numbers:
-                    ProtoWriter.WriteInt32((int)9, writer);
+                    ProtoWriter.WriteInt32(9, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Points:
-                    ProtoWriter.WriteInt32((int)10, writer);
+                    ProtoWriter.WriteInt32(10, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.MVP:
-                    ProtoWriter.WriteInt32((int)11, writer);
+                    ProtoWriter.WriteInt32(11, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DecisivePointName:
-                    ProtoWriter.WriteInt32((int)12, writer);
+                    ProtoWriter.WriteInt32(12, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DecisiveDesc:
-                    ProtoWriter.WriteInt32((int)13, writer);
+                    ProtoWriter.WriteInt32(13, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.OppoId:
-                    ProtoWriter.WriteInt32((int)14, writer);
+                    ProtoWriter.WriteInt32(14, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DefenderId:
-                    ProtoWriter.WriteInt32((int)15, writer);
+                    ProtoWriter.WriteInt32(15, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.AttackerId:
-                    ProtoWriter.WriteInt32((int)16, writer);
+                    ProtoWriter.WriteInt32(16, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Attacker:
-                    ProtoWriter.WriteInt32((int)17, writer);
+                    ProtoWriter.WriteInt32(17, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.AttackerServer:
-                    ProtoWriter.WriteInt32((int)18, writer);
+                    ProtoWriter.WriteInt32(18, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.AttackerGuild:
-                    ProtoWriter.WriteInt32((int)19, writer);
+                    ProtoWriter.WriteInt32(19, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.AttackerGuildId:
-                    ProtoWriter.WriteInt32((int)20, writer);
+                    ProtoWriter.WriteInt32(20, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.AttackerHeadImg:
-                    ProtoWriter.WriteInt32((int)21, writer);
+                    ProtoWriter.WriteInt32(21, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.AttackerLevel:
-                    ProtoWriter.WriteInt32((int)22, writer);
+                    ProtoWriter.WriteInt32(22, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.AttackerFight:
-                    ProtoWriter.WriteInt32((int)23, writer);
+                    ProtoWriter.WriteInt32(23, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.AttackerVipLevel:
-                    ProtoWriter.WriteInt32((int)24, writer);
+                    ProtoWriter.WriteInt32(24, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.AttackerVIP:
-                    ProtoWriter.WriteInt32((int)25, writer);
+                    ProtoWriter.WriteInt32(25, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.AttackerHeroImg:
-                    ProtoWriter.WriteInt32((int)26, writer);
+                    ProtoWriter.WriteInt32(26, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Defender:
-                    ProtoWriter.WriteInt32((int)27, writer);
+                    ProtoWriter.WriteInt32(27, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DefenderServer:
-                    ProtoWriter.WriteInt32((int)28, writer);
+                    ProtoWriter.WriteInt32(28, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DefenderGuild:
-                    ProtoWriter.WriteInt32((int)29, writer);
+                    ProtoWriter.WriteInt32(29, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DefenderGuildId:
-                    ProtoWriter.WriteInt32((int)30, writer);
+                    ProtoWriter.WriteInt32(30, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DefenderHeadImg:
-                    ProtoWriter.WriteInt32((int)31, writer);
+                    ProtoWriter.WriteInt32(31, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DefenderLevel:
-                    ProtoWriter.WriteInt32((int)32, writer);
+                    ProtoWriter.WriteInt32(32, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DefenderFight:
-                    ProtoWriter.WriteInt32((int)33, writer);
+                    ProtoWriter.WriteInt32(33, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DefenderVipLevel:
-                    ProtoWriter.WriteInt32((int)34, writer);
+                    ProtoWriter.WriteInt32(34, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DefenderVIP:
-                    ProtoWriter.WriteInt32((int)35, writer);
+                    ProtoWriter.WriteInt32(35, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DefenderHeroImg:
-                    ProtoWriter.WriteInt32((int)36, writer);
+                    ProtoWriter.WriteInt32(36, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.AttackerMemberEnroll:
-                    ProtoWriter.WriteInt32((int)37, writer);
+                    ProtoWriter.WriteInt32(37, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.AttackerCities:
-                    ProtoWriter.WriteInt32((int)38, writer);
+                    ProtoWriter.WriteInt32(38, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DefenderMemberEnroll:
-                    ProtoWriter.WriteInt32((int)39, writer);
+                    ProtoWriter.WriteInt32(39, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DefenderCities:
-                    ProtoWriter.WriteInt32((int)40, writer);
+                    ProtoWriter.WriteInt32(40, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Cities:
-                    ProtoWriter.WriteInt32((int)41, writer);
+                    ProtoWriter.WriteInt32(41, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.CityID:
-                    ProtoWriter.WriteInt32((int)42, writer);
+                    ProtoWriter.WriteInt32(42, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.CityName:
-                    ProtoWriter.WriteInt32((int)43, writer);
+                    ProtoWriter.WriteInt32(43, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.CityNameLangId:
-                    ProtoWriter.WriteInt32((int)44, writer);
+                    ProtoWriter.WriteInt32(44, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.CityType:
-                    ProtoWriter.WriteInt32((int)45, writer);
+                    ProtoWriter.WriteInt32(45, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Shop:
-                    ProtoWriter.WriteInt32((int)46, writer);
+                    ProtoWriter.WriteInt32(46, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.ShopName:
-                    ProtoWriter.WriteInt32((int)47, writer);
+                    ProtoWriter.WriteInt32(47, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.ConquerAward:
-                    ProtoWriter.WriteInt32((int)48, writer);
+                    ProtoWriter.WriteInt32(48, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.GateScore:
-                    ProtoWriter.WriteInt32((int)49, writer);
+                    ProtoWriter.WriteInt32(49, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.SpotScore:
-                    ProtoWriter.WriteInt32((int)50, writer);
+                    ProtoWriter.WriteInt32(50, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.SpotHonor:
-                    ProtoWriter.WriteInt32((int)51, writer);
+                    ProtoWriter.WriteInt32(51, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.GuildRank:
-                    ProtoWriter.WriteInt32((int)52, writer);
+                    ProtoWriter.WriteInt32(52, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Award:
-                    ProtoWriter.WriteInt32((int)53, writer);
+                    ProtoWriter.WriteInt32(53, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.GuildRate:
-                    ProtoWriter.WriteInt32((int)54, writer);
+                    ProtoWriter.WriteInt32(54, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DropBox:
-                    ProtoWriter.WriteInt32((int)55, writer);
+                    ProtoWriter.WriteInt32(55, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.PersonalRank:
-                    ProtoWriter.WriteInt32((int)56, writer);
+                    ProtoWriter.WriteInt32(56, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.PersonalRankRate:
-                    ProtoWriter.WriteInt32((int)57, writer);
+                    ProtoWriter.WriteInt32(57, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.key:
-                    ProtoWriter.WriteInt32((int)58, writer);
+                    ProtoWriter.WriteInt32(58, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.content:
-                    ProtoWriter.WriteInt32((int)59, writer);
+                    ProtoWriter.WriteInt32(59, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.des:
-                    ProtoWriter.WriteInt32((int)60, writer);
+                    ProtoWriter.WriteInt32(60, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.MovePoints:
-                    ProtoWriter.WriteInt32((int)61, writer);
+                    ProtoWriter.WriteInt32(61, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.AtkCount:
-                    ProtoWriter.WriteInt32((int)62, writer);
+                    ProtoWriter.WriteInt32(62, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Result:
-                    ProtoWriter.WriteInt32((int)63, writer);
+                    ProtoWriter.WriteInt32(63, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Round:
-                    ProtoWriter.WriteInt32((int)64, writer);
+                    ProtoWriter.WriteInt32(64, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.OppoName:
-                    ProtoWriter.WriteInt32((int)65, writer);
+                    ProtoWriter.WriteInt32(65, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Wins:
-                    ProtoWriter.WriteInt32((int)66, writer);
+                    ProtoWriter.WriteInt32(66, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Lose:
-                    ProtoWriter.WriteInt32((int)67, writer);
+                    ProtoWriter.WriteInt32(67, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Draw:
-                    ProtoWriter.WriteInt32((int)68, writer);
+                    ProtoWriter.WriteInt32(68, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Hp:
-                    ProtoWriter.WriteInt32((int)69, writer);
+                    ProtoWriter.WriteInt32(69, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.SpHp:
-                    ProtoWriter.WriteInt32((int)70, writer);
+                    ProtoWriter.WriteInt32(70, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.HurtHp:
-                    ProtoWriter.WriteInt32((int)71, writer);
+                    ProtoWriter.WriteInt32(71, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.TotalDamageHp:
-                    ProtoWriter.WriteInt32((int)72, writer);
+                    ProtoWriter.WriteInt32(72, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.TotalHurtHp:
-                    ProtoWriter.WriteInt32((int)73, writer);
+                    ProtoWriter.WriteInt32(73, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Score:
-                    ProtoWriter.WriteInt32((int)74, writer);
+                    ProtoWriter.WriteInt32(74, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Honor:
-                    ProtoWriter.WriteInt32((int)75, writer);
+                    ProtoWriter.WriteInt32(75, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.MvpValue:
-                    ProtoWriter.WriteInt32((int)76, writer);
+                    ProtoWriter.WriteInt32(76, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.IDCount:
-                    ProtoWriter.WriteInt32((int)77, writer);
+                    ProtoWriter.WriteInt32(77, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Count:
-                    ProtoWriter.WriteInt32((int)78, writer);
+                    ProtoWriter.WriteInt32(78, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.TeamPoint:
-                    ProtoWriter.WriteInt32((int)79, writer);
+                    ProtoWriter.WriteInt32(79, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.HerosScore:
-                    ProtoWriter.WriteInt32((int)81, writer);
+                    ProtoWriter.WriteInt32(81, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Value:
-                    ProtoWriter.WriteInt32((int)82, writer);
+                    ProtoWriter.WriteInt32(82, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Type:
-                    ProtoWriter.WriteInt32((int)83, writer);
+                    ProtoWriter.WriteInt32(83, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Status1:
-                    ProtoWriter.WriteInt32((int)84, writer);
+                    ProtoWriter.WriteInt32(84, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Phase:
-                    ProtoWriter.WriteInt32((int)85, writer);
+                    ProtoWriter.WriteInt32(85, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Order:
-                    ProtoWriter.WriteInt32((int)86, writer);
+                    ProtoWriter.WriteInt32(86, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Img:
-                    ProtoWriter.WriteInt32((int)87, writer);
+                    ProtoWriter.WriteInt32(87, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Level:
-                    ProtoWriter.WriteInt32((int)88, writer);
+                    ProtoWriter.WriteInt32(88, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Fight:
-                    ProtoWriter.WriteInt32((int)89, writer);
+                    ProtoWriter.WriteInt32(89, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.VipLevel:
-                    ProtoWriter.WriteInt32((int)90, writer);
+                    ProtoWriter.WriteInt32(90, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.VIP:
-                    ProtoWriter.WriteInt32((int)91, writer);
+                    ProtoWriter.WriteInt32(91, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.HeroImg:
-                    ProtoWriter.WriteInt32((int)92, writer);
+                    ProtoWriter.WriteInt32(92, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.GameClient:
-                    ProtoWriter.WriteInt32((int)93, writer);
+                    ProtoWriter.WriteInt32(93, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Display:
-                    ProtoWriter.WriteInt32((int)94, writer);
+                    ProtoWriter.WriteInt32(94, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Touxiang:
-                    ProtoWriter.WriteInt32((int)95, writer);
+                    ProtoWriter.WriteInt32(95, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.FiveHeros:
-                    ProtoWriter.WriteInt32((int)96, writer);
+                    ProtoWriter.WriteInt32(96, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Zhengong:
-                    ProtoWriter.WriteInt32((int)97, writer);
+                    ProtoWriter.WriteInt32(97, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.WuJiangInfos:
-                    ProtoWriter.WriteInt32((int)98, writer);
+                    ProtoWriter.WriteInt32(98, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.GuildName:
-                    ProtoWriter.WriteInt32((int)99, writer);
+                    ProtoWriter.WriteInt32(99, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Multiple:
-                    ProtoWriter.WriteInt32((int)100, writer);
+                    ProtoWriter.WriteInt32(100, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.ExtraInfo:
-                    ProtoWriter.WriteInt32((int)101, writer);
+                    ProtoWriter.WriteInt32(101, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Model:
-                    ProtoWriter.WriteInt32((int)102, writer);
+                    ProtoWriter.WriteInt32(102, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Direction:
-                    ProtoWriter.WriteInt32((int)103, writer);
+                    ProtoWriter.WriteInt32(103, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Stars:
-                    ProtoWriter.WriteInt32((int)104, writer);
+                    ProtoWriter.WriteInt32(104, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.StarSlotStates:
-                    ProtoWriter.WriteInt32((int)105, writer);
+                    ProtoWriter.WriteInt32(105, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Category:
-                    ProtoWriter.WriteInt32((int)106, writer);
+                    ProtoWriter.WriteInt32(106, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Path:
-                    ProtoWriter.WriteInt32((int)107, writer);
+                    ProtoWriter.WriteInt32(107, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Special:
-                    ProtoWriter.WriteInt32((int)108, writer);
+                    ProtoWriter.WriteInt32(108, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Value1:
-                    ProtoWriter.WriteInt32((int)109, writer);
+                    ProtoWriter.WriteInt32(109, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Attr:
-                    ProtoWriter.WriteInt32((int)110, writer);
+                    ProtoWriter.WriteInt32(110, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Boss:
-                    ProtoWriter.WriteInt32((int)111, writer);
+                    ProtoWriter.WriteInt32(111, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.MetalEffect:
-                    ProtoWriter.WriteInt32((int)112, writer);
+                    ProtoWriter.WriteInt32(112, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Dir:
-                    ProtoWriter.WriteInt32((int)113, writer);
+                    ProtoWriter.WriteInt32(113, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Place:
-                    ProtoWriter.WriteInt32((int)114, writer);
+                    ProtoWriter.WriteInt32(114, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Flag:
-                    ProtoWriter.WriteInt32((int)115, writer);
+                    ProtoWriter.WriteInt32(115, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Lv:
-                    ProtoWriter.WriteInt32((int)116, writer);
+                    ProtoWriter.WriteInt32(116, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.GateID:
-                    ProtoWriter.WriteInt32((int)117, writer);
+                    ProtoWriter.WriteInt32(117, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Name:
-                    ProtoWriter.WriteInt32((int)118, writer);
+                    ProtoWriter.WriteInt32(118, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.DefMembers:
-                    ProtoWriter.WriteInt32((int)119, writer);
+                    ProtoWriter.WriteInt32(119, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.SpotState:
-                    ProtoWriter.WriteInt32((int)120, writer);
+                    ProtoWriter.WriteInt32(120, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.ExSpotState:
-                    ProtoWriter.WriteInt32((int)121, writer);
+                    ProtoWriter.WriteInt32(121, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Defender_server:
-                    ProtoWriter.WriteInt32((int)122, writer);
+                    ProtoWriter.WriteInt32(122, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Guild:
-                    ProtoWriter.WriteInt32((int)123, writer);
+                    ProtoWriter.WriteInt32(123, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.GuildId:
-                    ProtoWriter.WriteInt32((int)124, writer);
+                    ProtoWriter.WriteInt32(124, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Occupy:
-                    ProtoWriter.WriteInt32((int)125, writer);
+                    ProtoWriter.WriteInt32(125, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.HotValue:
-                    ProtoWriter.WriteInt32((int)126, writer);
+                    ProtoWriter.WriteInt32(126, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.LastAtkTime:
-                    ProtoWriter.WriteInt32((int)127, writer);
+                    ProtoWriter.WriteInt32(127, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.SpotRank:
-                    ProtoWriter.WriteInt32((int)128, writer);
+                    ProtoWriter.WriteInt32(128, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Lang:
-                    ProtoWriter.WriteInt32((int)129, writer);
+                    ProtoWriter.WriteInt32(129, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.ColonyID:
-                    ProtoWriter.WriteInt32((int)130, writer);
+                    ProtoWriter.WriteInt32(130, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.QizhiState:
-                    ProtoWriter.WriteInt32((int)131, writer);
+                    ProtoWriter.WriteInt32(131, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Hero:
-                    ProtoWriter.WriteInt32((int)132, writer);
+                    ProtoWriter.WriteInt32(132, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Resources:
-                    ProtoWriter.WriteInt32((int)133, writer);
+                    ProtoWriter.WriteInt32(133, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Bufs:
-                    ProtoWriter.WriteInt32((int)134, writer);
+                    ProtoWriter.WriteInt32(134, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Total:
-                    ProtoWriter.WriteInt32((int)135, writer);
+                    ProtoWriter.WriteInt32(135, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.TotalRate:
-                    ProtoWriter.WriteInt32((int)136, writer);
+                    ProtoWriter.WriteInt32(136, writer);
                     break;
                 case global::QualeTra.DB.GuildBase.EnumKeys.Card:
-                    ProtoWriter.WriteInt32((int)137, writer);
+                    ProtoWriter.WriteInt32(137, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    ProtoWriter.ThrowEnumException(writer, obj);
                     break;
             }
         }
@@ -669,7 +669,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildDungeonAward tmp1 = new global::QualeTra.DB.GuildDungeonAward();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -679,7 +679,7 @@ namespace QualeTra.DB
                     case 2: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildDungeonAward tmp2 = new global::QualeTra.DB.GuildDungeonAward();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
                         int val = reader.ReadInt32();
@@ -689,7 +689,7 @@ namespace QualeTra.DB
                     case 3: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildDungeonAward tmp3 = new global::QualeTra.DB.GuildDungeonAward();
-                            ProtoReader.NoteObject((object)tmp3, reader);
+                            ProtoReader.NoteObject(tmp3, reader);
                             obj = tmp3;
                         }
                         List<int> arr = obj.Rank;
@@ -697,12 +697,12 @@ namespace QualeTra.DB
                         if (reader.WireType == WireType.String) {
                             SubItemToken subToken = ProtoReader.StartSubItem(reader);
                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
-                                arr.Add((int)reader.ReadInt32());
+                                arr.Add(reader.ReadInt32());
                             ProtoReader.EndSubItem(subToken, reader);
                         } else {
                             int tmp4 = reader.FieldNumber;
                             do {
-                                arr.Add((int)reader.ReadInt32());
+                                arr.Add(reader.ReadInt32());
                             } while (reader.TryReadFieldHeader(tmp4));
                         }
                         break;
@@ -710,7 +710,7 @@ namespace QualeTra.DB
                     case 4: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildDungeonAward tmp5 = new global::QualeTra.DB.GuildDungeonAward();
-                            ProtoReader.NoteObject((object)tmp5, reader);
+                            ProtoReader.NoteObject(tmp5, reader);
                             obj = tmp5;
                         }
                         List<global::QualeTra.DB.IDCount> arr = obj.Award;
@@ -727,28 +727,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildDungeonAward tmp7 = new global::QualeTra.DB.GuildDungeonAward();
-                            ProtoReader.NoteObject((object)tmp7, reader);
+                            ProtoReader.NoteObject(tmp7, reader);
                             obj = tmp7;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.GuildDungeonAward tmp8 = new global::QualeTra.DB.GuildDungeonAward();
-                ProtoReader.NoteObject((object)tmp8, reader);
+                ProtoReader.NoteObject(tmp8, reader);
                 obj = tmp8;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.GuildDungeonBoss obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.GuildDungeonBoss))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildDungeonBoss), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.GuildDungeonBoss))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildDungeonBoss), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.GuildDungeonBoss Read(global::QualeTra.DB.GuildDungeonBoss obj, ProtoReader reader) {
             int token;
@@ -757,7 +757,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildDungeonBoss tmp1 = new global::QualeTra.DB.GuildDungeonBoss();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -767,28 +767,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildDungeonBoss tmp2 = new global::QualeTra.DB.GuildDungeonBoss();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.GuildDungeonBoss tmp3 = new global::QualeTra.DB.GuildDungeonBoss();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.GuildDungeonSpot obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.GuildDungeonSpot))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildDungeonSpot), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.GuildDungeonSpot))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildDungeonSpot), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.GuildDungeonSpot Read(global::QualeTra.DB.GuildDungeonSpot obj, ProtoReader reader) {
             int token;
@@ -797,7 +797,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildDungeonSpot tmp1 = new global::QualeTra.DB.GuildDungeonSpot();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -807,28 +807,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildDungeonSpot tmp2 = new global::QualeTra.DB.GuildDungeonSpot();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.GuildDungeonSpot tmp3 = new global::QualeTra.DB.GuildDungeonSpot();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.GuildFlag obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.GuildFlag))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildFlag), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.GuildFlag))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildFlag), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.GuildFlag Read(global::QualeTra.DB.GuildFlag obj, ProtoReader reader) {
             int token;
@@ -837,7 +837,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildFlag tmp1 = new global::QualeTra.DB.GuildFlag();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -847,28 +847,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildFlag tmp2 = new global::QualeTra.DB.GuildFlag();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.GuildFlag tmp3 = new global::QualeTra.DB.GuildFlag();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.GuildFlagLv obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.GuildFlagLv))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildFlagLv), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.GuildFlagLv))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildFlagLv), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.GuildFlagLv Read(global::QualeTra.DB.GuildFlagLv obj, ProtoReader reader) {
             int token;
@@ -877,7 +877,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildFlagLv tmp1 = new global::QualeTra.DB.GuildFlagLv();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -887,28 +887,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildFlagLv tmp2 = new global::QualeTra.DB.GuildFlagLv();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.GuildFlagLv tmp3 = new global::QualeTra.DB.GuildFlagLv();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.GuildLog obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.GuildLog))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildLog), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.GuildLog))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.GuildLog), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.GuildLog Read(global::QualeTra.DB.GuildLog obj, ProtoReader reader) {
             int token;
@@ -917,7 +917,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildLog tmp1 = new global::QualeTra.DB.GuildLog();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -927,17 +927,17 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.GuildLog tmp2 = new global::QualeTra.DB.GuildLog();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.GuildLog tmp3 = new global::QualeTra.DB.GuildLog();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
@@ -946,7 +946,7 @@ namespace QualeTra.DB
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    ProtoWriter.ThrowEnumException(writer, obj);
                     break;
             }
         }
@@ -966,7 +966,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.RecruitBase tmp1 = new global::QualeTra.DB.RecruitBase();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -976,7 +976,7 @@ namespace QualeTra.DB
                     case 2: {
                         if (obj == null) {
                             global::QualeTra.DB.RecruitBase tmp2 = new global::QualeTra.DB.RecruitBase();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
                         string tmp3 = reader.ReadString();
@@ -986,7 +986,7 @@ namespace QualeTra.DB
                     case 3: {
                         if (obj == null) {
                             global::QualeTra.DB.RecruitBase tmp4 = new global::QualeTra.DB.RecruitBase();
-                            ProtoReader.NoteObject((object)tmp4, reader);
+                            ProtoReader.NoteObject(tmp4, reader);
                             obj = tmp4;
                         }
                         string tmp5 = reader.ReadString();
@@ -996,7 +996,7 @@ namespace QualeTra.DB
                     case 4: {
                         if (obj == null) {
                             global::QualeTra.DB.RecruitBase tmp6 = new global::QualeTra.DB.RecruitBase();
-                            ProtoReader.NoteObject((object)tmp6, reader);
+                            ProtoReader.NoteObject(tmp6, reader);
                             obj = tmp6;
                         }
                         string tmp7 = reader.ReadString();
@@ -1006,17 +1006,17 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.RecruitBase tmp8 = new global::QualeTra.DB.RecruitBase();
-                            ProtoReader.NoteObject((object)tmp8, reader);
+                            ProtoReader.NoteObject(tmp8, reader);
                             obj = tmp8;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.RecruitBase tmp9 = new global::QualeTra.DB.RecruitBase();
-                ProtoReader.NoteObject((object)tmp9, reader);
+                ProtoReader.NoteObject(tmp9, reader);
                 obj = tmp9;
             }
             return obj;
@@ -1025,7 +1025,7 @@ namespace QualeTra.DB
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    ProtoWriter.ThrowEnumException(writer, obj);
                     break;
             }
         }
@@ -1039,12 +1039,12 @@ namespace QualeTra.DB
             return value;
         }
         private static void Write(global::QualeTra.DB.RecruitShowList obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.RecruitShowList))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RecruitShowList), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.RecruitShowList))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RecruitShowList), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.RecruitShowList Read(global::QualeTra.DB.RecruitShowList obj, ProtoReader reader) {
             int token;
@@ -1053,7 +1053,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.RecruitShowList tmp1 = new global::QualeTra.DB.RecruitShowList();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1063,28 +1063,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.RecruitShowList tmp2 = new global::QualeTra.DB.RecruitShowList();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.RecruitShowList tmp3 = new global::QualeTra.DB.RecruitShowList();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.relics obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.relics))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.relics), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.relics))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.relics), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.relics Read(global::QualeTra.DB.relics obj, ProtoReader reader) {
             int token;
@@ -1093,7 +1093,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.relics tmp1 = new global::QualeTra.DB.relics();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1103,24 +1103,24 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.relics tmp2 = new global::QualeTra.DB.relics();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.relics tmp3 = new global::QualeTra.DB.relics();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.RelicsStrength obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.RelicsStrength))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RelicsStrength), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.RelicsStrength))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RelicsStrength), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
@@ -1130,7 +1130,7 @@ namespace QualeTra.DB
             int tmp3 = obj.Level;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp3, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.RelicsStrength Read(global::QualeTra.DB.RelicsStrength obj, ProtoReader reader) {
             int token;
@@ -1139,7 +1139,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.RelicsStrength tmp1 = new global::QualeTra.DB.RelicsStrength();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1149,7 +1149,7 @@ namespace QualeTra.DB
                     case 2: {
                         if (obj == null) {
                             global::QualeTra.DB.RelicsStrength tmp2 = new global::QualeTra.DB.RelicsStrength();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
                         int val = reader.ReadInt32();
@@ -1159,7 +1159,7 @@ namespace QualeTra.DB
                     case 3: {
                         if (obj == null) {
                             global::QualeTra.DB.RelicsStrength tmp3 = new global::QualeTra.DB.RelicsStrength();
-                            ProtoReader.NoteObject((object)tmp3, reader);
+                            ProtoReader.NoteObject(tmp3, reader);
                             obj = tmp3;
                         }
                         int val = reader.ReadInt32();
@@ -1169,28 +1169,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.RelicsStrength tmp4 = new global::QualeTra.DB.RelicsStrength();
-                            ProtoReader.NoteObject((object)tmp4, reader);
+                            ProtoReader.NoteObject(tmp4, reader);
                             obj = tmp4;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.RelicsStrength tmp5 = new global::QualeTra.DB.RelicsStrength();
-                ProtoReader.NoteObject((object)tmp5, reader);
+                ProtoReader.NoteObject(tmp5, reader);
                 obj = tmp5;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.RelicsTask obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.RelicsTask))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RelicsTask), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.RelicsTask))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RelicsTask), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.RelicsTask Read(global::QualeTra.DB.RelicsTask obj, ProtoReader reader) {
             int token;
@@ -1199,7 +1199,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.RelicsTask tmp1 = new global::QualeTra.DB.RelicsTask();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1209,24 +1209,24 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.RelicsTask tmp2 = new global::QualeTra.DB.RelicsTask();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.RelicsTask tmp3 = new global::QualeTra.DB.RelicsTask();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.RelicsUpgrade obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.RelicsUpgrade))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RelicsUpgrade), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.RelicsUpgrade))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RelicsUpgrade), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
@@ -1236,7 +1236,7 @@ namespace QualeTra.DB
             int tmp3 = obj.RelicsLevel;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp3, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.RelicsUpgrade Read(global::QualeTra.DB.RelicsUpgrade obj, ProtoReader reader) {
             int token;
@@ -1245,7 +1245,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.RelicsUpgrade tmp1 = new global::QualeTra.DB.RelicsUpgrade();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1255,7 +1255,7 @@ namespace QualeTra.DB
                     case 2: {
                         if (obj == null) {
                             global::QualeTra.DB.RelicsUpgrade tmp2 = new global::QualeTra.DB.RelicsUpgrade();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
                         int val = reader.ReadInt32();
@@ -1265,7 +1265,7 @@ namespace QualeTra.DB
                     case 3: {
                         if (obj == null) {
                             global::QualeTra.DB.RelicsUpgrade tmp3 = new global::QualeTra.DB.RelicsUpgrade();
-                            ProtoReader.NoteObject((object)tmp3, reader);
+                            ProtoReader.NoteObject(tmp3, reader);
                             obj = tmp3;
                         }
                         int val = reader.ReadInt32();
@@ -1275,28 +1275,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.RelicsUpgrade tmp4 = new global::QualeTra.DB.RelicsUpgrade();
-                            ProtoReader.NoteObject((object)tmp4, reader);
+                            ProtoReader.NoteObject(tmp4, reader);
                             obj = tmp4;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.RelicsUpgrade tmp5 = new global::QualeTra.DB.RelicsUpgrade();
-                ProtoReader.NoteObject((object)tmp5, reader);
+                ProtoReader.NoteObject(tmp5, reader);
                 obj = tmp5;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.Rising obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.Rising))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Rising), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.Rising))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Rising), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.Rising Read(global::QualeTra.DB.Rising obj, ProtoReader reader) {
             int token;
@@ -1305,7 +1305,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.Rising tmp1 = new global::QualeTra.DB.Rising();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1315,28 +1315,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.Rising tmp2 = new global::QualeTra.DB.Rising();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.Rising tmp3 = new global::QualeTra.DB.Rising();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.RoleAvatar obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.RoleAvatar))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RoleAvatar), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.RoleAvatar))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RoleAvatar), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.RoleAvatar Read(global::QualeTra.DB.RoleAvatar obj, ProtoReader reader) {
             int token;
@@ -1345,7 +1345,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.RoleAvatar tmp1 = new global::QualeTra.DB.RoleAvatar();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1355,28 +1355,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.RoleAvatar tmp2 = new global::QualeTra.DB.RoleAvatar();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.RoleAvatar tmp3 = new global::QualeTra.DB.RoleAvatar();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.RoleBase obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.RoleBase))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RoleBase), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.RoleBase))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.RoleBase), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.RoleBase Read(global::QualeTra.DB.RoleBase obj, ProtoReader reader) {
             int token;
@@ -1385,7 +1385,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.RoleBase tmp1 = new global::QualeTra.DB.RoleBase();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1395,17 +1395,17 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.RoleBase tmp2 = new global::QualeTra.DB.RoleBase();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.RoleBase tmp3 = new global::QualeTra.DB.RoleBase();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
@@ -1417,7 +1417,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.SoulSkill tmp1 = new global::QualeTra.DB.SoulSkill();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1427,7 +1427,7 @@ namespace QualeTra.DB
                     case 2: {
                         if (obj == null) {
                             global::QualeTra.DB.SoulSkill tmp2 = new global::QualeTra.DB.SoulSkill();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
                         int val = reader.ReadInt32();
@@ -1437,7 +1437,7 @@ namespace QualeTra.DB
                     case 3: {
                         if (obj == null) {
                             global::QualeTra.DB.SoulSkill tmp3 = new global::QualeTra.DB.SoulSkill();
-                            ProtoReader.NoteObject((object)tmp3, reader);
+                            ProtoReader.NoteObject(tmp3, reader);
                             obj = tmp3;
                         }
                         int val = reader.ReadInt32();
@@ -1447,7 +1447,7 @@ namespace QualeTra.DB
                     case 4: {
                         if (obj == null) {
                             global::QualeTra.DB.SoulSkill tmp4 = new global::QualeTra.DB.SoulSkill();
-                            ProtoReader.NoteObject((object)tmp4, reader);
+                            ProtoReader.NoteObject(tmp4, reader);
                             obj = tmp4;
                         }
                         List<global::QualeTra.DB.IDCount> arr = obj.Absolute;
@@ -1464,7 +1464,7 @@ namespace QualeTra.DB
                     case 5: {
                         if (obj == null) {
                             global::QualeTra.DB.SoulSkill tmp6 = new global::QualeTra.DB.SoulSkill();
-                            ProtoReader.NoteObject((object)tmp6, reader);
+                            ProtoReader.NoteObject(tmp6, reader);
                             obj = tmp6;
                         }
                         List<global::QualeTra.DB.IDCount> arr = obj.Percent;
@@ -1481,7 +1481,7 @@ namespace QualeTra.DB
                     case 6: {
                         if (obj == null) {
                             global::QualeTra.DB.SoulSkill tmp8 = new global::QualeTra.DB.SoulSkill();
-                            ProtoReader.NoteObject((object)tmp8, reader);
+                            ProtoReader.NoteObject(tmp8, reader);
                             obj = tmp8;
                         }
                         string tmp9 = reader.ReadString();
@@ -1491,7 +1491,7 @@ namespace QualeTra.DB
                     case 7: {
                         if (obj == null) {
                             global::QualeTra.DB.SoulSkill tmp10 = new global::QualeTra.DB.SoulSkill();
-                            ProtoReader.NoteObject((object)tmp10, reader);
+                            ProtoReader.NoteObject(tmp10, reader);
                             obj = tmp10;
                         }
                         int val = reader.ReadInt32();
@@ -1501,7 +1501,7 @@ namespace QualeTra.DB
                     case 8: {
                         if (obj == null) {
                             global::QualeTra.DB.SoulSkill tmp11 = new global::QualeTra.DB.SoulSkill();
-                            ProtoReader.NoteObject((object)tmp11, reader);
+                            ProtoReader.NoteObject(tmp11, reader);
                             obj = tmp11;
                         }
                         int val = reader.ReadInt32();
@@ -1511,7 +1511,7 @@ namespace QualeTra.DB
                     case 9: {
                         if (obj == null) {
                             global::QualeTra.DB.SoulSkill tmp12 = new global::QualeTra.DB.SoulSkill();
-                            ProtoReader.NoteObject((object)tmp12, reader);
+                            ProtoReader.NoteObject(tmp12, reader);
                             obj = tmp12;
                         }
                         int val = reader.ReadInt32();
@@ -1521,28 +1521,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.SoulSkill tmp13 = new global::QualeTra.DB.SoulSkill();
-                            ProtoReader.NoteObject((object)tmp13, reader);
+                            ProtoReader.NoteObject(tmp13, reader);
                             obj = tmp13;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.SoulSkill tmp14 = new global::QualeTra.DB.SoulSkill();
-                ProtoReader.NoteObject((object)tmp14, reader);
+                ProtoReader.NoteObject(tmp14, reader);
                 obj = tmp14;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.Sound obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.Sound))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Sound), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.Sound))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Sound), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.Sound Read(global::QualeTra.DB.Sound obj, ProtoReader reader) {
             int token;
@@ -1551,7 +1551,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.Sound tmp1 = new global::QualeTra.DB.Sound();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1561,28 +1561,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.Sound tmp2 = new global::QualeTra.DB.Sound();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.Sound tmp3 = new global::QualeTra.DB.Sound();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.SoundGroup obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.SoundGroup))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SoundGroup), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.SoundGroup))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SoundGroup), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.SoundGroup Read(global::QualeTra.DB.SoundGroup obj, ProtoReader reader) {
             int token;
@@ -1591,7 +1591,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.SoundGroup tmp1 = new global::QualeTra.DB.SoundGroup();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1601,28 +1601,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.SoundGroup tmp2 = new global::QualeTra.DB.SoundGroup();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.SoundGroup tmp3 = new global::QualeTra.DB.SoundGroup();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.SpeBase obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.SpeBase))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SpeBase), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.SpeBase))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SpeBase), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.SpeBase Read(global::QualeTra.DB.SpeBase obj, ProtoReader reader) {
             int token;
@@ -1631,7 +1631,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.SpeBase tmp1 = new global::QualeTra.DB.SpeBase();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1641,28 +1641,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.SpeBase tmp2 = new global::QualeTra.DB.SpeBase();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.SpeBase tmp3 = new global::QualeTra.DB.SpeBase();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.SpeRefCost obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.SpeRefCost))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SpeRefCost), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.SpeRefCost))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SpeRefCost), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.SpeRefCost Read(global::QualeTra.DB.SpeRefCost obj, ProtoReader reader) {
             int token;
@@ -1671,7 +1671,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.SpeRefCost tmp1 = new global::QualeTra.DB.SpeRefCost();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1681,28 +1681,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.SpeRefCost tmp2 = new global::QualeTra.DB.SpeRefCost();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.SpeRefCost tmp3 = new global::QualeTra.DB.SpeRefCost();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.SpiritPurchase obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.SpiritPurchase))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SpiritPurchase), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.SpiritPurchase))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SpiritPurchase), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.SpiritPurchase Read(global::QualeTra.DB.SpiritPurchase obj, ProtoReader reader) {
             int token;
@@ -1711,7 +1711,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.SpiritPurchase tmp1 = new global::QualeTra.DB.SpiritPurchase();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1721,28 +1721,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.SpiritPurchase tmp2 = new global::QualeTra.DB.SpiritPurchase();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.SpiritPurchase tmp3 = new global::QualeTra.DB.SpiritPurchase();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.StaminaPurchase obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.StaminaPurchase))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.StaminaPurchase), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.StaminaPurchase))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.StaminaPurchase), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.StaminaPurchase Read(global::QualeTra.DB.StaminaPurchase obj, ProtoReader reader) {
             int token;
@@ -1751,7 +1751,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.StaminaPurchase tmp1 = new global::QualeTra.DB.StaminaPurchase();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1761,28 +1761,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.StaminaPurchase tmp2 = new global::QualeTra.DB.StaminaPurchase();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.StaminaPurchase tmp3 = new global::QualeTra.DB.StaminaPurchase();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.StaminaReward obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.StaminaReward))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.StaminaReward), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.StaminaReward))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.StaminaReward), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.StaminaReward Read(global::QualeTra.DB.StaminaReward obj, ProtoReader reader) {
             int token;
@@ -1791,7 +1791,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.StaminaReward tmp1 = new global::QualeTra.DB.StaminaReward();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1801,28 +1801,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.StaminaReward tmp2 = new global::QualeTra.DB.StaminaReward();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.StaminaReward tmp3 = new global::QualeTra.DB.StaminaReward();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.StarCondition obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.StarCondition))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.StarCondition), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.StarCondition))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.StarCondition), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.StarCondition Read(global::QualeTra.DB.StarCondition obj, ProtoReader reader) {
             int token;
@@ -1831,7 +1831,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.StarCondition tmp1 = new global::QualeTra.DB.StarCondition();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1841,28 +1841,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.StarCondition tmp2 = new global::QualeTra.DB.StarCondition();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.StarCondition tmp3 = new global::QualeTra.DB.StarCondition();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.SysSwitch obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.SysSwitch))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SysSwitch), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.SysSwitch))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.SysSwitch), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.SysSwitch Read(global::QualeTra.DB.SysSwitch obj, ProtoReader reader) {
             int token;
@@ -1871,7 +1871,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.SysSwitch tmp1 = new global::QualeTra.DB.SysSwitch();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1881,17 +1881,17 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.SysSwitch tmp2 = new global::QualeTra.DB.SysSwitch();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.SysSwitch tmp3 = new global::QualeTra.DB.SysSwitch();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
@@ -1900,7 +1900,7 @@ namespace QualeTra.DB
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    ProtoWriter.ThrowEnumException(writer, obj);
                     break;
             }
         }
@@ -1914,8 +1914,8 @@ namespace QualeTra.DB
             return value;
         }
         private static void Write(global::QualeTra.DB.Talent obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.Talent))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Talent), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.Talent))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Talent), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
@@ -1925,7 +1925,7 @@ namespace QualeTra.DB
             int tmp3 = obj.TalentLv;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp3, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.Talent Read(global::QualeTra.DB.Talent obj, ProtoReader reader) {
             int token;
@@ -1934,7 +1934,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.Talent tmp1 = new global::QualeTra.DB.Talent();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -1944,7 +1944,7 @@ namespace QualeTra.DB
                     case 2: {
                         if (obj == null) {
                             global::QualeTra.DB.Talent tmp2 = new global::QualeTra.DB.Talent();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
                         int val = reader.ReadInt32();
@@ -1954,7 +1954,7 @@ namespace QualeTra.DB
                     case 3: {
                         if (obj == null) {
                             global::QualeTra.DB.Talent tmp3 = new global::QualeTra.DB.Talent();
-                            ProtoReader.NoteObject((object)tmp3, reader);
+                            ProtoReader.NoteObject(tmp3, reader);
                             obj = tmp3;
                         }
                         int val = reader.ReadInt32();
@@ -1964,28 +1964,28 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.Talent tmp4 = new global::QualeTra.DB.Talent();
-                            ProtoReader.NoteObject((object)tmp4, reader);
+                            ProtoReader.NoteObject(tmp4, reader);
                             obj = tmp4;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.Talent tmp5 = new global::QualeTra.DB.Talent();
-                ProtoReader.NoteObject((object)tmp5, reader);
+                ProtoReader.NoteObject(tmp5, reader);
                 obj = tmp5;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.TalentBase obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.TalentBase))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TalentBase), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.TalentBase))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TalentBase), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.TalentBase Read(global::QualeTra.DB.TalentBase obj, ProtoReader reader) {
             int token;
@@ -1994,7 +1994,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.TalentBase tmp1 = new global::QualeTra.DB.TalentBase();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -2004,17 +2004,17 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.TalentBase tmp2 = new global::QualeTra.DB.TalentBase();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.TalentBase tmp3 = new global::QualeTra.DB.TalentBase();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
@@ -2023,7 +2023,7 @@ namespace QualeTra.DB
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    ProtoWriter.ThrowEnumException(writer, obj);
                     break;
             }
         }
@@ -2037,12 +2037,12 @@ namespace QualeTra.DB
             return value;
         }
         private static void Write(global::QualeTra.DB.TalentDrawChooseItem obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.TalentDrawChooseItem))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TalentDrawChooseItem), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.TalentDrawChooseItem))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TalentDrawChooseItem), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::QualeTra.DB.TalentDrawChooseItem Read(global::QualeTra.DB.TalentDrawChooseItem obj, ProtoReader reader) {
             int token;
@@ -2051,7 +2051,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.TalentDrawChooseItem tmp1 = new global::QualeTra.DB.TalentDrawChooseItem();
-                            ProtoReader.NoteObject((object)tmp1, reader);
+                            ProtoReader.NoteObject(tmp1, reader);
                             obj = tmp1;
                         }
                         int val = reader.ReadInt32();
@@ -2061,24 +2061,24 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.TalentDrawChooseItem tmp2 = new global::QualeTra.DB.TalentDrawChooseItem();
-                            ProtoReader.NoteObject((object)tmp2, reader);
+                            ProtoReader.NoteObject(tmp2, reader);
                             obj = tmp2;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.TalentDrawChooseItem tmp3 = new global::QualeTra.DB.TalentDrawChooseItem();
-                ProtoReader.NoteObject((object)tmp3, reader);
+                ProtoReader.NoteObject(tmp3, reader);
                 obj = tmp3;
             }
             return obj;
         }
         private static void Write(global::QualeTra.DB.TalentDrawFirst obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.TalentDrawFirst))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TalentDrawFirst), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.TalentDrawFirst))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TalentDrawFirst), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
@@ -2087,7 +2087,7 @@ namespace QualeTra.DB
                 foreach (global::QualeTra.DB.IDCount item in arr) {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-                    Write((global::QualeTra.DB.IDCount)item, writer);
+                    Write(item, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -2095,10 +2095,10 @@ namespace QualeTra.DB
             if (arr2 != null) {
                 foreach (int item in arr2) {
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32((int)item, writer);
+                    ProtoWriter.WriteInt32(item, writer);
                 }
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
 }

@@ -11,8 +11,8 @@ namespace QualeTra.DB
             // Only the exact CampBattleTask type is accepted; a derived instance throws, since
             // this writer emits only the fields declared here and would silently drop anything a
             // subclass adds.
-            if ((object) ((object) obj).GetType() != (object) typeof (global::QualeTra.DB.CampBattleTask))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::QualeTra.DB.CampBattleTask), ((object) obj).GetType());
+            if (obj.GetType() != (object) typeof (global::QualeTra.DB.CampBattleTask))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::QualeTra.DB.CampBattleTask), obj.GetType());
             // Int fields are always written, even when zero, so a reader gets an explicit value
             // for every scalar rather than relying on defaults.
             int num1 = obj.ID;
@@ -53,14 +53,14 @@ namespace QualeTra.DB
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
                     // StartSubItem receives the element itself as well as the writer; the nested
                     // Write call below then fills in the body between the start and end tokens.
-                    global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) idCount, writer);
+                    global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(idCount, writer);
                     global::QualeTra.DB.DBSerializer.Write(idCount, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
                 }
             }
             // Fields that were read but not recognised are written back after the known ones, so a
             // round trip keeps data this model does not map.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace QualeTra.DB
                             global::QualeTra.DB.CampBattleTask campBattleTask = new global::QualeTra.DB.CampBattleTask();
                             // NoteObject registers the new instance with the reader before its
                             // members are filled; this step stays ahead of the assignments below.
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campBattleTask, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campBattleTask, reader);
                             obj = campBattleTask;
                         }
                         int num1 = reader.ReadInt32();
@@ -94,7 +94,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampBattleTask campBattleTask = new global::QualeTra.DB.CampBattleTask();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campBattleTask, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campBattleTask, reader);
                             obj = campBattleTask;
                         }
                         string str1 = reader.ReadString();
@@ -110,7 +110,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampBattleTask campBattleTask = new global::QualeTra.DB.CampBattleTask();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)campBattleTask, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campBattleTask, reader);
                             obj = campBattleTask;
                         }
                         string str2 = reader.ReadString();
@@ -124,7 +124,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampBattleTask campBattleTask = new global::QualeTra.DB.CampBattleTask();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)campBattleTask, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campBattleTask, reader);
                             obj = campBattleTask;
                         }
                         int num2 = reader.ReadInt32();
@@ -134,7 +134,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampBattleTask campBattleTask = new global::QualeTra.DB.CampBattleTask();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)campBattleTask, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campBattleTask, reader);
                             obj = campBattleTask;
                         }
                         int num3 = reader.ReadInt32();
@@ -144,7 +144,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampBattleTask campBattleTask = new global::QualeTra.DB.CampBattleTask();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)campBattleTask, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campBattleTask, reader);
                             obj = campBattleTask;
                         }
                         int num4 = reader.ReadInt32();
@@ -154,7 +154,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampBattleTask campBattleTask = new global::QualeTra.DB.CampBattleTask();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)campBattleTask, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campBattleTask, reader);
                             obj = campBattleTask;
                         }
                         // A fresh list is built when Reward is null, but nothing here assigns it
@@ -185,10 +185,10 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampBattleTask campBattleTask = new global::QualeTra.DB.CampBattleTask();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)campBattleTask, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campBattleTask, reader);
                             obj = campBattleTask;
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -197,7 +197,7 @@ namespace QualeTra.DB
             if (obj == null)
             {
                 global::QualeTra.DB.CampBattleTask campBattleTask = new global::QualeTra.DB.CampBattleTask();
-                global::ProtoBuf.ProtoReader.NoteObject((object)campBattleTask, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(campBattleTask, reader);
                 obj = campBattleTask;
             }
             return obj;
@@ -211,8 +211,8 @@ namespace QualeTra.DB
         private static void Write(global::QualeTra.DB.CampBattleTaskOpen obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Exact-type check as in the other writers; a subclass instance throws.
-            if ((object) ((object) obj).GetType() != (object) typeof (global::QualeTra.DB.CampBattleTaskOpen))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::QualeTra.DB.CampBattleTaskOpen), ((object) obj).GetType());
+            if (obj.GetType() != (object) typeof (global::QualeTra.DB.CampBattleTaskOpen))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::QualeTra.DB.CampBattleTaskOpen), obj.GetType());
             int num = obj.OpenTime;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
@@ -245,7 +245,7 @@ namespace QualeTra.DB
                     global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -263,7 +263,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampBattleTaskOpen campBattleTaskOpen = new global::QualeTra.DB.CampBattleTaskOpen();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campBattleTaskOpen, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campBattleTaskOpen, reader);
                             obj = campBattleTaskOpen;
                         }
                         int num1 = reader.ReadInt32();
@@ -273,7 +273,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampBattleTaskOpen campBattleTaskOpen = new global::QualeTra.DB.CampBattleTaskOpen();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campBattleTaskOpen, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campBattleTaskOpen, reader);
                             obj = campBattleTaskOpen;
                         }
                         // As with the other list cases, a list created here because Type was null
@@ -313,7 +313,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampBattleTaskOpen campBattleTaskOpen = new global::QualeTra.DB.CampBattleTaskOpen();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campBattleTaskOpen, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campBattleTaskOpen, reader);
                             obj = campBattleTaskOpen;
                         }
                         // Same packed-or-unpacked handling as field 2; the created list is not
@@ -344,7 +344,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampBattleTaskOpen campBattleTaskOpen = new global::QualeTra.DB.CampBattleTaskOpen();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campBattleTaskOpen, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campBattleTaskOpen, reader);
                             obj = campBattleTaskOpen;
                         }
                         // Same packed-or-unpacked handling as field 2; the created list is not
@@ -377,10 +377,10 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampBattleTaskOpen campBattleTaskOpen = new global::QualeTra.DB.CampBattleTaskOpen();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campBattleTaskOpen, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campBattleTaskOpen, reader);
                             obj = campBattleTaskOpen;
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -388,7 +388,7 @@ namespace QualeTra.DB
             if (obj == null)
             {
                 global::QualeTra.DB.CampBattleTaskOpen campBattleTaskOpen = new global::QualeTra.DB.CampBattleTaskOpen();
-                global::ProtoBuf.ProtoReader.NoteObject((object) campBattleTaskOpen, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(campBattleTaskOpen, reader);
                 obj = campBattleTaskOpen;
             }
             return obj;
@@ -400,8 +400,8 @@ namespace QualeTra.DB
         /// </summary>
         private static void Write(global::QualeTra.DB.CampGrain obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object) ((object) obj).GetType() != (object) typeof (global::QualeTra.DB.CampGrain))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::QualeTra.DB.CampGrain), ((object) obj).GetType());
+            if (obj.GetType() != (object) typeof (global::QualeTra.DB.CampGrain))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::QualeTra.DB.CampGrain), obj.GetType());
             int num1 = obj.ID;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
@@ -429,7 +429,7 @@ namespace QualeTra.DB
             int num7 = obj.PayNum;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -447,7 +447,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampGrain campGrain = new global::QualeTra.DB.CampGrain();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campGrain, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campGrain, reader);
                             obj = campGrain;
                         }
                         int num1 = reader.ReadInt32();
@@ -457,7 +457,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampGrain campGrain = new global::QualeTra.DB.CampGrain();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campGrain, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campGrain, reader);
                             obj = campGrain;
                         }
                         string str = reader.ReadString();
@@ -472,7 +472,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampGrain campGrain = new global::QualeTra.DB.CampGrain();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campGrain, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campGrain, reader);
                             obj = campGrain;
                         }
                         int num2 = reader.ReadInt32();
@@ -482,7 +482,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampGrain campGrain = new global::QualeTra.DB.CampGrain();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campGrain, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campGrain, reader);
                             obj = campGrain;
                         }
                         int num3 = reader.ReadInt32();
@@ -492,7 +492,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampGrain campGrain = new global::QualeTra.DB.CampGrain();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campGrain, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campGrain, reader);
                             obj = campGrain;
                         }
                         int num4 = reader.ReadInt32();
@@ -502,7 +502,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampGrain campGrain = new global::QualeTra.DB.CampGrain();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campGrain, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campGrain, reader);
                             obj = campGrain;
                         }
                         int num5 = reader.ReadInt32();
@@ -512,7 +512,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampGrain campGrain = new global::QualeTra.DB.CampGrain();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campGrain, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campGrain, reader);
                             obj = campGrain;
                         }
                         int num6 = reader.ReadInt32();
@@ -522,7 +522,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampGrain campGrain = new global::QualeTra.DB.CampGrain();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campGrain, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campGrain, reader);
                             obj = campGrain;
                         }
                         int num7 = reader.ReadInt32();
@@ -532,10 +532,10 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampGrain campGrain = new global::QualeTra.DB.CampGrain();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campGrain, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campGrain, reader);
                             obj = campGrain;
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -543,7 +543,7 @@ namespace QualeTra.DB
             if (obj == null)
             {
                 global::QualeTra.DB.CampGrain campGrain = new global::QualeTra.DB.CampGrain();
-                global::ProtoBuf.ProtoReader.NoteObject((object) campGrain, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(campGrain, reader);
                 obj = campGrain;
             }
             return obj;
@@ -555,8 +555,8 @@ namespace QualeTra.DB
         /// </summary>
         private static void Write(global::QualeTra.DB.CampMine obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object) ((object) obj).GetType() != (object) typeof (global::QualeTra.DB.CampMine))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::QualeTra.DB.CampMine), ((object) obj).GetType());
+            if (obj.GetType() != (object) typeof (global::QualeTra.DB.CampMine))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::QualeTra.DB.CampMine), obj.GetType());
             int num1 = obj.ID;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
@@ -584,7 +584,7 @@ namespace QualeTra.DB
             int num7 = obj.RobExtraDiamond;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -602,7 +602,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMine campMine = new global::QualeTra.DB.CampMine();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMine, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMine, reader);
                             obj = campMine;
                         }
                         int num1 = reader.ReadInt32();
@@ -612,7 +612,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMine campMine = new global::QualeTra.DB.CampMine();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMine, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMine, reader);
                             obj = campMine;
                         }
                         string str = reader.ReadString();
@@ -626,7 +626,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMine campMine = new global::QualeTra.DB.CampMine();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMine, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMine, reader);
                             obj = campMine;
                         }
                         int num2 = reader.ReadInt32();
@@ -636,7 +636,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMine campMine = new global::QualeTra.DB.CampMine();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMine, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMine, reader);
                             obj = campMine;
                         }
                         int num3 = reader.ReadInt32();
@@ -646,7 +646,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMine campMine = new global::QualeTra.DB.CampMine();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMine, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMine, reader);
                             obj = campMine;
                         }
                         int num4 = reader.ReadInt32();
@@ -656,7 +656,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMine campMine = new global::QualeTra.DB.CampMine();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMine, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMine, reader);
                             obj = campMine;
                         }
                         int num5 = reader.ReadInt32();
@@ -666,7 +666,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMine campMine = new global::QualeTra.DB.CampMine();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMine, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMine, reader);
                             obj = campMine;
                         }
                         int num6 = reader.ReadInt32();
@@ -676,7 +676,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMine campMine = new global::QualeTra.DB.CampMine();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMine, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMine, reader);
                             obj = campMine;
                         }
                         int num7 = reader.ReadInt32();
@@ -686,10 +686,10 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMine campMine = new global::QualeTra.DB.CampMine();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMine, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMine, reader);
                             obj = campMine;
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -697,7 +697,7 @@ namespace QualeTra.DB
             if (obj == null)
             {
                 global::QualeTra.DB.CampMine campMine = new global::QualeTra.DB.CampMine();
-                global::ProtoBuf.ProtoReader.NoteObject((object) campMine, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(campMine, reader);
                 obj = campMine;
             }
             return obj;
@@ -709,8 +709,8 @@ namespace QualeTra.DB
         /// </summary>
         private static void Write(global::QualeTra.DB.CampMineProduction obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object) ((object) obj).GetType() != (object) typeof (global::QualeTra.DB.CampMineProduction))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::QualeTra.DB.CampMineProduction), ((object) obj).GetType());
+            if (obj.GetType() != (object) typeof (global::QualeTra.DB.CampMineProduction))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::QualeTra.DB.CampMineProduction), obj.GetType());
             int id = obj.Id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
@@ -727,7 +727,7 @@ namespace QualeTra.DB
                 {
                     // Each Award element is framed as its own length-delimited field 4 entry.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) idCount, writer);
+                    global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(idCount, writer);
                     global::QualeTra.DB.DBSerializer.Write(idCount, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
                 }
@@ -747,7 +747,7 @@ namespace QualeTra.DB
             int num7 = obj.DropRatio;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -765,7 +765,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineProduction campMineProduction = new global::QualeTra.DB.CampMineProduction();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineProduction, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineProduction, reader);
                             obj = campMineProduction;
                         }
                         int num1 = reader.ReadInt32();
@@ -775,7 +775,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineProduction campMineProduction = new global::QualeTra.DB.CampMineProduction();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineProduction, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineProduction, reader);
                             obj = campMineProduction;
                         }
                         int num2 = reader.ReadInt32();
@@ -785,7 +785,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineProduction campMineProduction = new global::QualeTra.DB.CampMineProduction();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineProduction, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineProduction, reader);
                             obj = campMineProduction;
                         }
                         int num3 = reader.ReadInt32();
@@ -795,7 +795,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineProduction campMineProduction = new global::QualeTra.DB.CampMineProduction();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineProduction, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineProduction, reader);
                             obj = campMineProduction;
                         }
                         // Award follows the same repeated-message pattern as Reward: a list made
@@ -821,7 +821,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineProduction campMineProduction = new global::QualeTra.DB.CampMineProduction();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineProduction, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineProduction, reader);
                             obj = campMineProduction;
                         }
                         int num4 = reader.ReadInt32();
@@ -831,7 +831,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineProduction campMineProduction = new global::QualeTra.DB.CampMineProduction();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineProduction, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineProduction, reader);
                             obj = campMineProduction;
                         }
                         int num5 = reader.ReadInt32();
@@ -841,7 +841,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineProduction campMineProduction = new global::QualeTra.DB.CampMineProduction();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineProduction, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineProduction, reader);
                             obj = campMineProduction;
                         }
                         int num6 = reader.ReadInt32();
@@ -851,7 +851,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineProduction campMineProduction = new global::QualeTra.DB.CampMineProduction();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineProduction, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineProduction, reader);
                             obj = campMineProduction;
                         }
                         int num7 = reader.ReadInt32();
@@ -861,7 +861,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineProduction campMineProduction = new global::QualeTra.DB.CampMineProduction();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineProduction, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineProduction, reader);
                             obj = campMineProduction;
                         }
                         int num8 = reader.ReadInt32();
@@ -871,10 +871,10 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineProduction campMineProduction = new global::QualeTra.DB.CampMineProduction();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineProduction, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineProduction, reader);
                             obj = campMineProduction;
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -882,7 +882,7 @@ namespace QualeTra.DB
             if (obj == null)
             {
                 global::QualeTra.DB.CampMineProduction campMineProduction = new global::QualeTra.DB.CampMineProduction();
-                global::ProtoBuf.ProtoReader.NoteObject((object) campMineProduction, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(campMineProduction, reader);
                 obj = campMineProduction;
             }
             return obj;
@@ -896,8 +896,8 @@ namespace QualeTra.DB
         {
             // Exact-type check; a subclass instance throws instead of being written as the base
             // type.
-            if ((object) ((object) obj).GetType() != (object) typeof (global::QualeTra.DB.CampMineUnlock))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::QualeTra.DB.CampMineUnlock), ((object) obj).GetType());
+            if (obj.GetType() != (object) typeof (global::QualeTra.DB.CampMineUnlock))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::QualeTra.DB.CampMineUnlock), obj.GetType());
             int num1 = obj.ID;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
@@ -907,7 +907,7 @@ namespace QualeTra.DB
             int num3 = obj.RequiredVipLevel;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -924,7 +924,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineUnlock campMineUnlock = new global::QualeTra.DB.CampMineUnlock();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineUnlock, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineUnlock, reader);
                             obj = campMineUnlock;
                         }
                         int num1 = reader.ReadInt32();
@@ -934,7 +934,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineUnlock campMineUnlock = new global::QualeTra.DB.CampMineUnlock();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineUnlock, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineUnlock, reader);
                             obj = campMineUnlock;
                         }
                         int num2 = reader.ReadInt32();
@@ -944,7 +944,7 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineUnlock campMineUnlock = new global::QualeTra.DB.CampMineUnlock();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineUnlock, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineUnlock, reader);
                             obj = campMineUnlock;
                         }
                         int num3 = reader.ReadInt32();
@@ -954,10 +954,10 @@ namespace QualeTra.DB
                         if (obj == null)
                         {
                             global::QualeTra.DB.CampMineUnlock campMineUnlock = new global::QualeTra.DB.CampMineUnlock();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) campMineUnlock, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(campMineUnlock, reader);
                             obj = campMineUnlock;
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -965,7 +965,7 @@ namespace QualeTra.DB
             if (obj == null)
             {
                 global::QualeTra.DB.CampMineUnlock campMineUnlock = new global::QualeTra.DB.CampMineUnlock();
-                global::ProtoBuf.ProtoReader.NoteObject((object) campMineUnlock, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(campMineUnlock, reader);
                 obj = campMineUnlock;
             }
             return obj;

@@ -45,7 +45,7 @@ namespace QualeTra.DB
 			ProtoWriter.WriteInt32(freeTimes, writer);
 			// Unknown fields kept from an earlier read are written back after the known ones. This
 			// lets a record from a newer schema pass through this tool without losing data.
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		/// <summary>
 		/// Reads fields until ReadFieldHeader returns 0, which marks the end of this message or
@@ -150,7 +150,7 @@ namespace QualeTra.DB
 							ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
 				}
@@ -177,7 +177,7 @@ namespace QualeTra.DB
 			int office = obj.Office;
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(office, writer);
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		/// <summary>
 		/// Reads a CampOfficeRank and follows the same rules as the CampMineUpgrade reader.
@@ -221,7 +221,7 @@ namespace QualeTra.DB
 							ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
 				}
@@ -283,7 +283,7 @@ namespace QualeTra.DB
 				ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
 				ProtoWriter.WriteString(officeIcon, writer);
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		/// <summary>
 		/// Reads a CampOfficeRight. Strings that read as null keep their previous value, and
@@ -439,7 +439,7 @@ namespace QualeTra.DB
 							ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
 				}
@@ -482,7 +482,7 @@ namespace QualeTra.DB
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		/// <summary>
 		/// Reads a CampReward. Nested IDCount entries are read one sub-item at a time.
@@ -567,7 +567,7 @@ namespace QualeTra.DB
 							ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
 				}
@@ -615,7 +615,7 @@ namespace QualeTra.DB
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		/// <summary>
 		/// Reads a CampRoleReward. Rank is read in both the packed and the unpacked form, so data
@@ -721,7 +721,7 @@ namespace QualeTra.DB
 							ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
 				}
@@ -784,7 +784,7 @@ namespace QualeTra.DB
 			int coinReward = obj.CoinReward;
 			ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(coinReward, writer);
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		/// <summary>
 		/// Reads a CampThrough. FlopReward entries are read as nested IDCount sub-items, and the
@@ -929,7 +929,7 @@ namespace QualeTra.DB
 							ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
 				}
@@ -972,7 +972,7 @@ namespace QualeTra.DB
 			}
 			// Extension data comes last, after all known fields, including any nested item
 			// entries.
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
 }

@@ -90,7 +90,7 @@ namespace QualeTra.DB {
             private static void Write(global::QualeTra.DB.CampTurntable obj, global::ProtoBuf.ProtoWriter dest) {
                 // Only the exact type is accepted. A subclass instance throws here instead of
                 // silently losing its extra members.
-                if((object) obj.GetType() != (object) typeof(global::QualeTra.DB.CampTurntable)) {
+                if(obj.GetType() != (object) typeof(global::QualeTra.DB.CampTurntable)) {
                     global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.CampTurntable), obj.GetType());
                 }
                 {
@@ -212,7 +212,7 @@ namespace QualeTra.DB {
             /// emitted only when they are non-null.
             /// </summary>
             private static void Write(global::QualeTra.DB.ChannelBase obj, global::ProtoBuf.ProtoWriter dest) {
-                if((object) obj.GetType() != (object) typeof(global::QualeTra.DB.ChannelBase)) {
+                if(obj.GetType() != (object) typeof(global::QualeTra.DB.ChannelBase)) {
                     global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ChannelBase), obj.GetType());
                 }
                 {
@@ -330,7 +330,7 @@ namespace QualeTra.DB {
             /// and 5.
             /// </summary>
             private static void Write(global::QualeTra.DB.Chapter obj, global::ProtoBuf.ProtoWriter dest) {
-                if((object) obj.GetType() != (object) typeof(global::QualeTra.DB.Chapter)) {
+                if(obj.GetType() != (object) typeof(global::QualeTra.DB.Chapter)) {
                     global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Chapter), obj.GetType());
                 }
                 {
@@ -585,7 +585,7 @@ namespace QualeTra.DB {
             /// written only when non-null.
             /// </summary>
             private static void Write(global::QualeTra.DB.ChatBase obj, global::ProtoBuf.ProtoWriter dest) {
-                if((object) obj.GetType() != (object) typeof(global::QualeTra.DB.ChatBase)) {
+                if(obj.GetType() != (object) typeof(global::QualeTra.DB.ChatBase)) {
                     global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ChatBase), obj.GetType());
                 }
                 {

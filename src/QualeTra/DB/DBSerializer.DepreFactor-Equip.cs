@@ -32,7 +32,7 @@ namespace QualeTra.DB
             // Unknown fields captured on read are emitted last, after every known field. The cast
             // requires the type to implement IExtensible, otherwise it throws
             // InvalidCastException.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads a DepreFactor, filling obj if given, otherwise a new instance. Fields may arrive
@@ -106,7 +106,7 @@ namespace QualeTra.DB
                     // token must be closed exactly once, in order, or the enclosing length is
                     // wrong.
                     st = global::ProtoBuf.ProtoWriter.StartSubItem(lv, writer);
-                    global::QualeTra.DB.DBSerializer.Write((global::QualeTra.DB.IDCount)lv, writer);
+                    global::QualeTra.DB.DBSerializer.Write(lv, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
                 }
             }
@@ -146,7 +146,7 @@ namespace QualeTra.DB
                     global::QualeTra.DB.IDCount lv3 = en3.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
                     st = global::ProtoBuf.ProtoWriter.StartSubItem(lv3, writer);
-                    global::QualeTra.DB.DBSerializer.Write((global::QualeTra.DB.IDCount)lv3, writer);
+                    global::QualeTra.DB.DBSerializer.Write(lv3, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
                 }
             }
@@ -156,7 +156,7 @@ namespace QualeTra.DB
             int val6 = obj.GoodsType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val6, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads a Drawing. Each repeated field appends to the list already on the property, and
@@ -214,7 +214,7 @@ namespace QualeTra.DB
                         // Strings arrive as length-delimited UTF-8. An empty string is still
                         // assigned, unlike a missing field.
                         string val2 = reader.ReadString();
-                        if (val2 != null) obj.Icon = (string)val2;
+                        if (val2 != null) obj.Icon = val2;
                         break;
                     case 6:
                         if (obj == null) { global::QualeTra.DB.Drawing newobj = new global::QualeTra.DB.Drawing(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
@@ -223,7 +223,7 @@ namespace QualeTra.DB
                         // The writer only emits field 6 unpacked, one Variant per element. The
                         // reader also accepts the packed form: a single length-delimited run of
                         // varints. That way data holding either encoding loads into the same list.
-                        if ((global::ProtoBuf.WireType)(reader.WireType) != global::ProtoBuf.WireType.String)
+                        if (reader.WireType != global::ProtoBuf.WireType.String)
                         {
                             val = reader.FieldNumber;
                             do
@@ -306,11 +306,11 @@ namespace QualeTra.DB
                     global::QualeTra.DB.IDCount lv = en.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                     st = global::ProtoBuf.ProtoWriter.StartSubItem(lv, writer);
-                    global::QualeTra.DB.DBSerializer.Write((global::QualeTra.DB.IDCount)lv, writer);
+                    global::QualeTra.DB.DBSerializer.Write(lv, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads a Dropbox. Field 2 may repeat, and each occurrence adds one IDCount to Items.
@@ -399,7 +399,7 @@ namespace QualeTra.DB
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.ProtoWriter.WriteString(val6, writer);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -422,29 +422,29 @@ namespace QualeTra.DB
                     case 2:
                         if (obj == null) { global::QualeTra.DB.Email newobj = new global::QualeTra.DB.Email(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                         string val2 = reader.ReadString();
-                        if (val2 != null) obj.Key = (string)val2;
+                        if (val2 != null) obj.Key = val2;
                         break;
                     case 3:
                         if (obj == null) { global::QualeTra.DB.Email newobj = new global::QualeTra.DB.Email(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                         // val2 is reused for every string case. It is declared in case 2, but C#
                         // scopes it to the whole switch block.
                         val2 = reader.ReadString();
-                        if (val2 != null) obj.Titile = (string)val2;
+                        if (val2 != null) obj.Titile = val2;
                         break;
                     case 4:
                         if (obj == null) { global::QualeTra.DB.Email newobj = new global::QualeTra.DB.Email(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                         val2 = reader.ReadString();
-                        if (val2 != null) obj.Content = (string)val2;
+                        if (val2 != null) obj.Content = val2;
                         break;
                     case 5:
                         if (obj == null) { global::QualeTra.DB.Email newobj = new global::QualeTra.DB.Email(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                         val2 = reader.ReadString();
-                        if (val2 != null) obj.ClientRule = (string)val2;
+                        if (val2 != null) obj.ClientRule = val2;
                         break;
                     case 6:
                         if (obj == null) { global::QualeTra.DB.Email newobj = new global::QualeTra.DB.Email(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
                         val2 = reader.ReadString();
-                        if (val2 != null) obj.SenderName = (string)val2;
+                        if (val2 != null) obj.SenderName = val2;
                         break;
                     default:
                         if (obj == null) { global::QualeTra.DB.Email newobj = new global::QualeTra.DB.Email(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
@@ -515,7 +515,7 @@ namespace QualeTra.DB
                     // wire.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
                     st = global::ProtoBuf.ProtoWriter.StartSubItem(lv, writer);
-                    global::QualeTra.DB.DBSerializer.Write((global::QualeTra.DB.IDCount)lv, writer);
+                    global::QualeTra.DB.DBSerializer.Write(lv, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
                 }
             }
@@ -534,7 +534,7 @@ namespace QualeTra.DB
                     global::QualeTra.DB.IDCount lv2 = en2.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
                     st = global::ProtoBuf.ProtoWriter.StartSubItem(lv2, writer);
-                    global::QualeTra.DB.DBSerializer.Write((global::QualeTra.DB.IDCount)lv2, writer);
+                    global::QualeTra.DB.DBSerializer.Write(lv2, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
                 }
             }
@@ -550,7 +550,7 @@ namespace QualeTra.DB
                     global::QualeTra.DB.IDCount lv3 = en3.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
                     st = global::ProtoBuf.ProtoWriter.StartSubItem(lv3, writer);
-                    global::QualeTra.DB.DBSerializer.Write((global::QualeTra.DB.IDCount)lv3, writer);
+                    global::QualeTra.DB.DBSerializer.Write(lv3, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
                 }
             }
@@ -658,7 +658,7 @@ namespace QualeTra.DB
                     global::QualeTra.DB.IDCount lv11 = en11.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.String, writer);
                     st = global::ProtoBuf.ProtoWriter.StartSubItem(lv11, writer);
-                    global::QualeTra.DB.DBSerializer.Write((global::QualeTra.DB.IDCount)lv11, writer);
+                    global::QualeTra.DB.DBSerializer.Write(lv11, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
                 }
             }
@@ -668,7 +668,7 @@ namespace QualeTra.DB
             int val19 = obj.S;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val19, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace QualeTra.DB {
     private static void Write(global::QualeTra.DB.EquipRecycle obj, ProtoWriter writer) {
       // Only the exact type is accepted. A subclass could carry members this writer does not know,
       // so it throws instead of dropping them.
-      if(((object)obj).GetType() != typeof(global::QualeTra.DB.EquipRecycle)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.EquipRecycle), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::QualeTra.DB.EquipRecycle)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.EquipRecycle), obj.GetType());
 
       // The four ints are written even when zero, so a record always carries fields 1 to 4 on the
       // wire.
@@ -129,7 +129,7 @@ namespace QualeTra.DB {
     /// written.
     /// </summary>
     private static void Write(global::QualeTra.DB.Errorcode obj, ProtoWriter writer) {
-      if(((object)obj).GetType() != typeof(global::QualeTra.DB.Errorcode)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Errorcode), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::QualeTra.DB.Errorcode)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Errorcode), obj.GetType());
 
       int num = default(int);
       num = obj.CodeID;
@@ -241,7 +241,7 @@ namespace QualeTra.DB {
     /// EventRecruit is two ints, both written even when zero.
     /// </summary>
     private static void Write(global::QualeTra.DB.EventRecruit obj, ProtoWriter writer) {
-      if(((object)obj).GetType() != typeof(global::QualeTra.DB.EventRecruit)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.EventRecruit), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::QualeTra.DB.EventRecruit)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.EventRecruit), obj.GetType());
 
       int num = default(int);
       num = obj.ID;
@@ -280,7 +280,7 @@ namespace QualeTra.DB {
     /// Exchange is five ints, all written even when zero; the reader takes them in any order.
     /// </summary>
     private static void Write(global::QualeTra.DB.Exchange obj, ProtoWriter writer) {
-      if(((object)obj).GetType() != typeof(global::QualeTra.DB.Exchange)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Exchange), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::QualeTra.DB.Exchange)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Exchange), obj.GetType());
 
       int num = default(int);
       num = obj.ID;
@@ -340,7 +340,7 @@ namespace QualeTra.DB {
     /// ExchangeBase: ID is always written, while Key, Value and Des appear only when non-null.
     /// </summary>
     private static void Write(global::QualeTra.DB.ExchangeBase obj, ProtoWriter writer) {
-      if(((object)obj).GetType() != typeof(global::QualeTra.DB.ExchangeBase)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ExchangeBase), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::QualeTra.DB.ExchangeBase)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ExchangeBase), obj.GetType());
 
       int num = default(int);
       num = obj.ID;
@@ -406,7 +406,7 @@ namespace QualeTra.DB {
     /// FemaleFirstName: ID always written, Name only when non-null.
     /// </summary>
     private static void Write(global::QualeTra.DB.FemaleFirstName obj, ProtoWriter writer) {
-      if(((object)obj).GetType() != typeof(global::QualeTra.DB.FemaleFirstName)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.FemaleFirstName), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::QualeTra.DB.FemaleFirstName)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.FemaleFirstName), obj.GetType());
 
       int num = default(int);
       num = obj.ID;
@@ -451,7 +451,7 @@ namespace QualeTra.DB {
     /// element gets its own header, in list order.
     /// </summary>
     private static void Write(global::QualeTra.DB.FightBorn obj, ProtoWriter writer) {
-      if(((object)obj).GetType() != typeof(global::QualeTra.DB.FightBorn)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.FightBorn), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::QualeTra.DB.FightBorn)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.FightBorn), obj.GetType());
 
       int num = default(int);
       num = obj.MonsterBornID;
@@ -591,7 +591,7 @@ namespace QualeTra.DB {
     /// the ints.
     /// </summary>
     private static void Write(global::QualeTra.DB.FightGuide obj, ProtoWriter writer) {
-      if(((object)obj).GetType() != typeof(global::QualeTra.DB.FightGuide)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.FightGuide), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::QualeTra.DB.FightGuide)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.FightGuide), obj.GetType());
 
       int num = default(int);
       num = obj.ID;

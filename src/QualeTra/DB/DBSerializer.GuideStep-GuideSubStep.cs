@@ -30,12 +30,12 @@ namespace QualeTra.DB
             // NoteObject registers the new instance with the reader before any field is filled;
             // protobuf-net uses this to resolve object references to it that may appear later in
             // the stream.
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideStep = fieldValue;
             isBasic = fieldValue;
           }
           num1 = _reader.ReadInt32();
-          guideStep.ID = (int) num1;
+          guideStep.ID = num1;
           continue;
         }
         string str;
@@ -48,7 +48,7 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideStep fieldValue = new GuideStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideStep = fieldValue;
             isBasic = fieldValue;
           }
@@ -68,7 +68,7 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideStep fieldValue = new GuideStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideStep = fieldValue;
             isBasic = fieldValue;
           }
@@ -91,7 +91,7 @@ namespace QualeTra.DB
             do
             {
               int fieldValue = _reader.ReadInt32();
-              list.Add((int) fieldValue);
+              list.Add(fieldValue);
             }
             while (_reader.TryReadFieldHeader(num1));
           }
@@ -103,7 +103,7 @@ namespace QualeTra.DB
             while (ProtoReader.HasSubValue(WireType.Variant, _reader))
             {
               int fieldValue = _reader.ReadInt32();
-              list.Add((int) fieldValue);
+              list.Add(fieldValue);
             }
             ProtoReader.EndSubItem(token, _reader);
           }
@@ -118,12 +118,12 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideStep fieldValue = new GuideStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideStep = fieldValue;
             isBasic = fieldValue;
           }
           num1 = _reader.ReadInt32();
-          guideStep.Force = (int) num1;
+          guideStep.Force = num1;
           continue;
         }
         if (num != 5)
@@ -135,12 +135,12 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideStep fieldValue = new GuideStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideStep = fieldValue;
             isBasic = fieldValue;
           }
           num1 = _reader.ReadInt32();
-          guideStep.OpenLV = (int) num1;
+          guideStep.OpenLV = num1;
           continue;
         }
         if (num != 6)
@@ -152,7 +152,7 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideStep fieldValue = new GuideStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideStep = fieldValue;
             isBasic = fieldValue;
           }
@@ -165,14 +165,14 @@ namespace QualeTra.DB
         if (isBasic == null)
         {
           GuideStep fieldValue = new GuideStep();
-          ProtoReader.NoteObject((object) fieldValue, _reader);
+          ProtoReader.NoteObject(fieldValue, _reader);
           extensible1 = fieldValue;
           isBasic = fieldValue;
         }
         // Any field number other than 1 to 6 is copied raw into the object's extension data
         // instead of being dropped, so data written by a newer schema survives a read-write round
         // trip.
-        _reader.AppendExtensionData((IExtensible) extensible1);
+        _reader.AppendExtensionData(extensible1);
       }
       // An empty message (no field headers at all) still yields a fresh, registered GuideStep
       // rather than null, so callers always get an instance.
@@ -180,7 +180,7 @@ namespace QualeTra.DB
       if (isBasic == null)
       {
         GuideStep basic2 = new GuideStep();
-        ProtoReader.NoteObject((object) basic2, _reader);
+        ProtoReader.NoteObject(basic2, _reader);
         GuideStep basic3 = basic2;
         basic1 = basic2;
         isBasic = basic3;
@@ -322,7 +322,7 @@ namespace QualeTra.DB
         // Any EnumKeys value without a mapped wire number raises an error instead of being written
         // silently, so a newly added enum member fails here until it is given a number.
         default:
-          ProtoWriter.ThrowEnumException(_writer, (object) isBasicType);
+          ProtoWriter.ThrowEnumException(_writer, isBasicType);
           break;
       }
     }
@@ -475,8 +475,8 @@ namespace QualeTra.DB
     {
       // Only the exact GuideSubStep type is accepted. A derived instance is rejected because its
       // extra members would be lost silently.
-      if (((object) isBasic).GetType() != typeof (GuideSubStep))
-        TypeModel.ThrowUnexpectedSubtype(typeof (GuideSubStep), ((object) isBasic).GetType());
+      if (isBasic.GetType() != typeof (GuideSubStep))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GuideSubStep), isBasic.GetType());
       int id = isBasic.ID;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, _writer);
       ProtoWriter.WriteInt32(id, _writer);
@@ -533,7 +533,7 @@ namespace QualeTra.DB
       ProtoWriter.WriteInt32(sound, _writer);
       // Extension data goes last so that kept unknown fields follow the known ones, mirroring the
       // order in which they were collected on read.
-      ProtoWriter.AppendExtensionData((IExtensible) isBasic, _writer);
+      ProtoWriter.AppendExtensionData(isBasic, _writer);
     }
 
     /// <summary>
@@ -556,12 +556,12 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideSubStep fieldValue = new GuideSubStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideSubStep = fieldValue;
             isBasic = fieldValue;
           }
           num1 = _reader.ReadInt32();
-          guideSubStep.ID = (int) num1;
+          guideSubStep.ID = num1;
           continue;
         }
         string str;
@@ -574,7 +574,7 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideSubStep fieldValue = new GuideSubStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideSubStep = fieldValue;
             isBasic = fieldValue;
           }
@@ -592,12 +592,12 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideSubStep fieldValue = new GuideSubStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideSubStep = fieldValue;
             isBasic = fieldValue;
           }
           num1 = _reader.ReadInt32();
-          guideSubStep.Force = (int) num1;
+          guideSubStep.Force = num1;
           continue;
         }
         if (num != 4)
@@ -609,12 +609,12 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideSubStep fieldValue = new GuideSubStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideSubStep = fieldValue;
             isBasic = fieldValue;
           }
           num1 = _reader.ReadInt32();
-          guideSubStep.ShowBG = (int) num1;
+          guideSubStep.ShowBG = num1;
           continue;
         }
         if (num != 5)
@@ -626,12 +626,12 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideSubStep fieldValue = new GuideSubStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideSubStep = fieldValue;
             isBasic = fieldValue;
           }
           num1 = _reader.ReadInt32();
-          guideSubStep.Remember = (int) num1;
+          guideSubStep.Remember = num1;
           continue;
         }
         if (num != 6)
@@ -643,12 +643,12 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideSubStep fieldValue = new GuideSubStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideSubStep = fieldValue;
             isBasic = fieldValue;
           }
           num1 = _reader.ReadInt32();
-          guideSubStep.OpenLV = (int) num1;
+          guideSubStep.OpenLV = num1;
           continue;
         }
         if (num != 7)
@@ -660,12 +660,12 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideSubStep fieldValue = new GuideSubStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideSubStep = fieldValue;
             isBasic = fieldValue;
           }
           num1 = _reader.ReadInt32();
-          guideSubStep.SceneORMenu = (int) num1;
+          guideSubStep.SceneORMenu = num1;
           continue;
         }
         if (num != 8)
@@ -677,7 +677,7 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideSubStep fieldValue = new GuideSubStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideSubStep = fieldValue;
             isBasic = fieldValue;
           }
@@ -707,7 +707,7 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideSubStep fieldValue = new GuideSubStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideSubStep = fieldValue;
             isBasic = fieldValue;
           }
@@ -725,12 +725,12 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideSubStep fieldValue = new GuideSubStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideSubStep = fieldValue;
             isBasic = fieldValue;
           }
           num1 = _reader.ReadInt32();
-          guideSubStep.HandAnchor = (int) num1;
+          guideSubStep.HandAnchor = num1;
           continue;
         }
         if (num != 11)
@@ -742,7 +742,7 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideSubStep fieldValue = new GuideSubStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideSubStep = fieldValue;
             isBasic = fieldValue;
           }
@@ -760,32 +760,32 @@ namespace QualeTra.DB
           if (isBasic == null)
           {
             GuideSubStep fieldValue = new GuideSubStep();
-            ProtoReader.NoteObject((object) fieldValue, _reader);
+            ProtoReader.NoteObject(fieldValue, _reader);
             guideSubStep = fieldValue;
             isBasic = fieldValue;
           }
           num1 = _reader.ReadInt32();
-          guideSubStep.Sound = (int) num1;
+          guideSubStep.Sound = num1;
           continue;
         }
         GuideSubStep extensible1 = isBasic;
         if (isBasic == null)
         {
           GuideSubStep fieldValue = new GuideSubStep();
-          ProtoReader.NoteObject((object) fieldValue, _reader);
+          ProtoReader.NoteObject(fieldValue, _reader);
           extensible1 = fieldValue;
           isBasic = fieldValue;
         }
         // Unknown field numbers (anything outside 1 to 12) are kept as extension data; Write
         // re-emits them after the known fields via AppendExtensionData.
-        _reader.AppendExtensionData((IExtensible) extensible1);
+        _reader.AppendExtensionData(extensible1);
       }
       // As with GuideStep, an empty input produces a new default GuideSubStep, never null.
       GuideSubStep basic1 = isBasic;
       if (isBasic == null)
       {
         GuideSubStep basic2 = new GuideSubStep();
-        ProtoReader.NoteObject((object) basic2, _reader);
+        ProtoReader.NoteObject(basic2, _reader);
         GuideSubStep basic3 = basic2;
         basic1 = basic2;
         isBasic = basic3;

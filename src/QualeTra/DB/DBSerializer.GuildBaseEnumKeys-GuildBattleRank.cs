@@ -483,7 +483,7 @@ namespace QualeTra.DB
             // Fields read earlier that this model does not know are appended after the known ones.
             // This lets data from newer writers survive a round trip. It must stay last so the
             // known fields keep ascending order.
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData(a, b);
         }
         /// <summary>
         /// Reads fields until ReadFieldHeader returns 0 at the end of the message or sub-item.
@@ -505,7 +505,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleChat guildBattleChat = new GuildBattleChat();
-                            ProtoReader.NoteObject((object)guildBattleChat, b);
+                            ProtoReader.NoteObject(guildBattleChat, b);
                             a = guildBattleChat;
                         }
                         int num1 = b.ReadInt32();
@@ -515,7 +515,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleChat guildBattleChat = new GuildBattleChat();
-                            ProtoReader.NoteObject((object)guildBattleChat, b);
+                            ProtoReader.NoteObject(guildBattleChat, b);
                             a = guildBattleChat;
                         }
                         int num2 = b.ReadInt32();
@@ -525,7 +525,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleChat guildBattleChat = new GuildBattleChat();
-                            ProtoReader.NoteObject((object)guildBattleChat, b);
+                            ProtoReader.NoteObject(guildBattleChat, b);
                             a = guildBattleChat;
                         }
                         string str1 = b.ReadString();
@@ -541,7 +541,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleChat guildBattleChat = new GuildBattleChat();
-                            ProtoReader.NoteObject((object)guildBattleChat, b);
+                            ProtoReader.NoteObject(guildBattleChat, b);
                             a = guildBattleChat;
                         }
                         string str2 = b.ReadString();
@@ -555,7 +555,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleChat guildBattleChat = new GuildBattleChat();
-                            ProtoReader.NoteObject((object)guildBattleChat, b);
+                            ProtoReader.NoteObject(guildBattleChat, b);
                             a = guildBattleChat;
                         }
                         string str3 = b.ReadString();
@@ -571,10 +571,10 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleChat guildBattleChat = new GuildBattleChat();
-                            ProtoReader.NoteObject((object)guildBattleChat, b);
+                            ProtoReader.NoteObject(guildBattleChat, b);
                             a = guildBattleChat;
                         }
-                        b.AppendExtensionData((IExtensible)a);
+                        b.AppendExtensionData(a);
                         continue;
                 }
             }
@@ -583,7 +583,7 @@ namespace QualeTra.DB
             if (a == null)
             {
                 GuildBattleChat guildBattleChat = new GuildBattleChat();
-                ProtoReader.NoteObject((object)guildBattleChat, b);
+                ProtoReader.NoteObject(guildBattleChat, b);
                 a = guildBattleChat;
             }
             return a;
@@ -637,7 +637,7 @@ namespace QualeTra.DB
                     // StartSubItem and EndSubItem must bracket the nested Write so the element's
                     // length prefix can be filled in. Every StartSubItem needs its matching
                     // EndSubItem, or the writer's state is left inconsistent.
-                    SubItemToken token = ProtoWriter.StartSubItem((object)idCount, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(idCount, b);
                     Write(idCount, b);
                     ProtoWriter.EndSubItem(token, b);
                 }
@@ -653,7 +653,7 @@ namespace QualeTra.DB
                 foreach (IDCount idCount in key9)
                 {
                     ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem((object)idCount, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(idCount, b);
                     Write(idCount, b);
                     ProtoWriter.EndSubItem(token, b);
                 }
@@ -664,12 +664,12 @@ namespace QualeTra.DB
                 foreach (IDCount idCount in key10)
                 {
                     ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem((object)idCount, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(idCount, b);
                     Write(idCount, b);
                     ProtoWriter.EndSubItem(token, b);
                 }
             }
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData(a, b);
         }
         /// <summary>
         /// Reads a GuildBattleCity field by field. The same rules apply as for the chat read: lazy
@@ -687,7 +687,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject((object)guildBattleCity, b);
+                            ProtoReader.NoteObject(guildBattleCity, b);
                             a = guildBattleCity;
                         }
                         int num1 = b.ReadInt32();
@@ -697,7 +697,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject((object)guildBattleCity, b);
+                            ProtoReader.NoteObject(guildBattleCity, b);
                             a = guildBattleCity;
                         }
                         string str1 = b.ReadString();
@@ -711,7 +711,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject((object)guildBattleCity, b);
+                            ProtoReader.NoteObject(guildBattleCity, b);
                             a = guildBattleCity;
                         }
                         string str2 = b.ReadString();
@@ -725,7 +725,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject((object)guildBattleCity, b);
+                            ProtoReader.NoteObject(guildBattleCity, b);
                             a = guildBattleCity;
                         }
                         int num2 = b.ReadInt32();
@@ -735,7 +735,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject((object)guildBattleCity, b);
+                            ProtoReader.NoteObject(guildBattleCity, b);
                             a = guildBattleCity;
                         }
                         int num3 = b.ReadInt32();
@@ -745,7 +745,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject((object)guildBattleCity, b);
+                            ProtoReader.NoteObject(guildBattleCity, b);
                             a = guildBattleCity;
                         }
                         string str3 = b.ReadString();
@@ -759,7 +759,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject((object)guildBattleCity, b);
+                            ProtoReader.NoteObject(guildBattleCity, b);
                             a = guildBattleCity;
                         }
                         List<IDCount> list1 = a.ConquerAward;
@@ -789,7 +789,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject((object)guildBattleCity, b);
+                            ProtoReader.NoteObject(guildBattleCity, b);
                             a = guildBattleCity;
                         }
                         int num4 = b.ReadInt32();
@@ -799,7 +799,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject((object)guildBattleCity, b);
+                            ProtoReader.NoteObject(guildBattleCity, b);
                             a = guildBattleCity;
                         }
                         List<IDCount> list2 = a.SpotScore;
@@ -820,7 +820,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject((object)guildBattleCity, b);
+                            ProtoReader.NoteObject(guildBattleCity, b);
                             a = guildBattleCity;
                         }
                         List<IDCount> list3 = a.SpotHonor;
@@ -842,10 +842,10 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject((object)guildBattleCity, b);
+                            ProtoReader.NoteObject(guildBattleCity, b);
                             a = guildBattleCity;
                         }
-                        b.AppendExtensionData((IExtensible)a);
+                        b.AppendExtensionData(a);
                         continue;
                 }
             }
@@ -853,7 +853,7 @@ namespace QualeTra.DB
             if (a == null)
             {
                 GuildBattleCity guildBattleCity = new GuildBattleCity();
-                ProtoReader.NoteObject((object)guildBattleCity, b);
+                ProtoReader.NoteObject(guildBattleCity, b);
                 a = guildBattleCity;
             }
             return a;
@@ -875,7 +875,7 @@ namespace QualeTra.DB
             int key2 = a.PersonalRankRate;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(key2, b);
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData(a, b);
         }
         /// <summary>
         /// Reads both rank fields in any order. A repeated field number overwrites the earlier
@@ -892,7 +892,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattlePersonRank guildBattlePersonRank = new GuildBattlePersonRank();
-                            ProtoReader.NoteObject((object)guildBattlePersonRank, b);
+                            ProtoReader.NoteObject(guildBattlePersonRank, b);
                             a = guildBattlePersonRank;
                         }
                         int num1 = b.ReadInt32();
@@ -902,7 +902,7 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattlePersonRank guildBattlePersonRank = new GuildBattlePersonRank();
-                            ProtoReader.NoteObject((object)guildBattlePersonRank, b);
+                            ProtoReader.NoteObject(guildBattlePersonRank, b);
                             a = guildBattlePersonRank;
                         }
                         int num2 = b.ReadInt32();
@@ -912,10 +912,10 @@ namespace QualeTra.DB
                         if (a == null)
                         {
                             GuildBattlePersonRank guildBattlePersonRank = new GuildBattlePersonRank();
-                            ProtoReader.NoteObject((object)guildBattlePersonRank, b);
+                            ProtoReader.NoteObject(guildBattlePersonRank, b);
                             a = guildBattlePersonRank;
                         }
-                        b.AppendExtensionData((IExtensible)a);
+                        b.AppendExtensionData(a);
                         continue;
                 }
             }
@@ -923,7 +923,7 @@ namespace QualeTra.DB
             if (a == null)
             {
                 GuildBattlePersonRank guildBattlePersonRank = new GuildBattlePersonRank();
-                ProtoReader.NoteObject((object)guildBattlePersonRank, b);
+                ProtoReader.NoteObject(guildBattlePersonRank, b);
                 a = guildBattlePersonRank;
             }
             return a;
@@ -948,7 +948,7 @@ namespace QualeTra.DB
                 foreach (IDCount idCount in key2)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem((object)idCount, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(idCount, b);
                     Write(idCount, b);
                     ProtoWriter.EndSubItem(token, b);
                 }
@@ -966,14 +966,14 @@ namespace QualeTra.DB
                 foreach (IDCount idCount in key4)
                 {
                     ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem((object)idCount, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(idCount, b);
                     Write(idCount, b);
                     ProtoWriter.EndSubItem(token, b);
                 }
             }
             // Appended last so that known fields stay in ascending order ahead of the preserved
             // unknown ones.
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData(a, b);
         }
     }
 }

@@ -161,7 +161,7 @@ namespace QualeTra.DB
             if(orig == null) {}
             else
             {
-                foreach(IDCount tmp in (IList<IDCount>)orig)
+                foreach(IDCount tmp in orig)
                 {
                     // Every entry gets its own header: field 2 with wire type String is (2 << 3) |
                     // 2 = 0x12, followed by the entry's length and then its bytes.
@@ -519,7 +519,7 @@ namespace QualeTra.DB
             {
                 // Elements are written unpacked, each with its own 0x38 header (field 7, Variant).
                 // For example, three item IDs cost three header bytes plus their varints.
-                foreach(int tmp in (IList<int>)orig)
+                foreach(int tmp in orig)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
@@ -730,7 +730,7 @@ namespace QualeTra.DB
             if(orig == null) {}
             else
             {
-                foreach(int tmp in (IList<int>)orig)
+                foreach(int tmp in orig)
                 {
                     // Each BossGroup element carries its own header byte 0x18, which is field 3 as
                     // Variant.
@@ -745,7 +745,7 @@ namespace QualeTra.DB
             if(orig == null) {}
             else
             {
-                foreach(int tmp in (IList<int>)orig)
+                foreach(int tmp in orig)
                 {
                     // Each Spot element carries its own header byte 0x28, which is field 5 as
                     // Variant.
@@ -760,7 +760,7 @@ namespace QualeTra.DB
                 if(l == null) {}
                 else
                 {
-                    foreach(IDCount _item1 in (IList<IDCount>)l)
+                    foreach(IDCount _item1 in l)
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
                         SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(_item1, dest);
@@ -1033,7 +1033,7 @@ namespace QualeTra.DB
             if(orig == null) {}
             else
             {
-                foreach(int tmp in (IList<int>)orig)
+                foreach(int tmp in orig)
                 {
                     // Each Rank element carries its own 0x18 header, so the list is written
                     // unpacked.
@@ -1046,7 +1046,7 @@ namespace QualeTra.DB
                 if(l == null) {}
                 else
                 {
-                    foreach(IDCount _item1 in (IList<IDCount>)l)
+                    foreach(IDCount _item1 in l)
                     {
                         // Each Award entry goes under header 0x22 (field 4, String) followed by
                         // its length.

@@ -13,7 +13,7 @@ namespace QualeTra.DB
         {
             // Only the exact GuildLv type is accepted; a derived type would lose its extra members
             // here, so it throws instead of writing a partial record.
-            if ((object)_ser_inst1.GetType() != (object)typeof(QualeTra.DB.GuildLv))
+            if (_ser_inst1.GetType() != (object)typeof(QualeTra.DB.GuildLv))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.GuildLv), _ser_inst1.GetType());
             
             {
@@ -165,7 +165,7 @@ namespace QualeTra.DB
             // Re-emits fields that this version did not recognize when reading, so a round trip
             // through older code keeps data added by newer code. It runs last, after all known
             // fields.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)_ser_inst1, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(_ser_inst1, dest);
         }
         
         /// <summary>
@@ -186,7 +186,7 @@ namespace QualeTra.DB
                         // The instance is created lazily on the first field, and NoteObject
                         // registers it with the reader before any members are filled, so that
                         // reference tracking sees it at the point it was first met.
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -202,7 +202,7 @@ namespace QualeTra.DB
                     }
                     case 2:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -216,7 +216,7 @@ namespace QualeTra.DB
                     }
                     case 3:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -230,7 +230,7 @@ namespace QualeTra.DB
                     }
                     case 4:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -244,7 +244,7 @@ namespace QualeTra.DB
                     }
                     case 5:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -258,7 +258,7 @@ namespace QualeTra.DB
                     }
                     case 6:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -272,7 +272,7 @@ namespace QualeTra.DB
                     }
                     case 7:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -286,7 +286,7 @@ namespace QualeTra.DB
                     }
                     case 8:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -300,7 +300,7 @@ namespace QualeTra.DB
                     }
                     case 9:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -314,7 +314,7 @@ namespace QualeTra.DB
                     }
                     case 10:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -328,7 +328,7 @@ namespace QualeTra.DB
                     }
                     case 11:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -342,7 +342,7 @@ namespace QualeTra.DB
                     }
                     case 12:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -356,7 +356,7 @@ namespace QualeTra.DB
                     }
                     case 13:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -383,7 +383,7 @@ namespace QualeTra.DB
                                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                                     // Each element is read into a fresh IDCount by passing null,
                                     // so elements never share or reuse an instance.
-                                    QualeTra.DB.IDCount item = QualeTra.DB.DBSerializer.Read((QualeTra.DB.IDCount)null, (ProtoBuf.ProtoReader)source);
+                                    QualeTra.DB.IDCount item = QualeTra.DB.DBSerializer.Read((QualeTra.DB.IDCount)null, source);
                                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                                     // The list is only attached to _ser_inst1 if it was already
                                     // there. A newly created list is filled here but is not
@@ -396,7 +396,7 @@ namespace QualeTra.DB
                     }
                     case 14:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -410,7 +410,7 @@ namespace QualeTra.DB
                     }
                     case 15:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -424,7 +424,7 @@ namespace QualeTra.DB
                     }
                     case 16:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -438,7 +438,7 @@ namespace QualeTra.DB
                     }
                     case 17:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -452,7 +452,7 @@ namespace QualeTra.DB
                     }
                     case 18:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -466,7 +466,7 @@ namespace QualeTra.DB
                     }
                     case 19:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -480,7 +480,7 @@ namespace QualeTra.DB
                     }
                     case 20:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -494,7 +494,7 @@ namespace QualeTra.DB
                     }
                     case 21:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -508,7 +508,7 @@ namespace QualeTra.DB
                     }
                     case 22:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -522,7 +522,7 @@ namespace QualeTra.DB
                     }
                     case 23:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -536,7 +536,7 @@ namespace QualeTra.DB
                     }
                     case 24:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -552,20 +552,20 @@ namespace QualeTra.DB
                     // rather than skipped, so the matching Write can emit it again unchanged.
                     default:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
                             _ser_inst1 = tmp;
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible)_ser_inst1);
+                        source.AppendExtensionData(_ser_inst1);
                         break;
                     }
                 }
             }
             // An empty input, with no fields at all, still yields a new default GuildLv rather
             // than null, so callers always receive an object.
-            if ((object)_ser_inst1 == null)
+            if (_ser_inst1 == null)
             {
                 QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -582,7 +582,7 @@ namespace QualeTra.DB
         {
             // Only the exact GuildMember type is allowed; a subtype throws rather than being
             // written without its extra members.
-            if ((object)_ser_inst1.GetType() != (object)typeof(QualeTra.DB.GuildMember))
+            if (_ser_inst1.GetType() != (object)typeof(QualeTra.DB.GuildMember))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.GuildMember), _ser_inst1.GetType());
             
             {
@@ -640,7 +640,7 @@ namespace QualeTra.DB
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)_ser_inst1, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(_ser_inst1, dest);
         }
         
         /// <summary>
@@ -656,7 +656,7 @@ namespace QualeTra.DB
                 {
                     case 1:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -670,7 +670,7 @@ namespace QualeTra.DB
                     }
                     case 2:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -690,7 +690,7 @@ namespace QualeTra.DB
                     }
                     case 3:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -704,7 +704,7 @@ namespace QualeTra.DB
                     }
                     case 4:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -718,7 +718,7 @@ namespace QualeTra.DB
                     }
                     case 5:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -732,7 +732,7 @@ namespace QualeTra.DB
                     }
                     case 6:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -746,7 +746,7 @@ namespace QualeTra.DB
                     }
                     case 7:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -760,7 +760,7 @@ namespace QualeTra.DB
                     }
                     case 8:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -774,7 +774,7 @@ namespace QualeTra.DB
                     }
                     case 9:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -788,7 +788,7 @@ namespace QualeTra.DB
                     }
                     case 10:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -802,20 +802,20 @@ namespace QualeTra.DB
                     }
                     default:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
                             _ser_inst1 = tmp;
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible)_ser_inst1);
+                        source.AppendExtensionData(_ser_inst1);
                         break;
                     }
                 }
             }
             // If there are no fields at all, a default GuildMember is returned, so PositionName
             // keeps whatever default the type sets.
-            if ((object)_ser_inst1 == null)
+            if (_ser_inst1 == null)
             {
                 QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -831,7 +831,7 @@ namespace QualeTra.DB
         private static void Write(QualeTra.DB.GuildQualifiction _ser_inst1, ProtoBuf.ProtoWriter dest)
         {
             // An exact type match is required; a subtype throws instead of being written in part.
-            if ((object)_ser_inst1.GetType() != (object)typeof(QualeTra.DB.GuildQualifiction))
+            if (_ser_inst1.GetType() != (object)typeof(QualeTra.DB.GuildQualifiction))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.GuildQualifiction), _ser_inst1.GetType());
             
             {
@@ -849,7 +849,7 @@ namespace QualeTra.DB
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)_ser_inst1, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(_ser_inst1, dest);
         }
         
         /// <summary>
@@ -866,7 +866,7 @@ namespace QualeTra.DB
                 {
                     case 1:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildQualifiction tmp = new QualeTra.DB.GuildQualifiction();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -880,7 +880,7 @@ namespace QualeTra.DB
                     }
                     case 2:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildQualifiction tmp = new QualeTra.DB.GuildQualifiction();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -894,7 +894,7 @@ namespace QualeTra.DB
                     }
                     case 3:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildQualifiction tmp = new QualeTra.DB.GuildQualifiction();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -908,7 +908,7 @@ namespace QualeTra.DB
                     }
                     default:
                     {
-                        if ((object)_ser_inst1 == null)
+                        if (_ser_inst1 == null)
                         {
                             QualeTra.DB.GuildQualifiction tmp = new QualeTra.DB.GuildQualifiction();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
@@ -917,12 +917,12 @@ namespace QualeTra.DB
                         // Fields that are not recognized are stored on the instance instead of
                         // being dropped, which keeps a round trip lossless for data written by
                         // newer code.
-                        source.AppendExtensionData((ProtoBuf.IExtensible)_ser_inst1);
+                        source.AppendExtensionData(_ser_inst1);
                         break;
                     }
                 }
             }
-            if ((object)_ser_inst1 == null)
+            if (_ser_inst1 == null)
             {
                 QualeTra.DB.GuildQualifiction tmp = new QualeTra.DB.GuildQualifiction();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);

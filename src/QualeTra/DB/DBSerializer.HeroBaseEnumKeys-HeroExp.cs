@@ -15,148 +15,148 @@ namespace QualeTra.DB {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(value) {
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COMMANDHP:
-          ProtoWriter.WriteInt32((int)1, dest);
+          ProtoWriter.WriteInt32(1, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_POWERATK:
-          ProtoWriter.WriteInt32((int)2, dest);
+          ProtoWriter.WriteInt32(2, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_POWERDEF:
-          ProtoWriter.WriteInt32((int)3, dest);
+          ProtoWriter.WriteInt32(3, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_IQMATK:
-          ProtoWriter.WriteInt32((int)4, dest);
+          ProtoWriter.WriteInt32(4, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_IQMDEF:
-          ProtoWriter.WriteInt32((int)5, dest);
+          ProtoWriter.WriteInt32(5, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HPFTG:
-          ProtoWriter.WriteInt32((int)6, dest);
+          ProtoWriter.WriteInt32(6, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_ATKFTG:
-          ProtoWriter.WriteInt32((int)7, dest);
+          ProtoWriter.WriteInt32(7, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DEFFTG:
-          ProtoWriter.WriteInt32((int)8, dest);
+          ProtoWriter.WriteInt32(8, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_MATKFTG:
-          ProtoWriter.WriteInt32((int)9, dest);
+          ProtoWriter.WriteInt32(9, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_MDEFFTG:
-          ProtoWriter.WriteInt32((int)10, dest);
+          ProtoWriter.WriteInt32(10, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_SPFTG:
-          ProtoWriter.WriteInt32((int)11, dest);
+          ProtoWriter.WriteInt32(11, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HITFTG:
-          ProtoWriter.WriteInt32((int)12, dest);
+          ProtoWriter.WriteInt32(12, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DUCKFTG:
-          ProtoWriter.WriteInt32((int)13, dest);
+          ProtoWriter.WriteInt32(13, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_CRITFTG:
-          ProtoWriter.WriteInt32((int)14, dest);
+          ProtoWriter.WriteInt32(14, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERCRITFTG:
-          ProtoWriter.WriteInt32((int)15, dest);
+          ProtoWriter.WriteInt32(15, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERATKFTG:
-          ProtoWriter.WriteInt32((int)16, dest);
+          ProtoWriter.WriteInt32(16, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DCOUNTERATKFTG:
-          ProtoWriter.WriteInt32((int)17, dest);
+          ProtoWriter.WriteInt32(17, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_PARRYFTG:
-          ProtoWriter.WriteInt32((int)18, dest);
+          ProtoWriter.WriteInt32(18, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DPARRYFTG:
-          ProtoWriter.WriteInt32((int)19, dest);
+          ProtoWriter.WriteInt32(19, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_EQUIPLVLIMIT:
-          ProtoWriter.WriteInt32((int)20, dest);
+          ProtoWriter.WriteInt32(20, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_TREASURELVLIMIT:
-          ProtoWriter.WriteInt32((int)21, dest);
+          ProtoWriter.WriteInt32(21, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_UPGRADEOPENLEVEL:
-          ProtoWriter.WriteInt32((int)22, dest);
+          ProtoWriter.WriteInt32(22, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_BREAKUPOPENLEVEL:
-          ProtoWriter.WriteInt32((int)23, dest);
+          ProtoWriter.WriteInt32(23, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HITREAL:
-          ProtoWriter.WriteInt32((int)24, dest);
+          ProtoWriter.WriteInt32(24, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DUCKREAL:
-          ProtoWriter.WriteInt32((int)25, dest);
+          ProtoWriter.WriteInt32(25, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_CRITREAL:
-          ProtoWriter.WriteInt32((int)26, dest);
+          ProtoWriter.WriteInt32(26, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERCRITREAL:
-          ProtoWriter.WriteInt32((int)27, dest);
+          ProtoWriter.WriteInt32(27, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERATKREAL:
-          ProtoWriter.WriteInt32((int)28, dest);
+          ProtoWriter.WriteInt32(28, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DCOUNTERATKREAL:
-          ProtoWriter.WriteInt32((int)29, dest);
+          ProtoWriter.WriteInt32(29, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_PARRYREAL:
-          ProtoWriter.WriteInt32((int)30, dest);
+          ProtoWriter.WriteInt32(30, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DPARRYREAL:
-          ProtoWriter.WriteInt32((int)31, dest);
+          ProtoWriter.WriteInt32(31, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HITLIMIT:
-          ProtoWriter.WriteInt32((int)32, dest);
+          ProtoWriter.WriteInt32(32, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DUCKLIMIT:
-          ProtoWriter.WriteInt32((int)33, dest);
+          ProtoWriter.WriteInt32(33, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_CRITLIMIT:
-          ProtoWriter.WriteInt32((int)34, dest);
+          ProtoWriter.WriteInt32(34, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERCRITLIMIT:
-          ProtoWriter.WriteInt32((int)35, dest);
+          ProtoWriter.WriteInt32(35, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_COUNTERATKLIMIT:
-          ProtoWriter.WriteInt32((int)36, dest);
+          ProtoWriter.WriteInt32(36, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DCOUNTERATKLIMIT:
-          ProtoWriter.WriteInt32((int)37, dest);
+          ProtoWriter.WriteInt32(37, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_PARRYLIMIT:
-          ProtoWriter.WriteInt32((int)38, dest);
+          ProtoWriter.WriteInt32(38, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_DPARRYLIMIT:
-          ProtoWriter.WriteInt32((int)39, dest);
+          ProtoWriter.WriteInt32(39, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_PROMPTOPEN:
-          ProtoWriter.WriteInt32((int)40, dest);
+          ProtoWriter.WriteInt32(40, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HEROSTAROPEN:
-          ProtoWriter.WriteInt32((int)41, dest);
+          ProtoWriter.WriteInt32(41, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_FRAGITEM:
-          ProtoWriter.WriteInt32((int)42, dest);
+          ProtoWriter.WriteInt32(42, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_EQUIPOPEN:
-          ProtoWriter.WriteInt32((int)43, dest);
+          ProtoWriter.WriteInt32(43, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_SKILLOPEN:
-          ProtoWriter.WriteInt32((int)44, dest);
+          ProtoWriter.WriteInt32(44, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_HEROSTARUNLOCKLV:
-          ProtoWriter.WriteInt32((int)45, dest);
+          ProtoWriter.WriteInt32(45, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_SKILLPROMPTOPENLEVEL:
-          ProtoWriter.WriteInt32((int)46, dest);
+          ProtoWriter.WriteInt32(46, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_UPGRADEPROMPTOPENLEVEL:
-          ProtoWriter.WriteInt32((int)47, dest);
+          ProtoWriter.WriteInt32(47, dest);
           break;
         case global::QualeTra.DB.HeroBase.EnumKeys.HEROBASE_SKILLSHOW:
-          ProtoWriter.WriteInt32((int)48, dest);
+          ProtoWriter.WriteInt32(48, dest);
           break;
         // Any member without a case here, including one added to the enum later, cannot be saved
         // and throws instead of writing a guessed number.

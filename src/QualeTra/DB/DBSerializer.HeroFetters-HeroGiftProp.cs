@@ -190,7 +190,7 @@ namespace QualeTra.DB
 			}
 			// Extension data is appended last, after all known fields, so that unknown fields read
 			// earlier are written back.
-			ProtoWriter.AppendExtensionData((IExtensible)@__type, writer);
+			ProtoWriter.AppendExtensionData(@__type, writer);
 		}
 		/// <summary>
 		/// Reads one HeroFetters from the current message. A null argument means "create on
@@ -578,7 +578,7 @@ namespace QualeTra.DB
 				ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
 				ProtoWriter.WriteString(show, writer);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)@__type, writer);
+			ProtoWriter.AppendExtensionData(@__type, writer);
 		}
 		/// <summary>
 		/// Reads HeroGift fields. A recognised field continues the loop. An unknown number falls
@@ -781,7 +781,7 @@ namespace QualeTra.DB
 					enumerator.Dispose();
 				}
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)@__type, writer);
+			ProtoWriter.AppendExtensionData(@__type, writer);
 		}
 		/// <summary>
 		/// Reads HeroGiftCost fields. Fields 5 and 6 read runs of IDCount sub-messages, and any
@@ -970,7 +970,7 @@ namespace QualeTra.DB
 			int actionValue = @__type.ActionValue;
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(actionValue, writer);
-			ProtoWriter.AppendExtensionData((IExtensible)@__type, writer);
+			ProtoWriter.AppendExtensionData(@__type, writer);
 		}
 		/// <summary>
 		/// Reads HeroGiftProp fields. Fields may arrive in any order, since each case sets only its

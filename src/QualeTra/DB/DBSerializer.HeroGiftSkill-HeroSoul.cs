@@ -13,7 +13,7 @@ namespace QualeTra.DB
         {
             // The field layout below describes exactly this type, so an instance of a derived type
             // is rejected rather than written with its extra state silently dropped.
-            if (((object)instance).GetType() != typeof(QualeTra.DB.HeroGiftSkill)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.HeroGiftSkill), ((object)instance).GetType());
+            if (instance.GetType() != typeof(QualeTra.DB.HeroGiftSkill)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.HeroGiftSkill), instance.GetType());
             // Int32 members are written on every call, zero included, so a zero value still costs
             // a header plus one byte. A negative value is written as a varint and takes 10 bytes,
             // while 300 takes 2.
@@ -115,7 +115,7 @@ namespace QualeTra.DB
             if (skillDesc != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string)(skillDesc), writer);
+                ProtoBuf.ProtoWriter.WriteString(skillDesc, writer);
             }
             System.Collections.Generic.List<string> list4 = instance.Effect;
             if (list4 != null)
@@ -130,7 +130,7 @@ namespace QualeTra.DB
                         // Each string element is written under its own field 11 header. A null
                         // element is passed on to WriteString as it stands.
                         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
-                        ProtoBuf.ProtoWriter.WriteString((string)item4, writer);
+                        ProtoBuf.ProtoWriter.WriteString(item4, writer);
                     }
                 }
                 finally
@@ -142,7 +142,7 @@ namespace QualeTra.DB
             if (showTime != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string)(showTime), writer);
+                ProtoBuf.ProtoWriter.WriteString(showTime, writer);
             }
             System.Collections.Generic.List<string> list5 = instance.ShowEffect;
             if (list5 != null)
@@ -156,7 +156,7 @@ namespace QualeTra.DB
                         string item5 = enumerator5.Current;
                         // Each string element is written under its own field 13 header.
                         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
-                        ProtoBuf.ProtoWriter.WriteString((string)item5, writer);
+                        ProtoBuf.ProtoWriter.WriteString(item5, writer);
                     }
                 }
                 finally
@@ -168,12 +168,12 @@ namespace QualeTra.DB
             if (lvShow != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string)(lvShow), writer);
+                ProtoBuf.ProtoWriter.WriteString(lvShow, writer);
             }
             // Unknown fields captured during an earlier Read are emitted last, after all known
             // fields. Readers match fields by number, so this position does not change what is
             // decoded.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace QualeTra.DB
                         // NoteObject at that moment, so the reader's object tracking sees it
                         // before any nested reads run. Every case repeats this step because any
                         // field may come first.
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -201,7 +201,7 @@ namespace QualeTra.DB
                         instance.ID = reader.ReadInt32();
                         break;
                     case 2:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -209,7 +209,7 @@ namespace QualeTra.DB
                         instance.GiftSkillID = reader.ReadInt32();
                         break;
                     case 3:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -217,7 +217,7 @@ namespace QualeTra.DB
                         instance.SkillLevel = reader.ReadInt32();
                         break;
                     case 4:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -225,7 +225,7 @@ namespace QualeTra.DB
                         instance.Awake = reader.ReadInt32();
                         break;
                     case 5:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -252,7 +252,7 @@ namespace QualeTra.DB
                         while (reader.TryReadFieldHeader(num2));
                         break;
                     case 6:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -273,7 +273,7 @@ namespace QualeTra.DB
                         while (reader.TryReadFieldHeader(num3));
                         break;
                     case 7:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -294,7 +294,7 @@ namespace QualeTra.DB
                         while (reader.TryReadFieldHeader(num4));
                         break;
                     case 8:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -302,7 +302,7 @@ namespace QualeTra.DB
                         instance.SkillID = reader.ReadInt32();
                         break;
                     case 9:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -310,7 +310,7 @@ namespace QualeTra.DB
                         instance.Fight = reader.ReadInt32();
                         break;
                     case 10:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -320,11 +320,11 @@ namespace QualeTra.DB
                         // leaves whatever value the instance already held.
                         if (skillDesc != null)
                         {
-                            instance.SkillDesc = (System.String)(skillDesc);
+                            instance.SkillDesc = skillDesc;
                         }
                         break;
                     case 11:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -344,7 +344,7 @@ namespace QualeTra.DB
                         while (reader.TryReadFieldHeader(num5));
                         break;
                     case 12:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -352,11 +352,11 @@ namespace QualeTra.DB
                         System.String showTime = reader.ReadString();
                         if (showTime != null)
                         {
-                            instance.ShowTime = (System.String)(showTime);
+                            instance.ShowTime = showTime;
                         }
                         break;
                     case 13:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -374,7 +374,7 @@ namespace QualeTra.DB
                         while (reader.TryReadFieldHeader(num6));
                         break;
                     case 14:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -382,11 +382,11 @@ namespace QualeTra.DB
                         System.String lvShow = reader.ReadString();
                         if (lvShow != null)
                         {
-                            instance.LvShow = (System.String)(lvShow);
+                            instance.LvShow = lvShow;
                         }
                         break;
                     default:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroGiftSkill();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -394,18 +394,18 @@ namespace QualeTra.DB
                         // Any field number not listed above is stored on the instance instead of
                         // being skipped, so it survives the next Write through
                         // AppendExtensionData.
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                        reader.AppendExtensionData(instance);
                         break;
                 }
             }
             // A message with no fields at all, for example a zero-length sub-item, still yields a
             // new default instance rather than null.
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new QualeTra.DB.HeroGiftSkill();
                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            return (QualeTra.DB.HeroGiftSkill)instance;
+            return instance;
         }
 
         /// <summary>
@@ -416,7 +416,7 @@ namespace QualeTra.DB
         {
             // Only the exact type is accepted, for the same reason as in the other Write
             // overloads.
-            if (((object)instance).GetType() != typeof(QualeTra.DB.HeroLabel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.HeroLabel), ((object)instance).GetType());
+            if (instance.GetType() != typeof(QualeTra.DB.HeroLabel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.HeroLabel), instance.GetType());
             int labelId = instance.LabelId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(labelId, writer);
@@ -436,7 +436,7 @@ namespace QualeTra.DB
                         // Hero ids are written unpacked, with one field 3 header per value. The
                         // reader below also accepts the packed form.
                         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                        ProtoBuf.ProtoWriter.WriteInt32((int)(item), writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                     }
                 }
                 finally
@@ -448,21 +448,21 @@ namespace QualeTra.DB
             if (labelIcon != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string)(labelIcon), writer);
+                ProtoBuf.ProtoWriter.WriteString(labelIcon, writer);
             }
             System.String labelName = instance.LabelName;
             if (labelName != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string)(labelName), writer);
+                ProtoBuf.ProtoWriter.WriteString(labelName, writer);
             }
             System.String desc = instance.Desc;
             if (desc != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string)(desc), writer);
+                ProtoBuf.ProtoWriter.WriteString(desc, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
 
         /// <summary>
@@ -477,7 +477,7 @@ namespace QualeTra.DB
                 switch (field)
                 {
                     case 1:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroLabel();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -485,7 +485,7 @@ namespace QualeTra.DB
                         instance.LabelId = reader.ReadInt32();
                         break;
                     case 2:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroLabel();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -493,7 +493,7 @@ namespace QualeTra.DB
                         instance.Show = reader.ReadInt32();
                         break;
                     case 3:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroLabel();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -529,7 +529,7 @@ namespace QualeTra.DB
                         }
                         break;
                     case 4:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroLabel();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -537,11 +537,11 @@ namespace QualeTra.DB
                         System.String labelIcon = reader.ReadString();
                         if (labelIcon != null)
                         {
-                            instance.LabelIcon = (System.String)(labelIcon);
+                            instance.LabelIcon = labelIcon;
                         }
                         break;
                     case 5:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroLabel();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -549,11 +549,11 @@ namespace QualeTra.DB
                         System.String labelName = reader.ReadString();
                         if (labelName != null)
                         {
-                            instance.LabelName = (System.String)(labelName);
+                            instance.LabelName = labelName;
                         }
                         break;
                     case 6:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroLabel();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -561,27 +561,27 @@ namespace QualeTra.DB
                         System.String desc = reader.ReadString();
                         if (desc != null)
                         {
-                            instance.Desc = (System.String)(desc);
+                            instance.Desc = desc;
                         }
                         break;
                     default:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroLabel();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         // Unknown field numbers are kept for the round trip.
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                        reader.AppendExtensionData(instance);
                         break;
                 }
             }
             // An empty message yields a default HeroLabel.
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new QualeTra.DB.HeroLabel();
                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            return (QualeTra.DB.HeroLabel)instance;
+            return instance;
         }
 
         /// <summary>
@@ -591,7 +591,7 @@ namespace QualeTra.DB
         private static void Write(QualeTra.DB.HeroRecycle instance, ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is accepted, so any derived state is not lost silently.
-            if (((object)instance).GetType() != typeof(QualeTra.DB.HeroRecycle)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.HeroRecycle), ((object)instance).GetType());
+            if (instance.GetType() != typeof(QualeTra.DB.HeroRecycle)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.HeroRecycle), instance.GetType());
             int id = instance.Id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
@@ -625,7 +625,7 @@ namespace QualeTra.DB
                 }
             }
             // Unknown fields from an earlier read are written back after the known ones.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
 
         /// <summary>
@@ -640,7 +640,7 @@ namespace QualeTra.DB
                 switch (field)
                 {
                     case 1:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroRecycle();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -648,7 +648,7 @@ namespace QualeTra.DB
                         instance.Id = reader.ReadInt32();
                         break;
                     case 2:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroRecycle();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -656,7 +656,7 @@ namespace QualeTra.DB
                         instance.Grade = reader.ReadInt32();
                         break;
                     case 3:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroRecycle();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -664,7 +664,7 @@ namespace QualeTra.DB
                         instance.Quality = reader.ReadInt32();
                         break;
                     case 4:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroRecycle();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -688,23 +688,23 @@ namespace QualeTra.DB
                         while (reader.TryReadFieldHeader(num3));
                         break;
                     default:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroRecycle();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         // Unrecognised fields are kept on the instance so they are written out
                         // again.
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                        reader.AppendExtensionData(instance);
                         break;
                 }
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new QualeTra.DB.HeroRecycle();
                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            return (QualeTra.DB.HeroRecycle)instance;
+            return instance;
         }
 
         /// <summary>
@@ -714,7 +714,7 @@ namespace QualeTra.DB
         private static void Write(QualeTra.DB.HeroSkin instance, ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is accepted.
-            if (((object)instance).GetType() != typeof(QualeTra.DB.HeroSkin)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.HeroSkin), ((object)instance).GetType());
+            if (instance.GetType() != typeof(QualeTra.DB.HeroSkin)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.HeroSkin), instance.GetType());
             int id = instance.ID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
@@ -778,7 +778,7 @@ namespace QualeTra.DB
                 }
             }
             // Extension data is appended last, so unknown fields survive the round trip.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
 
         /// <summary>
@@ -793,7 +793,7 @@ namespace QualeTra.DB
                 switch (field)
                 {
                     case 1:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroSkin();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -801,7 +801,7 @@ namespace QualeTra.DB
                         instance.ID = reader.ReadInt32();
                         break;
                     case 2:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroSkin();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -809,7 +809,7 @@ namespace QualeTra.DB
                         instance.HeroID = reader.ReadInt32();
                         break;
                     case 3:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroSkin();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -817,7 +817,7 @@ namespace QualeTra.DB
                         instance.SkinHeroID = reader.ReadInt32();
                         break;
                     case 4:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroSkin();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -825,7 +825,7 @@ namespace QualeTra.DB
                         instance.Time = reader.ReadInt32();
                         break;
                     case 5:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroSkin();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -848,7 +848,7 @@ namespace QualeTra.DB
                         while (reader.TryReadFieldHeader(num2));
                         break;
                     case 6:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroSkin();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -856,7 +856,7 @@ namespace QualeTra.DB
                         instance.Marker = reader.ReadInt32();
                         break;
                     case 7:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroSkin();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -878,23 +878,23 @@ namespace QualeTra.DB
                         while (reader.TryReadFieldHeader(num3));
                         break;
                     default:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new QualeTra.DB.HeroSkin();
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         // Unknown field numbers are stored as extension data.
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                        reader.AppendExtensionData(instance);
                         break;
                 }
             }
             // An empty message still returns a default HeroSkin.
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new QualeTra.DB.HeroSkin();
                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            return (QualeTra.DB.HeroSkin)instance;
+            return instance;
         }
 
         /// <summary>
@@ -906,7 +906,7 @@ namespace QualeTra.DB
         {
             // Only the exact type is accepted, for the same reason as in the other Write
             // overloads.
-            if (((object)instance).GetType() != typeof(QualeTra.DB.HeroSoul)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.HeroSoul), ((object)instance).GetType());
+            if (instance.GetType() != typeof(QualeTra.DB.HeroSoul)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.HeroSoul), instance.GetType());
             int skillId = instance.SkillID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(skillId, writer);
@@ -914,31 +914,31 @@ namespace QualeTra.DB
             if (skillName != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string)(skillName), writer);
+                ProtoBuf.ProtoWriter.WriteString(skillName, writer);
             }
             System.String skillDesc = instance.SkillDesc;
             if (skillDesc != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string)(skillDesc), writer);
+                ProtoBuf.ProtoWriter.WriteString(skillDesc, writer);
             }
             System.String desc = instance.Desc;
             if (desc != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string)(desc), writer);
+                ProtoBuf.ProtoWriter.WriteString(desc, writer);
             }
             System.String skillIcon = instance.SkillIcon;
             if (skillIcon != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string)(skillIcon), writer);
+                ProtoBuf.ProtoWriter.WriteString(skillIcon, writer);
             }
             System.String showTime = instance.ShowTime;
             if (showTime != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string)(showTime), writer);
+                ProtoBuf.ProtoWriter.WriteString(showTime, writer);
             }
             // Cost and Type are numbered 7 and 8, after the string fields. Readers match by
             // number, so this order does not have to follow declaration order.
@@ -949,7 +949,7 @@ namespace QualeTra.DB
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(type, writer);
             // Unknown fields from an earlier read are written back last.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
     }
 

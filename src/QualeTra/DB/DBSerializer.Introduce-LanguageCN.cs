@@ -158,7 +158,7 @@ namespace QualeTra.DB
 		{
 			// Only the exact type is accepted, because this layout has no fields for subtypes. A
 			// derived instance throws rather than being written with its extra members lost.
-			if ((object)obj.GetType() != (object)typeof(global::QualeTra.DB.Item)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Item), obj.GetType());
+			if (obj.GetType() != (object)typeof(global::QualeTra.DB.Item)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Item), obj.GetType());
 			{
 				int num = obj.ItemID;
 				// Int fields are always written, even when zero. A Variant Int32 takes 1 byte for
@@ -718,7 +718,7 @@ namespace QualeTra.DB
 		/// </summary>
 		private static void Write(global::QualeTra.DB.KickOutReason obj, ProtoBuf.ProtoWriter writer)
 		{
-			if ((object)obj.GetType() != (object)typeof(global::QualeTra.DB.KickOutReason)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.KickOutReason), obj.GetType());
+			if (obj.GetType() != (object)typeof(global::QualeTra.DB.KickOutReason)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.KickOutReason), obj.GetType());
 			{
 				int num = obj.ReasonID;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -787,7 +787,7 @@ namespace QualeTra.DB
 		/// </summary>
 		private static void Write(global::QualeTra.DB.Language obj, ProtoBuf.ProtoWriter writer)
 		{
-			if ((object)obj.GetType() != (object)typeof(global::QualeTra.DB.Language)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Language), obj.GetType());
+			if (obj.GetType() != (object)typeof(global::QualeTra.DB.Language)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Language), obj.GetType());
 			if (obj.Key != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -845,7 +845,7 @@ namespace QualeTra.DB
 		private static void Write(global::QualeTra.DB.LanguageCN obj, ProtoBuf.ProtoWriter writer)
 		{
 			// Only LanguageCN itself is accepted, not a subtype.
-			if ((object)obj.GetType() != (object)typeof(global::QualeTra.DB.LanguageCN)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.LanguageCN), obj.GetType());
+			if (obj.GetType() != (object)typeof(global::QualeTra.DB.LanguageCN)) TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.LanguageCN), obj.GetType());
 			if (obj.Key != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);

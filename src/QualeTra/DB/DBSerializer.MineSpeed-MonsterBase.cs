@@ -21,7 +21,7 @@ namespace QualeTra.DB
                             // The instance is created only when the first field arrives, and
                             // NoteObject registers it with the reader right away. Every case
                             // repeats this guard because any field number can come first.
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MineSpeed();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -33,7 +33,7 @@ namespace QualeTra.DB
                         continue;
                     case 2:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MineSpeed();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -46,7 +46,7 @@ namespace QualeTra.DB
                         continue;
                     case 3:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MineSpeed();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -58,7 +58,7 @@ namespace QualeTra.DB
                         continue;
                     case 4:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MineSpeed();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -89,7 +89,7 @@ namespace QualeTra.DB
                 // Only field numbers that no case handles reach this point. AppendExtensionData
                 // keeps their raw bytes on the instance, so an unknown field survives a
                 // read-then-write round trip.
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new global::QualeTra.DB.MineSpeed();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -98,7 +98,7 @@ namespace QualeTra.DB
             }
             // An empty message, with zero bytes or only the end of the sub-item, still yields a
             // default MineSpeed rather than null. Callers can rely on a non-null result.
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new global::QualeTra.DB.MineSpeed();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -153,7 +153,7 @@ namespace QualeTra.DB
                 {
                     case 1:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MineUnlock();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -165,7 +165,7 @@ namespace QualeTra.DB
                         continue;
                     case 2:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MineUnlock();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -177,7 +177,7 @@ namespace QualeTra.DB
                         continue;
                     case 3:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MineUnlock();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -189,7 +189,7 @@ namespace QualeTra.DB
                         continue;
                     case 4:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MineUnlock();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -201,7 +201,7 @@ namespace QualeTra.DB
                         continue;
                     case 5:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MineUnlock();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -214,7 +214,7 @@ namespace QualeTra.DB
                 }
                 // Unrecognised field numbers are kept as extension data rather than skipped, so
                 // they can be written out again.
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new global::QualeTra.DB.MineUnlock();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -223,7 +223,7 @@ namespace QualeTra.DB
             }
             // When the message contains no fields at all, the reader still returns a new
             // MineUnlock, never null.
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new global::QualeTra.DB.MineUnlock();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -288,7 +288,7 @@ namespace QualeTra.DB
                 {
                     case 1:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.ModelSound();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -303,7 +303,7 @@ namespace QualeTra.DB
                         continue;
                     case 2:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.ModelSound();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -323,7 +323,7 @@ namespace QualeTra.DB
                         continue;
                     case 3:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.ModelSound();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -368,7 +368,7 @@ namespace QualeTra.DB
                         continue;
                 }
                 // Fields that ModelSound does not define are kept as extension data.
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new global::QualeTra.DB.ModelSound();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -376,7 +376,7 @@ namespace QualeTra.DB
                     reader.AppendExtensionData(instance);
             }
             // A message with no fields still produces an empty ModelSound rather than null.
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new global::QualeTra.DB.ModelSound();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -559,7 +559,7 @@ namespace QualeTra.DB
                 {
                     case 1:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -571,7 +571,7 @@ namespace QualeTra.DB
                         continue;
                     case 2:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -583,7 +583,7 @@ namespace QualeTra.DB
                         continue;
                     case 3:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -597,7 +597,7 @@ namespace QualeTra.DB
                         continue;
                     case 4:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -610,7 +610,7 @@ namespace QualeTra.DB
                         continue;
                     case 5:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -622,7 +622,7 @@ namespace QualeTra.DB
                         continue;
                     case 6:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -634,7 +634,7 @@ namespace QualeTra.DB
                         continue;
                     case 7:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -646,7 +646,7 @@ namespace QualeTra.DB
                         continue;
                     case 8:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -658,7 +658,7 @@ namespace QualeTra.DB
                         continue;
                     case 9:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -670,7 +670,7 @@ namespace QualeTra.DB
                         continue;
                     case 10:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -682,7 +682,7 @@ namespace QualeTra.DB
                         continue;
                     case 11:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -694,7 +694,7 @@ namespace QualeTra.DB
                         continue;
                     case 12:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -706,7 +706,7 @@ namespace QualeTra.DB
                         continue;
                     case 13:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -718,7 +718,7 @@ namespace QualeTra.DB
                         continue;
                     case 14:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -730,7 +730,7 @@ namespace QualeTra.DB
                         continue;
                     case 15:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -742,7 +742,7 @@ namespace QualeTra.DB
                         continue;
                     case 16:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -754,7 +754,7 @@ namespace QualeTra.DB
                         continue;
                     case 17:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -766,7 +766,7 @@ namespace QualeTra.DB
                         continue;
                     case 18:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -778,7 +778,7 @@ namespace QualeTra.DB
                         continue;
                     case 19:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -790,7 +790,7 @@ namespace QualeTra.DB
                         continue;
                     case 20:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -802,7 +802,7 @@ namespace QualeTra.DB
                         continue;
                     case 21:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -814,7 +814,7 @@ namespace QualeTra.DB
                         continue;
                     case 22:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -826,7 +826,7 @@ namespace QualeTra.DB
                         continue;
                     case 23:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -838,7 +838,7 @@ namespace QualeTra.DB
                         continue;
                     case 24:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -850,7 +850,7 @@ namespace QualeTra.DB
                         continue;
                     case 25:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -862,7 +862,7 @@ namespace QualeTra.DB
                         continue;
                     case 26:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -874,7 +874,7 @@ namespace QualeTra.DB
                         continue;
                     case 27:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -886,7 +886,7 @@ namespace QualeTra.DB
                         continue;
                     case 28:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -898,7 +898,7 @@ namespace QualeTra.DB
                         continue;
                     case 29:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -910,7 +910,7 @@ namespace QualeTra.DB
                         continue;
                     case 30:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -922,7 +922,7 @@ namespace QualeTra.DB
                         continue;
                     case 31:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -934,7 +934,7 @@ namespace QualeTra.DB
                         continue;
                     case 32:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -946,7 +946,7 @@ namespace QualeTra.DB
                         continue;
                     case 33:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -959,7 +959,7 @@ namespace QualeTra.DB
                         continue;
                     case 34:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -972,7 +972,7 @@ namespace QualeTra.DB
                         continue;
                     case 35:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -1013,7 +1013,7 @@ namespace QualeTra.DB
                         continue;
                     case 36:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -1025,7 +1025,7 @@ namespace QualeTra.DB
                         continue;
                     case 37:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 instance = new global::QualeTra.DB.MonsterBase();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -1037,7 +1037,7 @@ namespace QualeTra.DB
                         continue;
                 }
                 // Field numbers outside 1 to 37 are stored as extension data rather than lost.
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     instance = new global::QualeTra.DB.MonsterBase();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -1046,7 +1046,7 @@ namespace QualeTra.DB
             }
             // A message with no fields still yields a default MonsterBase, so this method never
             // returns null.
-            if ((object)instance == null)
+            if (instance == null)
             {
                 instance = new global::QualeTra.DB.MonsterBase();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);

@@ -75,7 +75,7 @@ namespace QualeTra.DB
       global::ProtoBuf.ProtoWriter.WriteInt32(num18, writer);
       // Unknown fields saved by Read are written back after the known ones. This lets a record
       // pass through this serializer without losing fields it does not recognise.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -102,7 +102,7 @@ namespace QualeTra.DB
               // The new instance is registered with the reader before any field is assigned. This
               // happens in every case so that reference tracking sees the same object however the
               // stream starts.
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num1 = reader.ReadInt32();
@@ -113,7 +113,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num2 = reader.ReadInt32();
@@ -124,7 +124,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num3 = reader.ReadInt32();
@@ -135,7 +135,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num4 = reader.ReadInt32();
@@ -146,7 +146,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num5 = reader.ReadInt32();
@@ -157,7 +157,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num6 = reader.ReadInt32();
@@ -168,7 +168,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num7 = reader.ReadInt32();
@@ -179,7 +179,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num8 = reader.ReadInt32();
@@ -190,7 +190,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num9 = reader.ReadInt32();
@@ -201,7 +201,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num10 = reader.ReadInt32();
@@ -212,7 +212,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num11 = reader.ReadInt32();
@@ -223,7 +223,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num12 = reader.ReadInt32();
@@ -234,7 +234,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num13 = reader.ReadInt32();
@@ -245,7 +245,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num14 = reader.ReadInt32();
@@ -256,7 +256,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num15 = reader.ReadInt32();
@@ -267,7 +267,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num16 = reader.ReadInt32();
@@ -278,7 +278,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num17 = reader.ReadInt32();
@@ -289,7 +289,7 @@ namespace QualeTra.DB
             {
               MonsterProperty local;
               MonsterProperty monsterProperty = local = new MonsterProperty();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterProperty;
             }
             int num18 = reader.ReadInt32();
@@ -302,12 +302,12 @@ namespace QualeTra.DB
         {
           MonsterProperty local;
           MonsterProperty monsterProperty = local = new MonsterProperty();
-          global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+          global::ProtoBuf.ProtoReader.NoteObject(local, reader);
           obj = monsterProperty;
         }
         // This reads the unknown field's value from the stream and stores it with the object.
         // Skipping the call would leave the reader positioned mid-field.
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
       // An empty message has no fields, so the loop never runs. A default instance is still
       // returned rather than null.
@@ -315,7 +315,7 @@ namespace QualeTra.DB
       {
         MonsterProperty local;
         MonsterProperty monsterProperty = local = new MonsterProperty();
-        global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(local, reader);
         obj = monsterProperty;
       }
       return obj;
@@ -382,7 +382,7 @@ namespace QualeTra.DB
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(num16, writer);
       // Unknown fields from an earlier read are appended after all known fields.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -403,7 +403,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num1 = reader.ReadInt32();
@@ -414,7 +414,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num2 = reader.ReadInt32();
@@ -425,7 +425,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num3 = reader.ReadInt32();
@@ -436,7 +436,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num4 = reader.ReadInt32();
@@ -447,7 +447,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num5 = reader.ReadInt32();
@@ -458,7 +458,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num6 = reader.ReadInt32();
@@ -469,7 +469,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num7 = reader.ReadInt32();
@@ -480,7 +480,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num8 = reader.ReadInt32();
@@ -491,7 +491,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num9 = reader.ReadInt32();
@@ -502,7 +502,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num10 = reader.ReadInt32();
@@ -513,7 +513,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num11 = reader.ReadInt32();
@@ -524,7 +524,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num12 = reader.ReadInt32();
@@ -535,7 +535,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num13 = reader.ReadInt32();
@@ -546,7 +546,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num14 = reader.ReadInt32();
@@ -557,7 +557,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num15 = reader.ReadInt32();
@@ -568,7 +568,7 @@ namespace QualeTra.DB
             {
               MonsterStrength local;
               MonsterStrength monsterStrength = local = new MonsterStrength();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = monsterStrength;
             }
             int num16 = reader.ReadInt32();
@@ -581,17 +581,17 @@ namespace QualeTra.DB
         {
           MonsterStrength local;
           MonsterStrength monsterStrength = local = new MonsterStrength();
-          global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+          global::ProtoBuf.ProtoReader.NoteObject(local, reader);
           obj = monsterStrength;
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
       // An empty message still yields a default instance, never null.
       if (obj == null)
       {
         MonsterStrength local;
         MonsterStrength monsterStrength = local = new MonsterStrength();
-        global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(local, reader);
         obj = monsterStrength;
       }
       return obj;
@@ -667,7 +667,7 @@ namespace QualeTra.DB
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
             // StartSubItem and EndSubItem bracket the nested write so the writer can supply the
             // length prefix. Each Start must be matched by its End, even for an empty IDCount.
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) obj1, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj1, writer);
             // Chooses the IDCount overload by static type. The nested object gets its own
             // exact-type check and extension data.
             DBSerializer.Write(obj1, writer);
@@ -685,7 +685,7 @@ namespace QualeTra.DB
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(num10, writer);
       // Kept unknown fields go last, after the repeated fields as well.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -706,7 +706,7 @@ namespace QualeTra.DB
             {
               Mounts local;
               Mounts mounts = local = new Mounts();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mounts;
             }
             int num1 = reader.ReadInt32();
@@ -717,7 +717,7 @@ namespace QualeTra.DB
             {
               Mounts local;
               Mounts mounts = local = new Mounts();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mounts;
             }
             int num2 = reader.ReadInt32();
@@ -728,7 +728,7 @@ namespace QualeTra.DB
             {
               Mounts local;
               Mounts mounts = local = new Mounts();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mounts;
             }
             int num3 = reader.ReadInt32();
@@ -739,7 +739,7 @@ namespace QualeTra.DB
             {
               Mounts local;
               Mounts mounts = local = new Mounts();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mounts;
             }
             int num4 = reader.ReadInt32();
@@ -750,7 +750,7 @@ namespace QualeTra.DB
             {
               Mounts local;
               Mounts mounts = local = new Mounts();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mounts;
             }
             int num5 = reader.ReadInt32();
@@ -761,7 +761,7 @@ namespace QualeTra.DB
             {
               Mounts local;
               Mounts mounts = local = new Mounts();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mounts;
             }
             int num6 = reader.ReadInt32();
@@ -772,7 +772,7 @@ namespace QualeTra.DB
             {
               Mounts local;
               Mounts mounts = local = new Mounts();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mounts;
             }
             int num7 = reader.ReadInt32();
@@ -783,7 +783,7 @@ namespace QualeTra.DB
             {
               Mounts local;
               Mounts mounts = local = new Mounts();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mounts;
             }
             System.Collections.Generic.List<int> propsCost = obj.PropsCost;
@@ -816,7 +816,7 @@ namespace QualeTra.DB
             {
               Mounts local;
               Mounts mounts = local = new Mounts();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mounts;
             }
             int num9 = reader.ReadInt32();
@@ -827,7 +827,7 @@ namespace QualeTra.DB
             {
               Mounts local;
               Mounts mounts = local = new Mounts();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mounts;
             }
             System.Collections.Generic.List<IDCount> power = obj.Power;
@@ -855,7 +855,7 @@ namespace QualeTra.DB
             {
               Mounts local;
               Mounts mounts = local = new Mounts();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mounts;
             }
             int num11 = reader.ReadInt32();
@@ -867,17 +867,17 @@ namespace QualeTra.DB
         {
           Mounts local;
           Mounts mounts = local = new Mounts();
-          global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+          global::ProtoBuf.ProtoReader.NoteObject(local, reader);
           obj = mounts;
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
       // An empty message still returns a default Mounts, never null.
       if (obj == null)
       {
         Mounts local;
         Mounts mounts = local = new Mounts();
-        global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(local, reader);
         obj = mounts;
       }
       return obj;
@@ -916,7 +916,7 @@ namespace QualeTra.DB
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
             // StartSubItem and EndSubItem must stay paired around the nested write so its length
             // prefix matches the bytes written.
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) obj1, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj1, writer);
             DBSerializer.Write(obj1, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
@@ -927,7 +927,7 @@ namespace QualeTra.DB
           enumerator.Dispose();
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -946,7 +946,7 @@ namespace QualeTra.DB
             {
               MountsEquip local;
               MountsEquip mountsEquip = local = new MountsEquip();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mountsEquip;
             }
             int num1 = reader.ReadInt32();
@@ -957,7 +957,7 @@ namespace QualeTra.DB
             {
               MountsEquip local;
               MountsEquip mountsEquip = local = new MountsEquip();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mountsEquip;
             }
             int num2 = reader.ReadInt32();
@@ -968,7 +968,7 @@ namespace QualeTra.DB
             {
               MountsEquip local;
               MountsEquip mountsEquip = local = new MountsEquip();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mountsEquip;
             }
             int num3 = reader.ReadInt32();
@@ -979,7 +979,7 @@ namespace QualeTra.DB
             {
               MountsEquip local;
               MountsEquip mountsEquip = local = new MountsEquip();
-              global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(local, reader);
               obj = mountsEquip;
             }
             System.Collections.Generic.List<IDCount> prop = obj.Prop;
@@ -1005,17 +1005,17 @@ namespace QualeTra.DB
         {
           MountsEquip local;
           MountsEquip mountsEquip = local = new MountsEquip();
-          global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+          global::ProtoBuf.ProtoReader.NoteObject(local, reader);
           obj = mountsEquip;
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
       // An empty message still returns a default MountsEquip, never null.
       if (obj == null)
       {
         MountsEquip local;
         MountsEquip mountsEquip = local = new MountsEquip();
-        global::ProtoBuf.ProtoReader.NoteObject((object) local, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(local, reader);
         obj = mountsEquip;
       }
       return obj;

@@ -16,8 +16,8 @@ namespace QualeTra.DB {
     private static void Write(Office a, ProtoWriter b) {
       // Only the exact Office type is accepted. A subclass would lose its extra members, so it is
       // rejected here and not silently truncated.
-      if (((object) a).GetType() != typeof (Office)) {
-        TypeModel.ThrowUnexpectedSubtype(typeof (Office), ((object) a).GetType());
+      if (a.GetType() != typeof (Office)) {
+        TypeModel.ThrowUnexpectedSubtype(typeof (Office), a.GetType());
       }
       // Integer fields are always written, including zero, so a reader always gets an explicit
       // value. For example, ID = 5 encodes as header byte 0x08, which is (1 << 3) | 0 for Variant,
@@ -61,7 +61,7 @@ namespace QualeTra.DB {
           // StartSubItem and EndSubItem must stay paired around the element write. The length
           // prefix of the element is settled at EndSubItem, and a missing or extra call corrupts
           // the rest of the stream.
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, b);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           ProtoWriter.EndSubItem(subItemToken, b);
         }
@@ -69,7 +69,7 @@ namespace QualeTra.DB {
       if (a.Percent != null) {
         foreach (IDCount current in a.Percent) {
           ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, b);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           ProtoWriter.EndSubItem(subItemToken, b);
         }
@@ -77,7 +77,7 @@ namespace QualeTra.DB {
       if (a.BasePercent != null) {
         foreach (IDCount current in a.BasePercent) {
           ProtoWriter.WriteFieldHeader(11, WireType.String, b);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, b);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           ProtoWriter.EndSubItem(subItemToken, b);
         }
@@ -85,7 +85,7 @@ namespace QualeTra.DB {
       if (a.Cost != null) {
         foreach (IDCount current in a.Cost) {
           ProtoWriter.WriteFieldHeader(12, WireType.String, b);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, b);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           ProtoWriter.EndSubItem(subItemToken, b);
         }
@@ -93,7 +93,7 @@ namespace QualeTra.DB {
       if (a.Cost2 != null) {
         foreach (IDCount current in a.Cost2) {
           ProtoWriter.WriteFieldHeader(13, WireType.String, b);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, b);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           ProtoWriter.EndSubItem(subItemToken, b);
         }
@@ -108,7 +108,7 @@ namespace QualeTra.DB {
           // From field 16 onward the header no longer fits in one byte. Field 15 gives (15 << 3) |
           // 2 = 122, which is one byte. Field 16 gives 130, which takes two varint bytes.
           ProtoWriter.WriteFieldHeader(15, WireType.String, b);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, b);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           ProtoWriter.EndSubItem(subItemToken, b);
         }
@@ -116,7 +116,7 @@ namespace QualeTra.DB {
       if (a.TeamPercent != null) {
         foreach (IDCount current in a.TeamPercent) {
           ProtoWriter.WriteFieldHeader(16, WireType.String, b);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, b);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           ProtoWriter.EndSubItem(subItemToken, b);
         }
@@ -124,14 +124,14 @@ namespace QualeTra.DB {
       if (a.TeamBasePercent != null) {
         foreach (IDCount current in a.TeamBasePercent) {
           ProtoWriter.WriteFieldHeader(17, WireType.String, b);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, b);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           ProtoWriter.EndSubItem(subItemToken, b);
         }
       }
       // Unknown fields captured by Read are written back unchanged and last. This lets a record
       // pass through this code without losing fields it does not know about.
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -148,7 +148,7 @@ namespace QualeTra.DB {
           // this step because any field may come first.
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           int num3 = b.ReadInt32();
@@ -156,7 +156,7 @@ namespace QualeTra.DB {
         } else if (num1 == 2) {
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           int num3 = b.ReadInt32();
@@ -164,7 +164,7 @@ namespace QualeTra.DB {
         } else if (num1 == 3) {
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           string str = b.ReadString();
@@ -175,7 +175,7 @@ namespace QualeTra.DB {
         } else if (num1 == 4) {
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           string str = b.ReadString();
@@ -184,7 +184,7 @@ namespace QualeTra.DB {
         } else if (num1 == 5) {
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           int num3 = b.ReadInt32();
@@ -192,7 +192,7 @@ namespace QualeTra.DB {
         } else if (num1 == 6) {
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           int num3 = b.ReadInt32();
@@ -200,7 +200,7 @@ namespace QualeTra.DB {
         } else if (num1 == 7) {
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           int num3 = b.ReadInt32();
@@ -208,7 +208,7 @@ namespace QualeTra.DB {
         } else if (num1 == 8) {
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           int num3 = b.ReadInt32();
@@ -216,7 +216,7 @@ namespace QualeTra.DB {
         } else if (num1 == 9) {
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<IDCount> idCountList1 = a.Value;
@@ -238,7 +238,7 @@ namespace QualeTra.DB {
         } else if (num1 == 10) {
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<IDCount> idCountList1 = a.Percent;
@@ -255,7 +255,7 @@ namespace QualeTra.DB {
         } else if (num1 == 11){
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<IDCount> idCountList1 = a.BasePercent;
@@ -272,7 +272,7 @@ namespace QualeTra.DB {
         } else if (num1 == 12){
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<IDCount> idCountList1 = a.Cost;
@@ -289,7 +289,7 @@ namespace QualeTra.DB {
         } else if (num1 == 13){
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<IDCount> idCountList1 = a.Cost2;
@@ -306,7 +306,7 @@ namespace QualeTra.DB {
         } else if (num1 == 14){
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           int num3 = b.ReadInt32();
@@ -314,7 +314,7 @@ namespace QualeTra.DB {
         } else if (num1 == 15){
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<IDCount> idCountList1 = a.TeamValue;
@@ -331,7 +331,7 @@ namespace QualeTra.DB {
         } else if (num1 == 16){
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<IDCount> idCountList1 = a.TeamPercent;
@@ -348,7 +348,7 @@ namespace QualeTra.DB {
         } else if (num1 == 17){
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<IDCount> idCountList1 = a.TeamBasePercent;
@@ -365,18 +365,18 @@ namespace QualeTra.DB {
         } else {
           if (a == null) {
             QualeTra.DB.Office instance = new QualeTra.DB.Office();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           // Any field number not handled above, including numbers higher than 17, is stored as raw
           // extension data and not dropped.
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
         }
       }
       // An empty message still yields a new Office, so this method never returns null.
       if (a == null) {
         QualeTra.DB.Office instance = new QualeTra.DB.Office();
-        ProtoReader.NoteObject((object) instance, b);
+        ProtoReader.NoteObject(instance, b);
         a = instance;
       }
       return a;
@@ -387,8 +387,8 @@ namespace QualeTra.DB {
     /// when they are not null.
     /// </summary>
     private static void Write(OfficeBase a, ProtoWriter b) {
-      if (((object) a).GetType() != typeof (OfficeBase)) {
-        TypeModel.ThrowUnexpectedSubtype(typeof (OfficeBase), ((object) a).GetType());
+      if (a.GetType() != typeof (OfficeBase)) {
+        TypeModel.ThrowUnexpectedSubtype(typeof (OfficeBase), a.GetType());
       }
       int id = a.ID;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -408,7 +408,7 @@ namespace QualeTra.DB {
         ProtoWriter.WriteFieldHeader(4, WireType.String, b);
         ProtoWriter.WriteString(des, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -421,7 +421,7 @@ namespace QualeTra.DB {
         if (num1 == 1) {
           if (a == null) {
             QualeTra.DB.OfficeBase instance = new QualeTra.DB.OfficeBase();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           int num2 = b.ReadInt32();
@@ -429,7 +429,7 @@ namespace QualeTra.DB {
         } else if (num1 == 2) {
             if (a == null) {
                 QualeTra.DB.OfficeBase instance = new QualeTra.DB.OfficeBase();
-                ProtoReader.NoteObject((object) instance, b);
+                ProtoReader.NoteObject(instance, b);
                 a = instance;
             }
             string str = b.ReadString();
@@ -438,7 +438,7 @@ namespace QualeTra.DB {
         } else if (num1 == 3) {
             if (a == null) {
                 QualeTra.DB.OfficeBase instance = new QualeTra.DB.OfficeBase();
-                ProtoReader.NoteObject((object) instance, b);
+                ProtoReader.NoteObject(instance, b);
                 a = instance;
             }
             string str = b.ReadString();
@@ -447,7 +447,7 @@ namespace QualeTra.DB {
         } else if (num1 == 4) {
             if (a == null) {
                 QualeTra.DB.OfficeBase instance = new QualeTra.DB.OfficeBase();
-                ProtoReader.NoteObject((object) instance, b);
+                ProtoReader.NoteObject(instance, b);
                 a = instance;
             }
             string str = b.ReadString();
@@ -456,15 +456,15 @@ namespace QualeTra.DB {
         } else {
           if (a == null) {
             QualeTra.DB.OfficeBase instance = new QualeTra.DB.OfficeBase();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
         }
       }
       if (a == null) {
         QualeTra.DB.OfficeBase instance = new QualeTra.DB.OfficeBase();
-        ProtoReader.NoteObject((object) instance, b);
+        ProtoReader.NoteObject(instance, b);
         a = instance;
       }
       return a;
@@ -485,7 +485,7 @@ namespace QualeTra.DB {
               if (a != OfficeBase.EnumKeys.SMELT) {
                 if (a != OfficeBase.EnumKeys.REINS) {
                   if (a != OfficeBase.EnumKeys.SKILL) {
-                    ProtoWriter.ThrowEnumException(b, (object) a);
+                    ProtoWriter.ThrowEnumException(b, a);
                   } else {
                     ProtoWriter.WriteInt32(7, b);
                     return;
@@ -562,8 +562,8 @@ namespace QualeTra.DB {
     /// so the two layouts are not interchangeable.
     /// </summary>
     private static void Write(OfficePrestigeLevel a, ProtoWriter b) {
-      if (((object) a).GetType() != typeof (OfficePrestigeLevel)) {
-        TypeModel.ThrowUnexpectedSubtype(typeof (OfficePrestigeLevel), ((object) a).GetType());
+      if (a.GetType() != typeof (OfficePrestigeLevel)) {
+        TypeModel.ThrowUnexpectedSubtype(typeof (OfficePrestigeLevel), a.GetType());
       }
       int level = a.Level;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -574,7 +574,7 @@ namespace QualeTra.DB {
       if (a.Value != null) {
         foreach (IDCount current in a.Value) {
           ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, b);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           ProtoWriter.EndSubItem(subItemToken, b);
         }
@@ -582,7 +582,7 @@ namespace QualeTra.DB {
       if (a.Percent != null) {
         foreach (IDCount current in a.Percent) {
           ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, b);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           ProtoWriter.EndSubItem(subItemToken, b);
         }
@@ -590,12 +590,12 @@ namespace QualeTra.DB {
       if (a.BasePercent != null) {
         foreach (IDCount current in a.BasePercent) {
           ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, b);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, b);
           Write(current, b);
           ProtoWriter.EndSubItem(subItemToken, b);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -608,7 +608,7 @@ namespace QualeTra.DB {
         if (num1 == 1) {
           if (a == null) {
             OfficePrestigeLevel instance = new OfficePrestigeLevel();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           int num2 = b.ReadInt32();
@@ -616,7 +616,7 @@ namespace QualeTra.DB {
         } else if (num1 == 2) {
           if (a == null) {
             OfficePrestigeLevel instance = new OfficePrestigeLevel();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           int num2 = b.ReadInt32();
@@ -624,7 +624,7 @@ namespace QualeTra.DB {
         } else if (num1 == 3) {
           if (a == null) {
             OfficePrestigeLevel instance = new OfficePrestigeLevel();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<IDCount> idCountList1 = a.Value;
@@ -641,7 +641,7 @@ namespace QualeTra.DB {
         } else if (num1 == 4) {
           if (a == null) {
             OfficePrestigeLevel instance = new OfficePrestigeLevel();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<IDCount> idCountList1 = a.Percent;
@@ -658,7 +658,7 @@ namespace QualeTra.DB {
         } else if (num1 == 5) {
           if (a == null) {
             OfficePrestigeLevel instance = new OfficePrestigeLevel();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<IDCount> idCountList1 = a.BasePercent;
@@ -675,15 +675,15 @@ namespace QualeTra.DB {
         } else {
           if (a == null) {
             OfficePrestigeLevel instance = new OfficePrestigeLevel();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
         }
       }
       if (a == null) {
         OfficePrestigeLevel instance = new OfficePrestigeLevel();
-        ProtoReader.NoteObject((object) instance, b);
+        ProtoReader.NoteObject(instance, b);
         a = instance;
       }
       return a;
@@ -693,8 +693,8 @@ namespace QualeTra.DB {
     /// OfficeType writes ID, Type1 and Type2 always, and the two names only when they are not null.
     /// </summary>
     private static void Write(OfficeType a, ProtoWriter b) {
-      if (((object) a).GetType() != typeof (OfficeType)) {
-        TypeModel.ThrowUnexpectedSubtype(typeof (OfficeType), ((object) a).GetType());
+      if (a.GetType() != typeof (OfficeType)) {
+        TypeModel.ThrowUnexpectedSubtype(typeof (OfficeType), a.GetType());
       }
       int id = a.ID;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -730,7 +730,7 @@ namespace QualeTra.DB {
           ProtoWriter.WriteInt32(current, b);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
   }

@@ -63,7 +63,7 @@ namespace QualeTra.DB
 			
 			// Only the exact type is accepted, because a subclass would have members this method
 			// would silently drop.
-			if (((global::System.Object)(obj)).GetType() != typeof(QualeTra.DB.PrologueSubtitle)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.PrologueSubtitle), ((global::System.Object)(obj)).GetType());
+			if (obj.GetType() != typeof(QualeTra.DB.PrologueSubtitle)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.PrologueSubtitle), obj.GetType());
 			
 			
 			int num = obj.ID;
@@ -108,7 +108,7 @@ namespace QualeTra.DB
 			}
 		    // Re-emits unknown fields kept from an earlier read, so data from a newer schema
 		    // survives a load and save round trip.
-		    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		/// <summary>
 		/// Reads PrologueSubtitle fields in any order until the end of the message. A repeated
@@ -127,7 +127,7 @@ namespace QualeTra.DB
 					
 					// The instance is created lazily and registered with NoteObject before it is
 					// filled, so the reader's object tracking sees it.
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PrologueSubtitle __newInst = new QualeTra.DB.PrologueSubtitle();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -142,7 +142,7 @@ namespace QualeTra.DB
 				else if (field == 2)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PrologueSubtitle __newInst = new QualeTra.DB.PrologueSubtitle();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -161,7 +161,7 @@ namespace QualeTra.DB
 				else if (field == 3)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PrologueSubtitle __newInst = new QualeTra.DB.PrologueSubtitle();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -176,7 +176,7 @@ namespace QualeTra.DB
 				else if (field == 4)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PrologueSubtitle __newInst = new QualeTra.DB.PrologueSubtitle();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -191,7 +191,7 @@ namespace QualeTra.DB
 				else if (field == 5)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PrologueSubtitle __newInst = new QualeTra.DB.PrologueSubtitle();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -206,7 +206,7 @@ namespace QualeTra.DB
 				else if (field == 6)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PrologueSubtitle __newInst = new QualeTra.DB.PrologueSubtitle();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -222,7 +222,7 @@ namespace QualeTra.DB
 					continue;
 				}
 				
-				if (((global::System.Object)(obj)) == null)
+				if (obj == null)
 				{
 					QualeTra.DB.PrologueSubtitle __newInst = new QualeTra.DB.PrologueSubtitle();
 					global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -230,13 +230,13 @@ namespace QualeTra.DB
 				}
                 // Field numbers this method does not know are stored as extension data instead of
                 // being skipped, so a later Write can emit them again.
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
 			}
 			
 			
 			// An empty message with no fields still yields a new default instance, so the caller
 			// never gets null back.
-			if (((global::System.Object)(obj)) == null)
+			if (obj == null)
 			{
 				QualeTra.DB.PrologueSubtitle __newInst = new QualeTra.DB.PrologueSubtitle();
 				global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -251,7 +251,7 @@ namespace QualeTra.DB
 		private static void Write(QualeTra.DB.PromotionsBase obj, global::ProtoBuf.ProtoWriter dest)
 		{
 			
-			if (((global::System.Object)(obj)).GetType() != typeof(QualeTra.DB.PromotionsBase)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.PromotionsBase), ((global::System.Object)(obj)).GetType());
+			if (obj.GetType() != typeof(QualeTra.DB.PromotionsBase)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.PromotionsBase), obj.GetType());
 			
 			
 			int num = obj.ID;
@@ -281,7 +281,7 @@ namespace QualeTra.DB
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(str3, dest);
 			}
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		/// <summary>
 		/// Reads PromotionsBase. Unknown fields go to extension data, and an empty input gives a
@@ -296,7 +296,7 @@ namespace QualeTra.DB
 				if (field == 1)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PromotionsBase __newInst = new QualeTra.DB.PromotionsBase();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -311,7 +311,7 @@ namespace QualeTra.DB
 				else if (field == 2)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PromotionsBase __newInst = new QualeTra.DB.PromotionsBase();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -329,7 +329,7 @@ namespace QualeTra.DB
 				else if (field == 3)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PromotionsBase __newInst = new QualeTra.DB.PromotionsBase();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -347,7 +347,7 @@ namespace QualeTra.DB
 				else if (field == 4)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PromotionsBase __newInst = new QualeTra.DB.PromotionsBase();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -363,17 +363,17 @@ namespace QualeTra.DB
 					continue;
 				}
 				
-				if (((global::System.Object)(obj)) == null)
+				if (obj == null)
 				{
 					QualeTra.DB.PromotionsBase __newInst = new QualeTra.DB.PromotionsBase();
 					global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
 					obj = __newInst;
 				}
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
 			}
 			
 			
-			if (((global::System.Object)(obj)) == null)
+			if (obj == null)
 			{
 				QualeTra.DB.PromotionsBase __newInst = new QualeTra.DB.PromotionsBase();
 				global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -391,31 +391,31 @@ namespace QualeTra.DB
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			if (obj == QualeTra.DB.PromotionsBase.EnumKeys.Sk1)
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
 			else if (obj == QualeTra.DB.PromotionsBase.EnumKeys.Sk2)
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
 			else if (obj == QualeTra.DB.PromotionsBase.EnumKeys.Sk3)
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
 			else if (obj == QualeTra.DB.PromotionsBase.EnumKeys.Sk4)
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
 			else if (obj == QualeTra.DB.PromotionsBase.EnumKeys.Sk5)
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			}
 			else if (obj == QualeTra.DB.PromotionsBase.EnumKeys.Sk6)
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			}
 			else if (obj == QualeTra.DB.PromotionsBase.EnumKeys.Sk7)
 			{
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			}
 			else
 			{
@@ -480,7 +480,7 @@ namespace QualeTra.DB
 		private static void Write(QualeTra.DB.PropTransformation obj, global::ProtoBuf.ProtoWriter dest)
 		{
 			
-			if (((global::System.Object)(obj)).GetType() != typeof(QualeTra.DB.PropTransformation)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.PropTransformation), ((global::System.Object)(obj)).GetType());
+			if (obj.GetType() != typeof(QualeTra.DB.PropTransformation)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.PropTransformation), obj.GetType());
 			
 			
 			int num = obj.Level;
@@ -491,7 +491,7 @@ namespace QualeTra.DB
 			int num2 = obj.Transformation;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-		    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static QualeTra.DB.PropTransformation Read(QualeTra.DB.PropTransformation obj, global::ProtoBuf.ProtoReader source)
 		{
@@ -502,7 +502,7 @@ namespace QualeTra.DB
 				if (field == 1)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PropTransformation __newInst = new QualeTra.DB.PropTransformation();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -517,7 +517,7 @@ namespace QualeTra.DB
 				else if (field == 2)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PropTransformation __newInst = new QualeTra.DB.PropTransformation();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -530,17 +530,17 @@ namespace QualeTra.DB
 					continue;
 				}
 				
-				if (((global::System.Object)(obj)) == null)
+				if (obj == null)
 				{
 					QualeTra.DB.PropTransformation __newInst = new QualeTra.DB.PropTransformation();
 					global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
 					obj = __newInst;
 				}
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
 			}
 			
 			
-			if (((global::System.Object)(obj)) == null)
+			if (obj == null)
 			{
 				QualeTra.DB.PropTransformation __newInst = new QualeTra.DB.PropTransformation();
 				global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -555,7 +555,7 @@ namespace QualeTra.DB
 		private static void Write(QualeTra.DB.PushMessages obj, global::ProtoBuf.ProtoWriter dest)
 		{
 			
-			if (((global::System.Object)(obj)).GetType() != typeof(QualeTra.DB.PushMessages)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.PushMessages), ((global::System.Object)(obj)).GetType());
+			if (obj.GetType() != typeof(QualeTra.DB.PushMessages)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.PushMessages), obj.GetType());
 			
 			
 			int num = obj.MessagesID;
@@ -582,7 +582,7 @@ namespace QualeTra.DB
 			int num2 = obj.Time;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-		    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static QualeTra.DB.PushMessages Read(QualeTra.DB.PushMessages obj, global::ProtoBuf.ProtoReader source)
 		{
@@ -593,7 +593,7 @@ namespace QualeTra.DB
 				if (field == 1)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PushMessages __newInst = new QualeTra.DB.PushMessages();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -608,7 +608,7 @@ namespace QualeTra.DB
 				else if (field == 2)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PushMessages __newInst = new QualeTra.DB.PushMessages();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -626,7 +626,7 @@ namespace QualeTra.DB
 				else if (field == 3)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PushMessages __newInst = new QualeTra.DB.PushMessages();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -644,7 +644,7 @@ namespace QualeTra.DB
 				else if (field == 4)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.PushMessages __newInst = new QualeTra.DB.PushMessages();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -657,17 +657,17 @@ namespace QualeTra.DB
 					continue;
 				}
 				
-				if (((global::System.Object)(obj)) == null)
+				if (obj == null)
 				{
 					QualeTra.DB.PushMessages __newInst = new QualeTra.DB.PushMessages();
 					global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
 					obj = __newInst;
 				}
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
 			}
 			
 			
-			if (((global::System.Object)(obj)) == null)
+			if (obj == null)
 			{
 				QualeTra.DB.PushMessages __newInst = new QualeTra.DB.PushMessages();
 				global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -681,7 +681,7 @@ namespace QualeTra.DB
 		private static void Write(QualeTra.DB.QuenchProp obj, global::ProtoBuf.ProtoWriter dest)
 		{
 			
-			if (((global::System.Object)(obj)).GetType() != typeof(QualeTra.DB.QuenchProp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.QuenchProp), ((global::System.Object)(obj)).GetType());
+			if (obj.GetType() != typeof(QualeTra.DB.QuenchProp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.QuenchProp), obj.GetType());
 			
 			
 			int num = obj.ID;
@@ -707,7 +707,7 @@ namespace QualeTra.DB
 			int num5 = obj.PropWeight;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
-		    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static QualeTra.DB.QuenchProp Read(QualeTra.DB.QuenchProp obj, global::ProtoBuf.ProtoReader source)
 		{
@@ -718,7 +718,7 @@ namespace QualeTra.DB
 				if (field == 1)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.QuenchProp __newInst = new QualeTra.DB.QuenchProp();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -733,7 +733,7 @@ namespace QualeTra.DB
 				else if (field == 2)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.QuenchProp __newInst = new QualeTra.DB.QuenchProp();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -748,7 +748,7 @@ namespace QualeTra.DB
 				else if (field == 3)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.QuenchProp __newInst = new QualeTra.DB.QuenchProp();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -763,7 +763,7 @@ namespace QualeTra.DB
 				else if (field == 4)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.QuenchProp __newInst = new QualeTra.DB.QuenchProp();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -778,7 +778,7 @@ namespace QualeTra.DB
 				else if (field == 5)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.QuenchProp __newInst = new QualeTra.DB.QuenchProp();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -791,17 +791,17 @@ namespace QualeTra.DB
 					continue;
 				}
 				
-				if (((global::System.Object)(obj)) == null)
+				if (obj == null)
 				{
 					QualeTra.DB.QuenchProp __newInst = new QualeTra.DB.QuenchProp();
 					global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
 					obj = __newInst;
 				}
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
 			}
 			
 			
-			if (((global::System.Object)(obj)) == null)
+			if (obj == null)
 			{
 				QualeTra.DB.QuenchProp __newInst = new QualeTra.DB.QuenchProp();
 				global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -816,7 +816,7 @@ namespace QualeTra.DB
 		private static void Write(QualeTra.DB.QuestionRank obj, global::ProtoBuf.ProtoWriter dest)
 		{
 			
-			if (((global::System.Object)(obj)).GetType() != typeof(QualeTra.DB.QuestionRank)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.QuestionRank), ((global::System.Object)(obj)).GetType());
+			if (obj.GetType() != typeof(QualeTra.DB.QuestionRank)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.QuestionRank), obj.GetType());
 			
 			
 			int num = obj.ID;
@@ -863,7 +863,7 @@ namespace QualeTra.DB
 				}
 
 			}
-		    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		/// <summary>
 		/// Reads QuestionRank. List fields add to any list the instance already holds, rather than
@@ -878,7 +878,7 @@ namespace QualeTra.DB
 				if (field == 1)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.QuestionRank __newInst = new QualeTra.DB.QuestionRank();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -893,7 +893,7 @@ namespace QualeTra.DB
 				else if (field == 2)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.QuestionRank __newInst = new QualeTra.DB.QuestionRank();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -944,7 +944,7 @@ namespace QualeTra.DB
 				else if (field == 3)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.QuestionRank __newInst = new QualeTra.DB.QuestionRank();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -975,17 +975,17 @@ namespace QualeTra.DB
 					continue;
 				}
 				
-				if (((global::System.Object)(obj)) == null)
+				if (obj == null)
 				{
 					QualeTra.DB.QuestionRank __newInst = new QualeTra.DB.QuestionRank();
 					global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
 					obj = __newInst;
 				}
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
 			}
 			
 			
-			if (((global::System.Object)(obj)) == null)
+			if (obj == null)
 			{
 				QualeTra.DB.QuestionRank __newInst = new QualeTra.DB.QuestionRank();
 				global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -1000,7 +1000,7 @@ namespace QualeTra.DB
 		private static void Write(QualeTra.DB.Ranking obj, global::ProtoBuf.ProtoWriter dest)
 		{
 			
-			if (((global::System.Object)(obj)).GetType() != typeof(QualeTra.DB.Ranking)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.Ranking), ((global::System.Object)(obj)).GetType());
+			if (obj.GetType() != typeof(QualeTra.DB.Ranking)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.Ranking), obj.GetType());
 			
 			
 			int num = obj.ID;
@@ -1063,7 +1063,7 @@ namespace QualeTra.DB
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(str, dest);
 			}
-		    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		/// <summary>
 		/// Reads Ranking. Repeated field 6 entries are collected into RankingReward, and a repeated
@@ -1078,7 +1078,7 @@ namespace QualeTra.DB
 				if (field == 1)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.Ranking __newInst = new QualeTra.DB.Ranking();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -1093,7 +1093,7 @@ namespace QualeTra.DB
 				else if (field == 2)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.Ranking __newInst = new QualeTra.DB.Ranking();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -1108,7 +1108,7 @@ namespace QualeTra.DB
 				else if (field == 3)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.Ranking __newInst = new QualeTra.DB.Ranking();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -1123,7 +1123,7 @@ namespace QualeTra.DB
 				else if (field == 4)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.Ranking __newInst = new QualeTra.DB.Ranking();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -1138,7 +1138,7 @@ namespace QualeTra.DB
 				else if (field == 5)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.Ranking __newInst = new QualeTra.DB.Ranking();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -1153,7 +1153,7 @@ namespace QualeTra.DB
 				else if (field == 6)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.Ranking __newInst = new QualeTra.DB.Ranking();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -1184,7 +1184,7 @@ namespace QualeTra.DB
 				else if (field == 7)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.Ranking __newInst = new QualeTra.DB.Ranking();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -1199,7 +1199,7 @@ namespace QualeTra.DB
 				else if (field == 8)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.Ranking __newInst = new QualeTra.DB.Ranking();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -1214,7 +1214,7 @@ namespace QualeTra.DB
 				else if (field == 9)
 				{
 					
-					if (((global::System.Object)(obj)) == null)
+					if (obj == null)
 					{
 						QualeTra.DB.Ranking __newInst = new QualeTra.DB.Ranking();
 						global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -1230,17 +1230,17 @@ namespace QualeTra.DB
 					continue;
 				}
 				
-				if (((global::System.Object)(obj)) == null)
+				if (obj == null)
 				{
 					QualeTra.DB.Ranking __newInst = new QualeTra.DB.Ranking();
 					global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
 					obj = __newInst;
 				}
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
 			}
 			
 			
-			if (((global::System.Object)(obj)) == null)
+			if (obj == null)
 			{
 				QualeTra.DB.Ranking __newInst = new QualeTra.DB.Ranking();
 				global::ProtoBuf.ProtoReader.NoteObject(__newInst, source);
@@ -1255,7 +1255,7 @@ namespace QualeTra.DB
 		private static void Write(QualeTra.DB.RecruitBase obj, global::ProtoBuf.ProtoWriter dest)
 		{
 			
-			if (((global::System.Object)(obj)).GetType() != typeof(QualeTra.DB.RecruitBase)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.RecruitBase), ((global::System.Object)(obj)).GetType());
+			if (obj.GetType() != typeof(QualeTra.DB.RecruitBase)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.RecruitBase), obj.GetType());
 			
 			
 			int num = obj.ID;
@@ -1285,7 +1285,7 @@ namespace QualeTra.DB
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(str3, dest);
 			}
-		    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
         
 	}

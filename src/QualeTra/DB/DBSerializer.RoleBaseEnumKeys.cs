@@ -466,292 +466,292 @@ namespace QualeTra.DB
                 // the enum does not name still serializes when it falls in these ranges, and it
                 // passes through unchanged: value 150 writes 150. Casting any int into
                 // RoleBase.EnumKeys is therefore enough to reach these cases.
-                case ((int)(144)) :
+                case 144:
                     ProtoWriter.WriteInt32(144, dest);
                     break;
-                case ((int)(145)) :
+                case 145:
                     ProtoWriter.WriteInt32(145, dest);
                     break;
-                case ((int)(146)) :
+                case 146:
                     ProtoWriter.WriteInt32(146, dest);
                     break;
-                case ((int)(147)) :
+                case 147:
                     ProtoWriter.WriteInt32(147, dest);
                     break;
-                case ((int)(148)) :
+                case 148:
                     ProtoWriter.WriteInt32(148, dest);
                     break;
-                case ((int)(149)) :
+                case 149:
                     ProtoWriter.WriteInt32(149, dest);
                     break;
-                case ((int)(150)) :
+                case 150:
                     ProtoWriter.WriteInt32(150, dest);
                     break;
-                case ((int)(151)) :
+                case 151:
                     ProtoWriter.WriteInt32(151, dest);
                     break;
-                case ((int)(152)) :
+                case 152:
                     ProtoWriter.WriteInt32(152, dest);
                     break;
-                case ((int)(153)) :
+                case 153:
                     ProtoWriter.WriteInt32(153, dest);
                     break;
-                case ((int)(154)) :
+                case 154:
                     ProtoWriter.WriteInt32(154, dest);
                     break;
-                case ((int)(155)) :
+                case 155:
                     ProtoWriter.WriteInt32(155, dest);
                     break;
-                case ((int)(156)) :
+                case 156:
                     ProtoWriter.WriteInt32(156, dest);
                     break;
                 // The numbers 157 to 160 have no case. A key whose value is in that gap ends up in
                 // the default branch and throws, even though the values on both sides of it are
                 // accepted.
-                case ((int)(161)) :
+                case 161:
                     ProtoWriter.WriteInt32(161, dest);
                     break;
-                case ((int)(162)) :
+                case 162:
                     ProtoWriter.WriteInt32(162, dest);
                     break;
-                case ((int)(163)) :
+                case 163:
                     ProtoWriter.WriteInt32(163, dest);
                     break;
-                case ((int)(164)) :
+                case 164:
                     ProtoWriter.WriteInt32(164, dest);
                     break;
-                case ((int)(165)) :
+                case 165:
                     ProtoWriter.WriteInt32(165, dest);
                     break;
-                case ((int)(166)) :
+                case 166:
                     ProtoWriter.WriteInt32(166, dest);
                     break;
-                case ((int)(167)) :
+                case 167:
                     ProtoWriter.WriteInt32(167, dest);
                     break;
-                case ((int)(168)) :
+                case 168:
                     ProtoWriter.WriteInt32(168, dest);
                     break;
-                case ((int)(169)) :
+                case 169:
                     ProtoWriter.WriteInt32(169, dest);
                     break;
-                case ((int)(170)) :
+                case 170:
                     ProtoWriter.WriteInt32(170, dest);
                     break;
-                case ((int)(171)) :
+                case 171:
                     ProtoWriter.WriteInt32(171, dest);
                     break;
-                case ((int)(172)) :
+                case 172:
                     ProtoWriter.WriteInt32(172, dest);
                     break;
-                case ((int)(173)) :
+                case 173:
                     ProtoWriter.WriteInt32(173, dest);
                     break;
-                case ((int)(174)) :
+                case 174:
                     ProtoWriter.WriteInt32(174, dest);
                     break;
-                case ((int)(175)) :
+                case 175:
                     ProtoWriter.WriteInt32(175, dest);
                     break;
-                case ((int)(176)) :
+                case 176:
                     ProtoWriter.WriteInt32(176, dest);
                     break;
-                case ((int)(177)) :
+                case 177:
                     ProtoWriter.WriteInt32(177, dest);
                     break;
-                case ((int)(178)) :
+                case 178:
                     ProtoWriter.WriteInt32(178, dest);
                     break;
-                case ((int)(179)) :
+                case 179:
                     ProtoWriter.WriteInt32(179, dest);
                     break;
-                case ((int)(180)) :
+                case 180:
                     ProtoWriter.WriteInt32(180, dest);
                     break;
-                case ((int)(181)) :
+                case 181:
                     ProtoWriter.WriteInt32(181, dest);
                     break;
-                case ((int)(182)) :
+                case 182:
                     ProtoWriter.WriteInt32(182, dest);
                     break;
-                case ((int)(183)) :
+                case 183:
                     ProtoWriter.WriteInt32(183, dest);
                     break;
-                case ((int)(184)) :
+                case 184:
                     ProtoWriter.WriteInt32(184, dest);
                     break;
-                case ((int)(185)) :
+                case 185:
                     ProtoWriter.WriteInt32(185, dest);
                     break;
-                case ((int)(186)) :
+                case 186:
                     ProtoWriter.WriteInt32(186, dest);
                     break;
-                case ((int)(187)) :
+                case 187:
                     ProtoWriter.WriteInt32(187, dest);
                     break;
-                case ((int)(188)) :
+                case 188:
                     ProtoWriter.WriteInt32(188, dest);
                     break;
-                case ((int)(189)) :
+                case 189:
                     ProtoWriter.WriteInt32(189, dest);
                     break;
-                case ((int)(190)) :
+                case 190:
                     ProtoWriter.WriteInt32(190, dest);
                     break;
-                case ((int)(191)) :
+                case 191:
                     ProtoWriter.WriteInt32(191, dest);
                     break;
-                case ((int)(192)) :
+                case 192:
                     ProtoWriter.WriteInt32(192, dest);
                     break;
-                case ((int)(193)) :
+                case 193:
                     ProtoWriter.WriteInt32(193, dest);
                     break;
-                case ((int)(194)) :
+                case 194:
                     ProtoWriter.WriteInt32(194, dest);
                     break;
-                case ((int)(195)) :
+                case 195:
                     ProtoWriter.WriteInt32(195, dest);
                     break;
-                case ((int)(196)) :
+                case 196:
                     ProtoWriter.WriteInt32(196, dest);
                     break;
-                case ((int)(197)) :
+                case 197:
                     ProtoWriter.WriteInt32(197, dest);
                     break;
-                case ((int)(198)) :
+                case 198:
                     ProtoWriter.WriteInt32(198, dest);
                     break;
-                case ((int)(199)) :
+                case 199:
                     ProtoWriter.WriteInt32(199, dest);
                     break;
-                case ((int)(200)) :
+                case 200:
                     ProtoWriter.WriteInt32(200, dest);
                     break;
-                case ((int)(201)) :
+                case 201:
                     ProtoWriter.WriteInt32(201, dest);
                     break;
-                case ((int)(202)) :
+                case 202:
                     ProtoWriter.WriteInt32(202, dest);
                     break;
-                case ((int)(203)) :
+                case 203:
                     ProtoWriter.WriteInt32(203, dest);
                     break;
-                case ((int)(204)) :
+                case 204:
                     ProtoWriter.WriteInt32(204, dest);
                     break;
-                case ((int)(205)) :
+                case 205:
                     ProtoWriter.WriteInt32(205, dest);
                     break;
-                case ((int)(206)) :
+                case 206:
                     ProtoWriter.WriteInt32(206, dest);
                     break;
-                case ((int)(207)) :
+                case 207:
                     ProtoWriter.WriteInt32(207, dest);
                     break;
-                case ((int)(208)) :
+                case 208:
                     ProtoWriter.WriteInt32(208, dest);
                     break;
-                case ((int)(209)) :
+                case 209:
                     ProtoWriter.WriteInt32(209, dest);
                     break;
-                case ((int)(210)) :
+                case 210:
                     ProtoWriter.WriteInt32(210, dest);
                     break;
-                case ((int)(211)) :
+                case 211:
                     ProtoWriter.WriteInt32(211, dest);
                     break;
-                case ((int)(212)) :
+                case 212:
                     ProtoWriter.WriteInt32(212, dest);
                     break;
-                case ((int)(213)) :
+                case 213:
                     ProtoWriter.WriteInt32(213, dest);
                     break;
-                case ((int)(214)) :
+                case 214:
                     ProtoWriter.WriteInt32(214, dest);
                     break;
-                case ((int)(215)) :
+                case 215:
                     ProtoWriter.WriteInt32(215, dest);
                     break;
-                case ((int)(216)) :
+                case 216:
                     ProtoWriter.WriteInt32(216, dest);
                     break;
-                case ((int)(217)) :
+                case 217:
                     ProtoWriter.WriteInt32(217, dest);
                     break;
-                case ((int)(218)) :
+                case 218:
                     ProtoWriter.WriteInt32(218, dest);
                     break;
-                case ((int)(219)) :
+                case 219:
                     ProtoWriter.WriteInt32(219, dest);
                     break;
-                case ((int)(220)) :
+                case 220:
                     ProtoWriter.WriteInt32(220, dest);
                     break;
-                case ((int)(221)) :
+                case 221:
                     ProtoWriter.WriteInt32(221, dest);
                     break;
-                case ((int)(222)) :
+                case 222:
                     ProtoWriter.WriteInt32(222, dest);
                     break;
-                case ((int)(223)) :
+                case 223:
                     ProtoWriter.WriteInt32(223, dest);
                     break;
-                case ((int)(224)) :
+                case 224:
                     ProtoWriter.WriteInt32(224, dest);
                     break;
-                case ((int)(225)) :
+                case 225:
                     ProtoWriter.WriteInt32(225, dest);
                     break;
-                case ((int)(226)) :
+                case 226:
                     ProtoWriter.WriteInt32(226, dest);
                     break;
-                case ((int)(227)) :
+                case 227:
                     ProtoWriter.WriteInt32(227, dest);
                     break;
-                case ((int)(228)) :
+                case 228:
                     ProtoWriter.WriteInt32(228, dest);
                     break;
-                case ((int)(229)) :
+                case 229:
                     ProtoWriter.WriteInt32(229, dest);
                     break;
-                case ((int)(230)) :
+                case 230:
                     ProtoWriter.WriteInt32(230, dest);
                     break;
-                case ((int)(231)) :
+                case 231:
                     ProtoWriter.WriteInt32(231, dest);
                     break;
-                case ((int)(232)) :
+                case 232:
                     ProtoWriter.WriteInt32(232, dest);
                     break;
-                case ((int)(233)) :
+                case 233:
                     ProtoWriter.WriteInt32(233, dest);
                     break;
-                case ((int)(234)) :
+                case 234:
                     ProtoWriter.WriteInt32(234, dest);
                     break;
-                case ((int)(235)) :
+                case 235:
                     ProtoWriter.WriteInt32(235, dest);
                     break;
-                case ((int)(236)) :
+                case 236:
                     ProtoWriter.WriteInt32(236, dest);
                     break;
-                case ((int)(237)) :
+                case 237:
                     ProtoWriter.WriteInt32(237, dest);
                     break;
-                case ((int)(238)) :
+                case 238:
                     ProtoWriter.WriteInt32(238, dest);
                     break;
-                case ((int)(239)) :
+                case 239:
                     ProtoWriter.WriteInt32(239, dest);
                     break;
-                case ((int)(240)) :
+                case 240:
                     ProtoWriter.WriteInt32(240, dest);
                     break;
-                case ((int)(241)) :
+                case 241:
                     ProtoWriter.WriteInt32(241, dest);
                     break;
-                case ((int)(242)) :
+                case 242:
                     ProtoWriter.WriteInt32(242, dest);
                     break;
                 // Anything outside the listed cases reaches here. That covers 0, negative values,

@@ -11,9 +11,9 @@ namespace QualeTra.DB
 		{
 			// Only the exact RoleModel type is serialized. Derived instances throw, since their
 			// extra members would be silently lost.
-			if ((object)((object)value).GetType() != (object)typeof(RoleModel))
+			if (value.GetType() != (object)typeof(RoleModel))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(RoleModel), ((object)value).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(RoleModel), value.GetType());
 			}
 			int iD = value.ID;
 			// Int fields are always written, even when zero, so a reader sees every one of fields
@@ -51,7 +51,7 @@ namespace QualeTra.DB
 				// The instance is created lazily on the first field and registered with NoteObject
 				// before its fields are filled, so the reader can track it as the object being
 				// built.
-				if ((object)value == null)
+				if (value == null)
 				{
 					RoleModel roleModel = new RoleModel();
 					ProtoReader.NoteObject(roleModel, reader);
@@ -85,13 +85,13 @@ namespace QualeTra.DB
 				// AppendExtensionData in Write puts them back, so a round trip keeps fields this
 				// version does not know.
 				default:
-					reader.AppendExtensionData((IExtensible)value);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
 			// If the input holds no fields at all, an empty RoleModel is still returned, never
 			// null.
-			if ((object)value == null)
+			if (value == null)
 			{
 				RoleModel roleModel2 = new RoleModel();
 				ProtoReader.NoteObject(roleModel2, reader);
@@ -102,9 +102,9 @@ namespace QualeTra.DB
 
 		private static void Write(RoleNameBase value, ProtoWriter writer)
 		{
-			if ((object)((object)value).GetType() != (object)typeof(RoleNameBase))
+			if (value.GetType() != (object)typeof(RoleNameBase))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(RoleNameBase), ((object)value).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(RoleNameBase), value.GetType());
 			}
 			int iD = value.ID;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -141,7 +141,7 @@ namespace QualeTra.DB
 			int field;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					RoleNameBase roleNameBase = new RoleNameBase();
 					ProtoReader.NoteObject(roleNameBase, reader);
@@ -180,11 +180,11 @@ namespace QualeTra.DB
 					break;
 				}
 				default:
-					reader.AppendExtensionData((IExtensible)value);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
-			if ((object)value == null)
+			if (value == null)
 			{
 				RoleNameBase roleNameBase2 = new RoleNameBase();
 				ProtoReader.NoteObject(roleNameBase2, reader);
@@ -231,9 +231,9 @@ namespace QualeTra.DB
 
 		private static void Write(Rules value, ProtoWriter writer)
 		{
-			if ((object)((object)value).GetType() != (object)typeof(Rules))
+			if (value.GetType() != (object)typeof(Rules))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(Rules), ((object)value).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(Rules), value.GetType());
 			}
 			int key = value.Key;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -282,7 +282,7 @@ namespace QualeTra.DB
 			int field;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					Rules rules = new Rules();
 					ProtoReader.NoteObject(rules, reader);
@@ -357,11 +357,11 @@ namespace QualeTra.DB
 					break;
 				}
 				default:
-					reader.AppendExtensionData((IExtensible)value);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
-			if ((object)value == null)
+			if (value == null)
 			{
 				Rules rules2 = new Rules();
 				ProtoReader.NoteObject(rules2, reader);
@@ -372,9 +372,9 @@ namespace QualeTra.DB
 
 		private static void Write(RulesAward value, ProtoWriter writer)
 		{
-			if ((object)((object)value).GetType() != (object)typeof(RulesAward))
+			if (value.GetType() != (object)typeof(RulesAward))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(RulesAward), ((object)value).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(RulesAward), value.GetType());
 			}
 			int id = value.Id;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -450,7 +450,7 @@ namespace QualeTra.DB
 			int field;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					RulesAward rulesAward = new RulesAward();
 					ProtoReader.NoteObject(rulesAward, reader);
@@ -539,11 +539,11 @@ namespace QualeTra.DB
 					break;
 				}
 				default:
-					reader.AppendExtensionData((IExtensible)value);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
-			if ((object)value == null)
+			if (value == null)
 			{
 				RulesAward rulesAward2 = new RulesAward();
 				ProtoReader.NoteObject(rulesAward2, reader);
@@ -554,9 +554,9 @@ namespace QualeTra.DB
 
 		private static void Write(Scene value, ProtoWriter writer)
 		{
-			if ((object)((object)value).GetType() != (object)typeof(Scene))
+			if (value.GetType() != (object)typeof(Scene))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(Scene), ((object)value).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(Scene), value.GetType());
 			}
 			int iD = value.ID;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

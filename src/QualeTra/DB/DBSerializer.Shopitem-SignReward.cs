@@ -25,7 +25,7 @@ namespace QualeTra.DB
 					// accepts both this form and the packed form.
 					if (a.CostValue != null)
 					{
-						foreach (int elem in (global::System.Collections.Generic.List<int>)a.CostValue)
+						foreach (int elem in a.CostValue)
 						{
 							global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 							global::ProtoBuf.ProtoWriter.WriteInt32(elem, b);
@@ -33,7 +33,7 @@ namespace QualeTra.DB
 					}
 					if (a.PayValue != null)
 					{
-						foreach (int elem in (global::System.Collections.Generic.List<int>)a.PayValue)
+						foreach (int elem in a.PayValue)
 						{
 							global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 							global::ProtoBuf.ProtoWriter.WriteInt32(elem, b);
@@ -47,7 +47,7 @@ namespace QualeTra.DB
 					global::ProtoBuf.ProtoWriter.WriteInt32(num5, b);
 					if (a.Limit != null)
 					{
-						foreach (int elem in (global::System.Collections.Generic.List<int>)a.Limit)
+						foreach (int elem in a.Limit)
 						{
 							global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
 							global::ProtoBuf.ProtoWriter.WriteInt32(elem, b);
@@ -62,7 +62,7 @@ namespace QualeTra.DB
 					// Unknown fields captured while reading are written back after the known
 					// fields. This lets data from a newer schema survive a read and write round
 					// trip.
-					global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+					global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
             }
             else
             {
@@ -243,14 +243,14 @@ namespace QualeTra.DB
 					// and an empty list both produce no bytes.
 					if (a.CostType != null)
 					{
-						foreach (int elem in (global::System.Collections.Generic.List<int>)a.CostType)
+						foreach (int elem in a.CostType)
 						{
 							global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 							global::ProtoBuf.ProtoWriter.WriteInt32(elem, b);
 						}
 					}
 					// Extension data goes last, after all known fields.
-					global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+					global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
             }
             else
             {
@@ -345,7 +345,7 @@ namespace QualeTra.DB
     					global::ProtoBuf.ProtoWriter.WriteString(a.Des, b);
 					}
 					// Unknown fields read earlier are re-emitted here.
-					global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+					global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
             }
             else
             {
@@ -421,7 +421,7 @@ namespace QualeTra.DB
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
 					// Unknown fields are appended after field 3.
-					global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+					global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
             }
             else
             {
@@ -488,7 +488,7 @@ namespace QualeTra.DB
 					// bytes with their length. A null list writes nothing.
 					if (a.ItemReward != null)
 					{
-						foreach (IDCount elem in (global::System.Collections.Generic.List<IDCount>)a.ItemReward)
+						foreach (IDCount elem in a.ItemReward)
 						{
 								global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
 								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(elem, b);
@@ -504,14 +504,14 @@ namespace QualeTra.DB
 					// VipTimes is written unpacked as field 6, one header per element.
 					if (a.VipTimes != null)
 					{
-						foreach (int elem in (global::System.Collections.Generic.List<int>)a.VipTimes)
+						foreach (int elem in a.VipTimes)
 						{
 							global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
 							global::ProtoBuf.ProtoWriter.WriteInt32(elem, b);
 						}
 					}
 					// Unknown fields are appended last.
-					global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+					global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
             }
             else
             {

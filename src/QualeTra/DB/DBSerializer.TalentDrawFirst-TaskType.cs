@@ -25,7 +25,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                     global::QualeTra.DB.TalentDrawFirst newInstance = new global::QualeTra.DB.TalentDrawFirst();
                     // The new object is registered with the reader as soon as it exists, before
                     // any field is set on it.
-                    global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                    global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                     instance = newInstance;
                 }
                 instance.ID = source.ReadInt32();
@@ -34,7 +34,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                 if (instance == null)
                 {
                     global::QualeTra.DB.TalentDrawFirst newInstance = new global::QualeTra.DB.TalentDrawFirst();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                    global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                     instance = newInstance;
                 }
                 System.Collections.Generic.List<global::QualeTra.DB.IDCount> dropBoxId = instance.DropBoxID;
@@ -60,7 +60,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                 if (instance == null)
                 {
                     global::QualeTra.DB.TalentDrawFirst newInstance = new global::QualeTra.DB.TalentDrawFirst();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                    global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                     instance = newInstance;
                 }
                 System.Collections.Generic.List<int> dropChance = instance.DropChance;
@@ -92,14 +92,14 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                 if (instance == null)
                 {
                     global::QualeTra.DB.TalentDrawFirst newInstance = new global::QualeTra.DB.TalentDrawFirst();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                    global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                     instance = newInstance;
                 }
                 // A field number this reader does not know is stored on the instance, not skipped.
                 // This only works if the type implements IExtensible, because the cast fails
                 // otherwise. Write appends the stored data again, so a load-save cycle keeps
                 // fields added by newer data.
-                source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+                source.AppendExtensionData(instance);
                 continue;
         }
     // Reached when no field was read at all, for example an empty record or a zero-length
@@ -107,7 +107,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
     if (instance == null)
     {
         global::QualeTra.DB.TalentDrawFirst newInstance = new global::QualeTra.DB.TalentDrawFirst();
-        global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
         instance = newInstance;
     }
     return instance;
@@ -150,7 +150,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                     // The token must be ended before the next header is written. EndSubItem
                     // records the length of whatever the nested Write emitted between the two
                     // calls.
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     global::QualeTra.DB.DBSerializer.Write(item, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
@@ -161,7 +161,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                 foreach (global::QualeTra.DB.IDCount item in percent)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     global::QualeTra.DB.DBSerializer.Write(item, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
@@ -202,7 +202,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
             // Unknown fields captured by Read go out last, after all known fields. Their numbers
             // do not collide with 1 to 10, because Read only stores numbers its switch does not
             // handle.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TalentSkill newInstance = new global::QualeTra.DB.TalentSkill();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.ID = source.ReadInt32();
@@ -229,7 +229,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TalentSkill newInstance = new global::QualeTra.DB.TalentSkill();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         // A null result leaves the current value of SkillLv unchanged. An empty
@@ -245,7 +245,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TalentSkill newInstance = new global::QualeTra.DB.TalentSkill();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         System.Collections.Generic.List<global::QualeTra.DB.IDCount> absolute = instance.Absolute;
@@ -266,7 +266,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TalentSkill newInstance = new global::QualeTra.DB.TalentSkill();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         System.Collections.Generic.List<global::QualeTra.DB.IDCount> percent = instance.Percent;
@@ -287,7 +287,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TalentSkill newInstance = new global::QualeTra.DB.TalentSkill();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.SkillID = source.ReadInt32();
@@ -296,7 +296,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TalentSkill newInstance = new global::QualeTra.DB.TalentSkill();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.SkillPower = source.ReadInt32();
@@ -305,7 +305,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TalentSkill newInstance = new global::QualeTra.DB.TalentSkill();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         string talentName = source.ReadString();
@@ -319,7 +319,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TalentSkill newInstance = new global::QualeTra.DB.TalentSkill();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         string skillDes = source.ReadString();
@@ -333,7 +333,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TalentSkill newInstance = new global::QualeTra.DB.TalentSkill();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         System.Collections.Generic.List<string> effectDes = instance.EffectDes;
@@ -353,7 +353,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TalentSkill newInstance = new global::QualeTra.DB.TalentSkill();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         string talentIcon = source.ReadString();
@@ -367,16 +367,16 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TalentSkill newInstance = new global::QualeTra.DB.TalentSkill();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+                        source.AppendExtensionData(instance);
                         continue;
                 }
             if (instance == null)
             {
                 global::QualeTra.DB.TalentSkill newInstance = new global::QualeTra.DB.TalentSkill();
-                global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                 instance = newInstance;
             }
             return instance;
@@ -466,7 +466,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                     // Field 13 (RewardNum) and field 14 (RewardItem) share the IDCount element
                     // type. Only the field number separates them when reading.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     global::QualeTra.DB.DBSerializer.Write(item, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
@@ -477,7 +477,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                 foreach (global::QualeTra.DB.IDCount item in rewardItem)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     global::QualeTra.DB.DBSerializer.Write(item, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
@@ -498,7 +498,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
             global::ProtoBuf.ProtoWriter.WriteInt32(weightnum, dest);
             // Kept unknown fields are written after field 18, so the known part of the record
             // stays in ascending order.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -516,7 +516,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.TaskID = source.ReadInt32();
@@ -525,7 +525,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         System.Collections.Generic.List<int> nextTask = instance.NextTask;
@@ -554,7 +554,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.RoleLevel = source.ReadInt32();
@@ -563,7 +563,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.TypeID = source.ReadInt32();
@@ -572,7 +572,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         System.Collections.Generic.List<int> parameters = instance.Parameters;
@@ -599,7 +599,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.TaskType = source.ReadInt32();
@@ -608,7 +608,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         string taskIcon = source.ReadString();
@@ -622,7 +622,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.JumpUI = source.ReadInt32();
@@ -631,7 +631,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         string jumpUiValue = source.ReadString();
@@ -645,7 +645,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         string taskTips = source.ReadString();
@@ -659,7 +659,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         string taskName = source.ReadString();
@@ -673,7 +673,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         string taskDes = source.ReadString();
@@ -687,7 +687,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         System.Collections.Generic.List<global::QualeTra.DB.IDCount> rewardNum = instance.RewardNum;
@@ -708,7 +708,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         System.Collections.Generic.List<global::QualeTra.DB.IDCount> rewardItem = instance.RewardItem;
@@ -730,7 +730,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.TaskClass = source.ReadInt32();
@@ -739,7 +739,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.MainTask = source.ReadInt32();
@@ -748,7 +748,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.RankID = source.ReadInt32();
@@ -757,7 +757,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.Weightnum = source.ReadInt32();
@@ -766,16 +766,16 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+                        source.AppendExtensionData(instance);
                         continue;
                 }
             if (instance == null)
             {
                 global::QualeTra.DB.Task newInstance = new global::QualeTra.DB.Task();
-                global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                 instance = newInstance;
             }
             return instance;
@@ -818,7 +818,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteString(languageId, dest);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -835,7 +835,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TaskType newInstance = new global::QualeTra.DB.TaskType();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.ID = source.ReadInt32();
@@ -844,7 +844,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TaskType newInstance = new global::QualeTra.DB.TaskType();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         instance.CompleteType = source.ReadInt32();
@@ -853,7 +853,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TaskType newInstance = new global::QualeTra.DB.TaskType();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         System.Collections.Generic.List<int> openTime = instance.OpenTime;
@@ -882,7 +882,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TaskType newInstance = new global::QualeTra.DB.TaskType();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         // A null ClientRule read from the stream leaves the existing value in
@@ -898,7 +898,7 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TaskType newInstance = new global::QualeTra.DB.TaskType();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
                         string languageId = source.ReadString();
@@ -912,16 +912,16 @@ private static global::QualeTra.DB.TalentDrawFirst Read(global::QualeTra.DB.Tale
                         if (instance == null)
                         {
                             global::QualeTra.DB.TaskType newInstance = new global::QualeTra.DB.TaskType();
-                            global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+                        source.AppendExtensionData(instance);
                         continue;
                 }
             if (instance == null)
             {
                 global::QualeTra.DB.TaskType newInstance = new global::QualeTra.DB.TaskType();
-                global::ProtoBuf.ProtoReader.NoteObject((object) newInstance, source);
+                global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                 instance = newInstance;
             }
             return instance;

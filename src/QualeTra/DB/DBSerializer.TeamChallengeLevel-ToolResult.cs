@@ -13,7 +13,7 @@ namespace QualeTra.DB
         /// </summary>
         private static void Write(global::QualeTra.DB.TeamChallengeLevel instance, global::ProtoBuf.ProtoWriter dest)
         {
-            global::QualeTra.DB.TeamChallengeLevel obj = (global::QualeTra.DB.TeamChallengeLevel)instance;
+            global::QualeTra.DB.TeamChallengeLevel obj = instance;
             // Only the exact type is encoded. A derived instance would have its extra members
             // dropped, so it is rejected instead.
             if (obj.GetType() != typeof(global::QualeTra.DB.TeamChallengeLevel)) ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TeamChallengeLevel), obj.GetType());
@@ -307,7 +307,7 @@ namespace QualeTra.DB
         /// </summary>
         private static void Write(global::QualeTra.DB.TeamChallengeLevelSearch instance, global::ProtoBuf.ProtoWriter dest)
         {
-            global::QualeTra.DB.TeamChallengeLevelSearch obj = (global::QualeTra.DB.TeamChallengeLevelSearch)instance;
+            global::QualeTra.DB.TeamChallengeLevelSearch obj = instance;
             if (obj.GetType() != typeof(global::QualeTra.DB.TeamChallengeLevelSearch)) ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TeamChallengeLevelSearch), obj.GetType());
             int num = obj.Level;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -359,7 +359,7 @@ namespace QualeTra.DB
         /// </summary>
         private static void Write(global::QualeTra.DB.TeamChallengeMonster instance, global::ProtoBuf.ProtoWriter dest)
         {
-            global::QualeTra.DB.TeamChallengeMonster obj = (global::QualeTra.DB.TeamChallengeMonster)instance;
+            global::QualeTra.DB.TeamChallengeMonster obj = instance;
             if (obj.GetType() != typeof(global::QualeTra.DB.TeamChallengeMonster)) ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TeamChallengeMonster), obj.GetType());
             int num = obj.FightsSetId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -537,7 +537,7 @@ namespace QualeTra.DB
         /// </summary>
         private static void Write(global::QualeTra.DB.TeamChallengePrecious instance, global::ProtoBuf.ProtoWriter dest)
         {
-            global::QualeTra.DB.TeamChallengePrecious obj = (global::QualeTra.DB.TeamChallengePrecious)instance;
+            global::QualeTra.DB.TeamChallengePrecious obj = instance;
             if (obj.GetType() != typeof(global::QualeTra.DB.TeamChallengePrecious)) ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TeamChallengePrecious), obj.GetType());
             int num = obj.Id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -620,7 +620,7 @@ namespace QualeTra.DB
         /// </summary>
         private static void Write(global::QualeTra.DB.TeamChallengeReward instance, global::ProtoBuf.ProtoWriter dest)
         {
-            global::QualeTra.DB.TeamChallengeReward obj = (global::QualeTra.DB.TeamChallengeReward)instance;
+            global::QualeTra.DB.TeamChallengeReward obj = instance;
             if (obj.GetType() != typeof(global::QualeTra.DB.TeamChallengeReward)) ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.TeamChallengeReward), obj.GetType());
             int num = obj.Id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -719,7 +719,7 @@ namespace QualeTra.DB
         /// </summary>
         private static void Write(global::QualeTra.DB.ToolResult instance, global::ProtoBuf.ProtoWriter dest)
         {
-            global::QualeTra.DB.ToolResult obj = (global::QualeTra.DB.ToolResult)instance;
+            global::QualeTra.DB.ToolResult obj = instance;
             if (obj.GetType() != typeof(global::QualeTra.DB.ToolResult)) ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ToolResult), obj.GetType());
             int num = obj.ID;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

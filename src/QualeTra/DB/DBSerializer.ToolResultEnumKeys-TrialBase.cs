@@ -138,8 +138,8 @@ namespace QualeTra.DB {
         private static void Write(QualeTra.DB.TopCupReward value, ProtoBuf.ProtoWriter writer) {
             // The type must match exactly. Only TopCupReward's own fields are written, so a
             // derived instance would lose its extra members; it is refused instead.
-            if (((object)value).GetType() != typeof(QualeTra.DB.TopCupReward)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.TopCupReward), ((object)value).GetType());
+            if (value.GetType() != typeof(QualeTra.DB.TopCupReward)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.TopCupReward), value.GetType());
             }
             int rank = value.Rank;
             // Rank is written even when it is zero, so every written record carries field 1. Its
@@ -158,14 +158,14 @@ namespace QualeTra.DB {
                     // StartSubItem reserves room for the element's length, and EndSubItem fills it
                     // in once the nested bytes are known. The two calls must stay paired around
                     // the nested Write.
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)obj, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj, writer);
                     QualeTra.DB.DBSerializer.Write(obj, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // Fields kept from an earlier read are written after the known ones. Unknown data
             // survives a read–write round trip, though it moves to the end of the record.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Fills the fields into value, or builds a new TopCupReward when value is null. The loop
@@ -184,7 +184,7 @@ namespace QualeTra.DB {
                             QualeTra.DB.TopCupReward created = new QualeTra.DB.TopCupReward();
                             // NoteObject hands the new instance to the reader as soon as it
                             // exists, before any of its fields are set.
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         int fieldValue = reader.ReadInt32();
@@ -196,7 +196,7 @@ namespace QualeTra.DB {
                     case 2: {
                         if (value == null) {
                             QualeTra.DB.TopCupReward created = new QualeTra.DB.TopCupReward();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         global::System.Collections.Generic.List<QualeTra.DB.IDCount> list = value.ItemReward;
@@ -222,16 +222,16 @@ namespace QualeTra.DB {
                 // on the object so that Write can emit it again.
                 if (value == null) {
                     QualeTra.DB.TopCupReward created = new QualeTra.DB.TopCupReward();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
             }
             // Input with no fields still yields a new default TopCupReward, so this method never
             // returns null.
             if (value == null) {
                 QualeTra.DB.TopCupReward created = new QualeTra.DB.TopCupReward();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
@@ -241,8 +241,8 @@ namespace QualeTra.DB {
         /// string fields are written only when non-null.
         /// </summary>
         private static void Write(QualeTra.DB.Tower value, ProtoBuf.ProtoWriter writer) {
-            if (((object)value).GetType() != typeof(QualeTra.DB.Tower)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.Tower), ((object)value).GetType());
+            if (value.GetType() != typeof(QualeTra.DB.Tower)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.Tower), value.GetType());
             }
             // Int fields are written even when zero. As a plain varint a negative value takes ten
             // bytes; -1, for example, is ten bytes on the wire.
@@ -300,7 +300,7 @@ namespace QualeTra.DB {
                 ProtoBuf.ProtoWriter.WriteString(teamLimitDesLanguage, writer);
             }
             // Kept unknown fields follow field 13, as in the other record writers.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Each known field is assigned as it arrives, so the order on the wire does not matter.
@@ -313,7 +313,7 @@ namespace QualeTra.DB {
                     case 1: {
                         if (value == null) {
                             QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         int fieldValue = reader.ReadInt32();
@@ -323,7 +323,7 @@ namespace QualeTra.DB {
                     case 2: {
                         if (value == null) {
                             QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         int fieldValue = reader.ReadInt32();
@@ -333,7 +333,7 @@ namespace QualeTra.DB {
                     case 3: {
                         if (value == null) {
                             QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         string text = reader.ReadString();
@@ -344,7 +344,7 @@ namespace QualeTra.DB {
                     case 4: {
                         if (value == null) {
                             QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         int fieldValue = reader.ReadInt32();
@@ -354,7 +354,7 @@ namespace QualeTra.DB {
                     case 5: {
                         if (value == null) {
                             QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         string text = reader.ReadString();
@@ -364,7 +364,7 @@ namespace QualeTra.DB {
                     case 6: {
                         if (value == null) {
                             QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         int fieldValue = reader.ReadInt32();
@@ -374,7 +374,7 @@ namespace QualeTra.DB {
                     case 7: {
                         if (value == null) {
                             QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         int fieldValue = reader.ReadInt32();
@@ -384,7 +384,7 @@ namespace QualeTra.DB {
                     case 8: {
                         if (value == null) {
                             QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         int fieldValue = reader.ReadInt32();
@@ -394,7 +394,7 @@ namespace QualeTra.DB {
                     case 9: {
                         if (value == null) {
                             QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         int fieldValue = reader.ReadInt32();
@@ -404,7 +404,7 @@ namespace QualeTra.DB {
                     case 10: {
                         if (value == null) {
                             QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         string text = reader.ReadString();
@@ -414,7 +414,7 @@ namespace QualeTra.DB {
                     case 11: {
                         if (value == null) {
                             QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         int fieldValue = reader.ReadInt32();
@@ -424,7 +424,7 @@ namespace QualeTra.DB {
                     case 12: {
                         if (value == null) {
                             QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         string text = reader.ReadString();
@@ -434,7 +434,7 @@ namespace QualeTra.DB {
                     case 13: {
                         if (value == null) {
                             QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         string text = reader.ReadString();
@@ -445,15 +445,15 @@ namespace QualeTra.DB {
                 // Any number outside 1 to 13 is stored as extension data instead of being dropped.
                 if (value == null) {
                     QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
             }
             // Empty input still returns a new default Tower, never null.
             if (value == null) {
                 QualeTra.DB.Tower created = new QualeTra.DB.Tower();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
@@ -463,8 +463,8 @@ namespace QualeTra.DB {
         /// field 3.
         /// </summary>
         private static void Write(QualeTra.DB.TowerAward value, ProtoBuf.ProtoWriter writer) {
-            if (((object)value).GetType() != typeof(QualeTra.DB.TowerAward)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.TowerAward), ((object)value).GetType());
+            if (value.GetType() != typeof(QualeTra.DB.TowerAward)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.TowerAward), value.GetType());
             }
             int id = value.ID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -477,12 +477,12 @@ namespace QualeTra.DB {
             if (winAward != null) {
                 foreach (QualeTra.DB.IDCount obj in winAward) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)obj, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj, writer);
                     QualeTra.DB.DBSerializer.Write(obj, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Fills into value or into a new TowerAward. Duplicate scalar fields resolve to the last
@@ -495,7 +495,7 @@ namespace QualeTra.DB {
                     case 1: {
                         if (value == null) {
                             QualeTra.DB.TowerAward created = new QualeTra.DB.TowerAward();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         int fieldValue = reader.ReadInt32();
@@ -505,7 +505,7 @@ namespace QualeTra.DB {
                     case 2: {
                         if (value == null) {
                             QualeTra.DB.TowerAward created = new QualeTra.DB.TowerAward();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         int fieldValue = reader.ReadInt32();
@@ -515,7 +515,7 @@ namespace QualeTra.DB {
                     case 3: {
                         if (value == null) {
                             QualeTra.DB.TowerAward created = new QualeTra.DB.TowerAward();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         global::System.Collections.Generic.List<QualeTra.DB.IDCount> list = value.WinAward;
@@ -538,15 +538,15 @@ namespace QualeTra.DB {
                 // them again.
                 if (value == null) {
                     QualeTra.DB.TowerAward created = new QualeTra.DB.TowerAward();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
             }
             // Empty input still yields a new default TowerAward.
             if (value == null) {
                 QualeTra.DB.TowerAward created = new QualeTra.DB.TowerAward();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
@@ -556,8 +556,8 @@ namespace QualeTra.DB {
         /// VipAward 4. The field number alone decides which list an element belongs to on read.
         /// </summary>
         private static void Write(QualeTra.DB.TowerNormalAward value, ProtoBuf.ProtoWriter writer) {
-            if (((object)value).GetType() != typeof(QualeTra.DB.TowerNormalAward)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.TowerNormalAward), ((object)value).GetType());
+            if (value.GetType() != typeof(QualeTra.DB.TowerNormalAward)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.TowerNormalAward), value.GetType());
             }
             int towerId = value.TowerId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -567,7 +567,7 @@ namespace QualeTra.DB {
             if (winAward != null) {
                 foreach (QualeTra.DB.IDCount obj in winAward) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)obj, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj, writer);
                     QualeTra.DB.DBSerializer.Write(obj, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -576,7 +576,7 @@ namespace QualeTra.DB {
             if (firstWinAward != null) {
                 foreach (QualeTra.DB.IDCount obj in firstWinAward) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)obj, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj, writer);
                     QualeTra.DB.DBSerializer.Write(obj, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -585,12 +585,12 @@ namespace QualeTra.DB {
             if (vipAward != null) {
                 foreach (QualeTra.DB.IDCount obj in vipAward) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)obj, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj, writer);
                     QualeTra.DB.DBSerializer.Write(obj, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Fills into value or into a new TowerNormalAward. TowerId follows last-value-wins; each
@@ -603,7 +603,7 @@ namespace QualeTra.DB {
                     case 1: {
                         if (value == null) {
                             QualeTra.DB.TowerNormalAward created = new QualeTra.DB.TowerNormalAward();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         int fieldValue = reader.ReadInt32();
@@ -613,7 +613,7 @@ namespace QualeTra.DB {
                     case 2: {
                         if (value == null) {
                             QualeTra.DB.TowerNormalAward created = new QualeTra.DB.TowerNormalAward();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         global::System.Collections.Generic.List<QualeTra.DB.IDCount> list = value.WinAward;
@@ -634,7 +634,7 @@ namespace QualeTra.DB {
                     case 3: {
                         if (value == null) {
                             QualeTra.DB.TowerNormalAward created = new QualeTra.DB.TowerNormalAward();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         global::System.Collections.Generic.List<QualeTra.DB.IDCount> list = value.FirstWinAward;
@@ -653,7 +653,7 @@ namespace QualeTra.DB {
                     case 4: {
                         if (value == null) {
                             QualeTra.DB.TowerNormalAward created = new QualeTra.DB.TowerNormalAward();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         global::System.Collections.Generic.List<QualeTra.DB.IDCount> list = value.VipAward;
@@ -673,15 +673,15 @@ namespace QualeTra.DB {
                 // Numbers other than 1 to 4 are stored as extension data.
                 if (value == null) {
                     QualeTra.DB.TowerNormalAward created = new QualeTra.DB.TowerNormalAward();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
             }
             // Empty input still returns a new default TowerNormalAward, never null.
             if (value == null) {
                 QualeTra.DB.TowerNormalAward created = new QualeTra.DB.TowerNormalAward();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
@@ -690,8 +690,8 @@ namespace QualeTra.DB {
         /// Writes ID as field 1, then Key, Value and Des as fields 2 to 4, each only when non-null.
         /// </summary>
         private static void Write(QualeTra.DB.TrialBase value, ProtoBuf.ProtoWriter writer) {
-            if (((object)value).GetType() != typeof(QualeTra.DB.TrialBase)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.TrialBase), ((object)value).GetType());
+            if (value.GetType() != typeof(QualeTra.DB.TrialBase)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.TrialBase), value.GetType());
             }
             int id = value.ID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -711,7 +711,7 @@ namespace QualeTra.DB {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(des, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Fills into value or into a new TrialBase. A string missing from the wire keeps the
@@ -724,7 +724,7 @@ namespace QualeTra.DB {
                     case 1: {
                         if (value == null) {
                             QualeTra.DB.TrialBase created = new QualeTra.DB.TrialBase();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         int fieldValue = reader.ReadInt32();
@@ -734,7 +734,7 @@ namespace QualeTra.DB {
                     case 2: {
                         if (value == null) {
                             QualeTra.DB.TrialBase created = new QualeTra.DB.TrialBase();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         string text = reader.ReadString();
@@ -745,7 +745,7 @@ namespace QualeTra.DB {
                     case 3: {
                         if (value == null) {
                             QualeTra.DB.TrialBase created = new QualeTra.DB.TrialBase();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         string text = reader.ReadString();
@@ -755,7 +755,7 @@ namespace QualeTra.DB {
                     case 4: {
                         if (value == null) {
                             QualeTra.DB.TrialBase created = new QualeTra.DB.TrialBase();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         string text = reader.ReadString();
@@ -767,16 +767,16 @@ namespace QualeTra.DB {
                 // rewrite.
                 if (value == null) {
                     QualeTra.DB.TrialBase created = new QualeTra.DB.TrialBase();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                reader.AppendExtensionData(value);
             }
             // Input with no fields still yields a new default TrialBase, so callers never receive
             // null.
             if (value == null) {
                 QualeTra.DB.TrialBase created = new QualeTra.DB.TrialBase();
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;

@@ -19,7 +19,7 @@ namespace QualeTra.DB {
               instance = new global::QualeTra.DB.WorldBoss();
               // Registers the new object with the reader before its fields are read, so reference
               // tracking can resolve it while it is still being filled.
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.BossId = val;
@@ -28,7 +28,7 @@ namespace QualeTra.DB {
           case 2: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string val = source.ReadString();
             // Null is never assigned, so a string already on a reused instance is kept.
@@ -38,7 +38,7 @@ namespace QualeTra.DB {
           case 3: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.MonsterID = val;
@@ -47,7 +47,7 @@ namespace QualeTra.DB {
           case 4: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string val = source.ReadString();
             if (val != null) instance.Icon = val;
@@ -56,7 +56,7 @@ namespace QualeTra.DB {
           case 5: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // When the instance already holds a list, new values are appended to it rather than
             // replacing it. Reading into a filled instance therefore grows the list.
@@ -89,7 +89,7 @@ namespace QualeTra.DB {
           case 6: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             var tmp = instance.RandomBuffHeroList;
             if (tmp == null) tmp = new global::System.Collections.Generic.List<int>();
@@ -110,7 +110,7 @@ namespace QualeTra.DB {
           case 7: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.RandomNum = val;
@@ -119,7 +119,7 @@ namespace QualeTra.DB {
           case 8: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string val = source.ReadString();
             if (val != null) instance.BossInfo = val;
@@ -128,7 +128,7 @@ namespace QualeTra.DB {
           case 9: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string val = source.ReadString();
             if (val != null) instance.BossDes = val;
@@ -137,7 +137,7 @@ namespace QualeTra.DB {
           case 10: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string val = source.ReadString();
             if (val != null) instance.BossSkillDes = val;
@@ -146,7 +146,7 @@ namespace QualeTra.DB {
           case 11: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string val = source.ReadString();
             if (val != null) instance.BuffHeroDes = val;
@@ -155,7 +155,7 @@ namespace QualeTra.DB {
           case 12: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // Repeated message field. Each IDCount is its own length-delimited entry under field
             // 12, so the packed branch used for scalars does not apply here.
@@ -178,7 +178,7 @@ namespace QualeTra.DB {
           case 13: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             var tmp = instance.KillAward;
             if (tmp == null) tmp = new global::System.Collections.Generic.List<global::QualeTra.DB.IDCount>();
@@ -194,7 +194,7 @@ namespace QualeTra.DB {
           case 14: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.Zoom = val;
@@ -203,7 +203,7 @@ namespace QualeTra.DB {
           case 15: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             var tmp = instance.OpenSound;
             if (tmp == null) tmp = new global::System.Collections.Generic.List<int>();
@@ -224,7 +224,7 @@ namespace QualeTra.DB {
           case 16: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             var tmp = instance.OpenSoundDelay;
             if (tmp == null) tmp = new global::System.Collections.Generic.List<float>();
@@ -247,7 +247,7 @@ namespace QualeTra.DB {
           case 17: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.ClickSound = val;
@@ -256,7 +256,7 @@ namespace QualeTra.DB {
           case 18: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             float val = source.ReadSingle();
             instance.ClickSoundDelay = val;
@@ -265,7 +265,7 @@ namespace QualeTra.DB {
           default: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBoss();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // Unknown field numbers are kept as extension data on the instance rather than
             // dropped. The Write methods append that data back, so newer fields survive a read and
@@ -279,7 +279,7 @@ namespace QualeTra.DB {
       // a new object and never null.
       if (instance == null) {
         instance = new global::QualeTra.DB.WorldBoss();
-        global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -343,7 +343,7 @@ namespace QualeTra.DB {
           case 1: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossBase();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.ID = val;
@@ -352,7 +352,7 @@ namespace QualeTra.DB {
           case 2: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossBase();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string val = source.ReadString();
             if (val != null) instance.Key = val;
@@ -361,7 +361,7 @@ namespace QualeTra.DB {
           case 3: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossBase();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             var tmp = instance.Value;
             if (tmp == null) tmp = new global::System.Collections.Generic.List<int>();
@@ -382,7 +382,7 @@ namespace QualeTra.DB {
           case 4: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossBase();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string val = source.ReadString();
             if (val != null) instance.Des = val;
@@ -391,7 +391,7 @@ namespace QualeTra.DB {
           default: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossBase();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData(instance);
             continue;
@@ -400,7 +400,7 @@ namespace QualeTra.DB {
       }
       if (instance == null) {
         instance = new global::QualeTra.DB.WorldBossBase();
-        global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -624,7 +624,7 @@ namespace QualeTra.DB {
           case 1: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.Id = val;
@@ -633,7 +633,7 @@ namespace QualeTra.DB {
           case 2: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.BossId = val;
@@ -642,7 +642,7 @@ namespace QualeTra.DB {
           case 3: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.BossLocation = val;
@@ -651,7 +651,7 @@ namespace QualeTra.DB {
           case 4: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.EffectLocation = val;
@@ -660,7 +660,7 @@ namespace QualeTra.DB {
           case 5: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string val = source.ReadString();
             if (val != null) instance.ActionName = val;
@@ -669,7 +669,7 @@ namespace QualeTra.DB {
           case 6: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string val = source.ReadString();
             if (val != null) instance.EffectName = val;
@@ -678,7 +678,7 @@ namespace QualeTra.DB {
           case 7: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             string val = source.ReadString();
             if (val != null) instance.HitEffect = val;
@@ -687,7 +687,7 @@ namespace QualeTra.DB {
           case 8: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             float val = source.ReadSingle();
             instance.StoneLastTime = val;
@@ -696,7 +696,7 @@ namespace QualeTra.DB {
           case 9: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.EffectType = val;
@@ -705,7 +705,7 @@ namespace QualeTra.DB {
           case 10: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.StayTime = val;
@@ -714,7 +714,7 @@ namespace QualeTra.DB {
           case 11: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.Sound1 = val;
@@ -723,7 +723,7 @@ namespace QualeTra.DB {
           case 12: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.Sound2 = val;
@@ -732,7 +732,7 @@ namespace QualeTra.DB {
           case 13: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             int val = source.ReadInt32();
             instance.Sound2Delay = val;
@@ -741,7 +741,7 @@ namespace QualeTra.DB {
           default: {
             if (instance == null) {
               instance = new global::QualeTra.DB.WorldBossCity();
-              global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData(instance);
             continue;
@@ -750,7 +750,7 @@ namespace QualeTra.DB {
       }
       if (instance == null) {
         instance = new global::QualeTra.DB.WorldBossCity();
-        global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }

@@ -81,7 +81,7 @@ namespace QualeTra.DB{
     {
       // Only the exact type is accepted. Subclasses throw, since this model carries no subtype
       // information for it.
-      if((object)obj.GetType() != (object)typeof(global::QualeTra.DB.WorldBossLevelRewardShow)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.WorldBossLevelRewardShow), obj.GetType());
+      if(obj.GetType() != (object)typeof(global::QualeTra.DB.WorldBossLevelRewardShow)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.WorldBossLevelRewardShow), obj.GetType());
       int num;
       num = obj.Id;
       // An int32 is written as a varint. For example, Id = 150 becomes header byte 0x08 ((1 << 3)
@@ -104,12 +104,12 @@ namespace QualeTra.DB{
           // message under field 4.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(serverRewardItem, writer);
-          global::QualeTra.DB.DBSerializer.Write((global::QualeTra.DB.IDCount)serverRewardItem, writer);
+          global::QualeTra.DB.DBSerializer.Write(serverRewardItem, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
       // Extension data goes last, after all known fields.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::QualeTra.DB.WorldBossLevelRewardShow Read(global::QualeTra.DB.WorldBossLevelRewardShow obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -155,7 +155,7 @@ namespace QualeTra.DB{
     }
     private static void Write(global::QualeTra.DB.WorldBossRankReward obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if((object)obj.GetType() != (object)typeof(global::QualeTra.DB.WorldBossRankReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.WorldBossRankReward), obj.GetType());
+      if(obj.GetType() != (object)typeof(global::QualeTra.DB.WorldBossRankReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.WorldBossRankReward), obj.GetType());
       int num;
       num = obj.Id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -177,11 +177,11 @@ namespace QualeTra.DB{
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(awardItem, writer);
-          global::QualeTra.DB.DBSerializer.Write((global::QualeTra.DB.IDCount)awardItem, writer);
+          global::QualeTra.DB.DBSerializer.Write(awardItem, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::QualeTra.DB.WorldBossRankReward Read(global::QualeTra.DB.WorldBossRankReward obj, global::ProtoBuf.ProtoReader reader)
     {

@@ -41,7 +41,7 @@ public sealed partial class DBSerializer : TypeModel {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     // StartSubItem reserves room for the length prefix. The returned token must be
                     // handed back to the matching EndSubItem for this writer, in nested order.
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     // Calls the overload for the element's static type. A null element would reach
                     // that overload with null, and what it does then is not shown here.
                     DBSerializer.Write(current, dest);
@@ -59,7 +59,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Activity current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -74,7 +74,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ActivityBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -88,7 +88,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ActivityFight current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -102,7 +102,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ActivityOpen current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -116,7 +116,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     AllRank current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -130,7 +130,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Arena current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -144,7 +144,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ArenaBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -158,7 +158,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ArenaReward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -172,7 +172,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ArenaTopReward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -186,7 +186,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Arms current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -200,7 +200,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ArmsProp current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -214,7 +214,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ArmsSkill current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -228,7 +228,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Artifact current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -243,7 +243,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ArtifactSlot current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -258,7 +258,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ArtifactStar current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(16, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -272,7 +272,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ArtifactStrengthen current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(17, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -286,7 +286,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ArtifactUpgrade current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -300,7 +300,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ArtifactWash current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -314,7 +314,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Awake current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(20, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -328,7 +328,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     BackGift current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -342,7 +342,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     BackLogin current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(22, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -356,7 +356,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     BackPay current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(23, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -370,7 +370,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Barbarian current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(24, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -384,7 +384,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     BarbarianBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(25, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -398,7 +398,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     BarbarianEvent current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(26, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -412,7 +412,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     BarbarianMonster current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(27, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -426,7 +426,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     BarbarianRank current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(28, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -440,7 +440,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     BossDrop current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(29, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -454,7 +454,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     BoxN current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(30, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -468,7 +468,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     BuffList current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(31, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -482,7 +482,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampActOpen current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(32, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -496,7 +496,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(33, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -510,7 +510,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampBattlePersonalTask current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(34, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -524,7 +524,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampBattleSlot current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(35, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -538,7 +538,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampBattleSpot current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(36, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -552,7 +552,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampBattleSpotLine current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(37, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -566,7 +566,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampBattleTask current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(38, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -580,7 +580,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampBattleTaskOpen current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(39, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -594,7 +594,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampGrain current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(40, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -608,7 +608,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampMine current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(41, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -622,7 +622,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampMineProduction current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(42, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -636,7 +636,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampMineUnlock current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(43, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -650,7 +650,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampMineUpgrade current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(44, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -664,7 +664,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampOfficeRank current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(45, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -678,7 +678,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampOfficeRight current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(46, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -692,7 +692,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampReward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(47, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -706,7 +706,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampRoleReward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(48, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -720,7 +720,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampThrough current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(49, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -734,7 +734,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampThroughItem current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(50, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -748,7 +748,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CampTurntable current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(51, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -762,7 +762,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ChannelBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(52, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -776,7 +776,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Chapter current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(53, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -790,7 +790,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ChatBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(54, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -804,7 +804,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ChatNotice current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(55, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -818,7 +818,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Coin current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(56, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -832,7 +832,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CoinLevel current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(57, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -846,7 +846,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     CoinPurchase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(58, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -860,7 +860,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     DailySumPayReward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(59, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -874,7 +874,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     DailyTask current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(60, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -888,7 +888,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     DepreFactor current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(61, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -902,7 +902,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Drawing current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(62, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -916,7 +916,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Dropbox current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(63, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -930,7 +930,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Email current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(64, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -944,7 +944,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Equip current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(65, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -958,7 +958,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     EquipBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(66, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -972,7 +972,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     EquipCoinCost current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(67, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -986,7 +986,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     EquipMaterialGroup current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(68, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1000,7 +1000,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     EquipRecycle current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(69, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1014,7 +1014,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Errorcode current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(70, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1028,7 +1028,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     EventRecruit current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(71, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1042,7 +1042,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Exchange current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(72, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1056,7 +1056,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ExchangeBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(73, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1070,7 +1070,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     FemaleFirstName current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(74, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1084,7 +1084,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     FightBorn current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(75, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1098,7 +1098,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     FightGuide current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(76, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1112,7 +1112,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     FightSet current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(77, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1126,7 +1126,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Forge current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(78, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1140,7 +1140,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Form current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(79, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1154,7 +1154,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     FormRestrict current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(80, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1168,7 +1168,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     FragConvert current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(81, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1182,7 +1182,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Function current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(82, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1196,7 +1196,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     FunctionOpen current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(83, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1210,7 +1210,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Fund current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(84, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1224,7 +1224,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Gem current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(85, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1238,7 +1238,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GemCellType current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(86, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1252,7 +1252,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Growing current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(87, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1266,7 +1266,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuideStep current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(88, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1280,7 +1280,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuideSubStep current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(89, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1294,7 +1294,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(90, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1308,7 +1308,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildBattleChat current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(91, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1322,7 +1322,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildBattleCity current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(92, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1336,7 +1336,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildBattlePersonRank current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(93, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1350,7 +1350,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildBattleRank current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(94, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1364,7 +1364,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildBattleSeverPersonRank current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(95, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1378,7 +1378,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildChapter current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(96, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1392,7 +1392,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildChapterFight current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(97, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1406,7 +1406,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildDungeon current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(98, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1420,7 +1420,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildDungeonAward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(99, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1434,7 +1434,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildDungeonBoss current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(100, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1448,7 +1448,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildDungeonSpot current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(101, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1462,7 +1462,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildFlag current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(102, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1476,7 +1476,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildFlagLv current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(103, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1490,7 +1490,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildLog current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(104, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1504,7 +1504,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildLv current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(105, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1518,7 +1518,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildMember current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(106, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1532,7 +1532,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     GuildQualifiction current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(107, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1546,7 +1546,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Hero current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(108, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1560,7 +1560,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(109, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1574,7 +1574,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroEvolution current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(110, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1588,7 +1588,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroEvolutionColor current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(111, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1602,7 +1602,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroExp current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(112, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1616,7 +1616,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroFetters current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(113, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1630,7 +1630,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroGift current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(114, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1644,7 +1644,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroGiftCost current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(115, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1658,7 +1658,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroGiftProp current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(116, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1672,7 +1672,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroGiftSkill current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(117, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1686,7 +1686,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroLabel current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(118, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1700,7 +1700,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroRecycle current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(119, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1714,7 +1714,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroSkin current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(120, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1728,7 +1728,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroSoul current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(121, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1742,7 +1742,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroSoulSec current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(122, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1756,7 +1756,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroStar current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(123, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1770,7 +1770,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     HeroStarRecycle current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(124, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1784,7 +1784,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Introduce current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(125, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1798,7 +1798,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Item current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(126, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1812,7 +1812,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     KickOutReason current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(127, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1826,7 +1826,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Language current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(128, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1840,7 +1840,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LanguageCN current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(129, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1854,7 +1854,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LanguageEN current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(130, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1868,7 +1868,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LanguageTA current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(131, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1882,7 +1882,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LanguageVT current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(132, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1896,7 +1896,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LastName current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(133, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1910,7 +1910,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LegendRecruitTimes current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(134, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1924,7 +1924,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LevelUpReward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(135, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1938,7 +1938,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LoadingHero current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(136, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1952,7 +1952,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LoadingTips current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(137, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1966,7 +1966,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LoginActReward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(138, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1980,7 +1980,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LoginLottery current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(139, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -1994,7 +1994,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LoginLotteryBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(140, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2008,7 +2008,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Lottery current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(141, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2022,7 +2022,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LotteryBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(142, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2036,7 +2036,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LuckyTurntable current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(143, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2050,7 +2050,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     LuckyTurntableBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(144, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2064,7 +2064,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     MaleFirstName current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(145, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2078,7 +2078,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     MineBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(146, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2092,7 +2092,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     MineProduction current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(147, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2106,7 +2106,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     MineSpeed current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(148, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2120,7 +2120,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     MineUnlock current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(149, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2134,7 +2134,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ModelSound current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(150, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2148,7 +2148,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     MonsterBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(151, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2162,7 +2162,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     MonsterProperty current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(152, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2176,7 +2176,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     MonsterStrength current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(153, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2190,7 +2190,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Mounts current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(154, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2204,7 +2204,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     MountsEquip current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(155, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2218,7 +2218,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     MountsEquipment current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(156, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2232,7 +2232,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     MountsStar current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(157, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2246,7 +2246,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     MountsTrain current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(158, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2260,7 +2260,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Mysticshop current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(159, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2274,7 +2274,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     MysticshopRefreshCost current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(160, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2288,7 +2288,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     NPC current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(161, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2302,7 +2302,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Office current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(162, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2316,7 +2316,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     OfficeBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(163, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2330,7 +2330,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     OfficePrestigeLevel current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(164, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2344,7 +2344,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     OfficeType current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(165, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2358,7 +2358,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Parameters current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(166, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2372,7 +2372,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Pay current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(167, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2386,7 +2386,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     PeakArena current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(168, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2400,7 +2400,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     PeakArenaAddTimesCost current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(169, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2414,7 +2414,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     PeakArenaBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(170, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2428,7 +2428,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     PeakArenaFormat current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(171, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2442,7 +2442,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     PeakArenaMatch current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(172, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2456,7 +2456,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     PeakArenaReward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(173, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2470,7 +2470,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Plot current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(174, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2484,7 +2484,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     PlotRole current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(175, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2498,7 +2498,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     PowerSet current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(176, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2512,7 +2512,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     PrologueSubtitle current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(177, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2526,7 +2526,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     PromotionsBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(178, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2540,7 +2540,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     PropTransformation current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(179, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2554,7 +2554,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     PushMessages current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(180, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2568,7 +2568,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     QuenchProp current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(181, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2582,7 +2582,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     QuestionRank current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(182, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2596,7 +2596,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Ranking current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(183, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2610,7 +2610,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     RecruitBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(184, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2624,7 +2624,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     RecruitShowList current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(185, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2638,7 +2638,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     RelicsStrength current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(186, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2652,7 +2652,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     RelicsTask current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(187, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2666,7 +2666,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     RelicsUpgrade current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(188, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2680,7 +2680,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Rising current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(189, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2694,7 +2694,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     RoleAvatar current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(190, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2708,7 +2708,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     RoleBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(191, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2722,7 +2722,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     RoleExp current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(192, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2736,7 +2736,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     RoleModel current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(193, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2750,7 +2750,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     RoleNameBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(194, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2764,7 +2764,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Rules current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(195, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2778,7 +2778,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     RulesAward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(196, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2792,7 +2792,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Scene current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(197, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2806,7 +2806,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SevenDayShop current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(198, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2820,7 +2820,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SevenDayTask current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(199, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2834,7 +2834,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ShareBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(200, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2848,7 +2848,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ShieldWord current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(201, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2862,7 +2862,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ShopReset current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(202, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2876,7 +2876,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Shopitem current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(203, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2890,7 +2890,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Shopturn current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(204, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2904,7 +2904,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SignPay current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(205, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2918,7 +2918,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SignReward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(206, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2932,7 +2932,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Skill current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(207, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2946,7 +2946,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SkillBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(208, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2960,7 +2960,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SkillElement current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(209, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2974,7 +2974,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SkillGift current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(210, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -2988,7 +2988,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SkillPoint current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(211, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3002,7 +3002,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SkillSound current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(212, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3016,7 +3016,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SkillTree current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(213, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3030,7 +3030,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Skin current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(214, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3044,7 +3044,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SnowmanBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(215, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3058,7 +3058,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SnowmanQuestion current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(216, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3072,7 +3072,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SoulCost current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(217, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3086,7 +3086,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SoulSkill current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(218, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3100,7 +3100,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Sound current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(219, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3114,7 +3114,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SoundGroup current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(220, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3128,7 +3128,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SpeBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(221, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3142,7 +3142,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SpeRefCost current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(222, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3156,7 +3156,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SpiritPurchase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(223, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3170,7 +3170,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     StaminaPurchase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(224, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3184,7 +3184,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     StaminaReward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(225, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3198,7 +3198,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     StarCondition current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(226, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3212,7 +3212,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     SysSwitch current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(227, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3226,7 +3226,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Talent current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(228, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3240,7 +3240,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TalentBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(229, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3254,7 +3254,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TalentDrawChooseItem current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(230, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3268,7 +3268,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TalentDrawFirst current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(231, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3282,7 +3282,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TalentSkill current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(232, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3297,7 +3297,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Task current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(233, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3311,7 +3311,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TaskType current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(234, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3325,7 +3325,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TeamChallengeLevel current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(235, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3339,7 +3339,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TeamChallengeLevelSearch current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(236, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3353,7 +3353,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TeamChallengeMonster current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(237, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3367,7 +3367,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TeamChallengePrecious current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(238, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3381,7 +3381,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TeamChallengeReward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(239, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3395,7 +3395,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     ToolResult current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(240, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3409,7 +3409,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TopCupReward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(241, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3423,7 +3423,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Tower current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(242, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3437,7 +3437,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TowerAward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(243, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3451,7 +3451,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TowerNormalAward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(244, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3465,7 +3465,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TrialBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(245, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3479,7 +3479,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     TrialRebornCost current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(246, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3493,7 +3493,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Trialmove current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(247, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3507,7 +3507,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Upgrade current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(248, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3521,7 +3521,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Vip current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(249, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3535,7 +3535,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     VipBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(250, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3549,7 +3549,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     VipCount current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(251, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3563,7 +3563,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     VipGift current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(252, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3577,7 +3577,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     VipMounts current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(253, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3591,7 +3591,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     VipShow current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(254, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3605,7 +3605,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     Weather current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(255, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3620,7 +3620,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     WorldBoss current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3634,7 +3634,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     WorldBossBase current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(257, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3648,7 +3648,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     WorldBossCity current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(258, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3662,7 +3662,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     WorldBossLevel current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(259, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3676,7 +3676,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     WorldBossLevelRewardShow current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(260, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3690,7 +3690,7 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     WorldBossRankReward current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(261, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
@@ -3706,14 +3706,14 @@ public sealed partial class DBSerializer : TypeModel {
                 {
                     QualeTra.DB.relics current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(262, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     DBSerializer.Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
             // Runs last so that unknown fields kept from an earlier read go back out after all
             // known tables. The cast requires DBStoreList to implement IExtensible.
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
 }
 }

@@ -16,8 +16,8 @@ namespace QualeTra.DB
         private static void Write(global::QualeTra.DB.ActiveReward obj, ProtoWriter writer) {
             // Only the exact type is accepted. A subclass would carry members this method never
             // writes, so it is rejected instead of being silently truncated.
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.ActiveReward))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ActiveReward), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.ActiveReward))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ActiveReward), obj.GetType());
             int tmp = obj.Id;
             // Id and Time are written even when zero, so a reader always sets them explicitly and
             // never relies on a constructor default. The tag for field 1 as a varint is (1<<3)|0 =
@@ -41,13 +41,13 @@ namespace QualeTra.DB
                     // nested write. Sub-items close in the order they opened, and that step fixes
                     // the length prefix.
                     SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-                    Write((global::QualeTra.DB.IDCount)item, writer);
+                    Write(item, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // Unknown fields captured on read are emitted last, so a round trip keeps fields this
             // model does not define.
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads fields until the end of the current message. obj may be null; in that case an
@@ -67,7 +67,7 @@ namespace QualeTra.DB
                         // reader as soon as it exists.
                         if (obj == null) {
                             global::QualeTra.DB.ActiveReward tmp0 = new global::QualeTra.DB.ActiveReward();
-                            ProtoReader.NoteObject((object)tmp0, reader);
+                            ProtoReader.NoteObject(tmp0, reader);
                             obj = tmp0;
                         }
                         int val = reader.ReadInt32();
@@ -77,7 +77,7 @@ namespace QualeTra.DB
                     case 2: {
                         if (obj == null) {
                             global::QualeTra.DB.ActiveReward tmp3 = new global::QualeTra.DB.ActiveReward();
-                            ProtoReader.NoteObject((object)tmp3, reader);
+                            ProtoReader.NoteObject(tmp3, reader);
                             obj = tmp3;
                         }
                         int val = reader.ReadInt32();
@@ -87,7 +87,7 @@ namespace QualeTra.DB
                     case 3: {
                         if (obj == null) {
                             global::QualeTra.DB.ActiveReward tmp6 = new global::QualeTra.DB.ActiveReward();
-                            ProtoReader.NoteObject((object)tmp6, reader);
+                            ProtoReader.NoteObject(tmp6, reader);
                             obj = tmp6;
                         }
                         List<global::QualeTra.DB.IDCount> arr = obj.ItemReward;
@@ -111,10 +111,10 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.ActiveReward tmp19 = new global::QualeTra.DB.ActiveReward();
-                            ProtoReader.NoteObject((object)tmp19, reader);
+                            ProtoReader.NoteObject(tmp19, reader);
                             obj = tmp19;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
@@ -122,7 +122,7 @@ namespace QualeTra.DB
             // A message with no fields at all still produces a new, registered instance.
             if (obj == null) {
                 global::QualeTra.DB.ActiveReward tmp22 = new global::QualeTra.DB.ActiveReward();
-                ProtoReader.NoteObject((object)tmp22, reader);
+                ProtoReader.NoteObject(tmp22, reader);
                 obj = tmp22;
             }
             return obj;
@@ -132,8 +132,8 @@ namespace QualeTra.DB
         /// fields are optional; the remaining ints are always present.
         /// </summary>
         private static void Write(global::QualeTra.DB.Activity obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.Activity))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Activity), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.Activity))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.Activity), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
@@ -142,7 +142,7 @@ namespace QualeTra.DB
                 foreach (global::QualeTra.DB.IDCount item in arr) {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-                    Write((global::QualeTra.DB.IDCount)item, writer);
+                    Write(item, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -166,14 +166,14 @@ namespace QualeTra.DB
                     // Repeated ints are written unpacked, with one header per element. Read
                     // accepts both this form and the packed form.
                     ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32((int)item, writer);
+                    ProtoWriter.WriteInt32(item, writer);
                 }
             }
             List<int> arr3 = obj.Recommend;
             if (arr3 != null) {
                 foreach (int item in arr3) {
                     ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32((int)item, writer);
+                    ProtoWriter.WriteInt32(item, writer);
                 }
             }
             string tmp14 = obj.Name;
@@ -221,7 +221,7 @@ namespace QualeTra.DB
                 ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
                 ProtoWriter.WriteString(tmp21, writer);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads an Activity with the same rules as the ActiveReward reader: lazy creation, last
@@ -234,7 +234,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp0 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp0, reader);
+                            ProtoReader.NoteObject(tmp0, reader);
                             obj = tmp0;
                         }
                         int val = reader.ReadInt32();
@@ -244,7 +244,7 @@ namespace QualeTra.DB
                     case 2: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp3 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp3, reader);
+                            ProtoReader.NoteObject(tmp3, reader);
                             obj = tmp3;
                         }
                         List<global::QualeTra.DB.IDCount> arr = obj.FightID;
@@ -261,7 +261,7 @@ namespace QualeTra.DB
                     case 3: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp13 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp13, reader);
+                            ProtoReader.NoteObject(tmp13, reader);
                             obj = tmp13;
                         }
                         int val = reader.ReadInt32();
@@ -271,7 +271,7 @@ namespace QualeTra.DB
                     case 4: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp16 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp16, reader);
+                            ProtoReader.NoteObject(tmp16, reader);
                             obj = tmp16;
                         }
                         int val = reader.ReadInt32();
@@ -281,7 +281,7 @@ namespace QualeTra.DB
                     case 5: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp19 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp19, reader);
+                            ProtoReader.NoteObject(tmp19, reader);
                             obj = tmp19;
                         }
                         int val = reader.ReadInt32();
@@ -291,7 +291,7 @@ namespace QualeTra.DB
                     case 6: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp22 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp22, reader);
+                            ProtoReader.NoteObject(tmp22, reader);
                             obj = tmp22;
                         }
                         int val = reader.ReadInt32();
@@ -301,7 +301,7 @@ namespace QualeTra.DB
                     case 7: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp25 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp25, reader);
+                            ProtoReader.NoteObject(tmp25, reader);
                             obj = tmp25;
                         }
                         List<int> arr = obj.Limit;
@@ -312,14 +312,14 @@ namespace QualeTra.DB
                         if (reader.WireType == WireType.String) {
                             SubItemToken subToken = ProtoReader.StartSubItem(reader);
                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
-                                arr.Add((int)reader.ReadInt32());
+                                arr.Add(reader.ReadInt32());
                             ProtoReader.EndSubItem(subToken, reader);
                         } else {
                             // Otherwise each element arrived with its own header, the form Write
                             // produces, and consecutive ones are taken in a single pass.
                             int tmp36 = reader.FieldNumber;
                             do {
-                                arr.Add((int)reader.ReadInt32());
+                                arr.Add(reader.ReadInt32());
                             } while (reader.TryReadFieldHeader(tmp36));
                         }
                         break;
@@ -327,7 +327,7 @@ namespace QualeTra.DB
                     case 8: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp48 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp48, reader);
+                            ProtoReader.NoteObject(tmp48, reader);
                             obj = tmp48;
                         }
                         List<int> arr = obj.Recommend;
@@ -335,12 +335,12 @@ namespace QualeTra.DB
                         if (reader.WireType == WireType.String) {
                             SubItemToken subToken = ProtoReader.StartSubItem(reader);
                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
-                                arr.Add((int)reader.ReadInt32());
+                                arr.Add(reader.ReadInt32());
                             ProtoReader.EndSubItem(subToken, reader);
                         } else {
                             int tmp59 = reader.FieldNumber;
                             do {
-                                arr.Add((int)reader.ReadInt32());
+                                arr.Add(reader.ReadInt32());
                             } while (reader.TryReadFieldHeader(tmp59));
                         }
                         break;
@@ -348,7 +348,7 @@ namespace QualeTra.DB
                     case 9: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp70 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp70, reader);
+                            ProtoReader.NoteObject(tmp70, reader);
                             obj = tmp70;
                         }
                         string tmp71 = reader.ReadString();
@@ -360,7 +360,7 @@ namespace QualeTra.DB
                     case 10: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp74 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp74, reader);
+                            ProtoReader.NoteObject(tmp74, reader);
                             obj = tmp74;
                         }
                         string tmp75 = reader.ReadString();
@@ -370,7 +370,7 @@ namespace QualeTra.DB
                     case 11: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp78 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp78, reader);
+                            ProtoReader.NoteObject(tmp78, reader);
                             obj = tmp78;
                         }
                         string tmp79 = reader.ReadString();
@@ -380,7 +380,7 @@ namespace QualeTra.DB
                     case 12: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp82 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp82, reader);
+                            ProtoReader.NoteObject(tmp82, reader);
                             obj = tmp82;
                         }
                         string tmp83 = reader.ReadString();
@@ -390,7 +390,7 @@ namespace QualeTra.DB
                     case 13: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp86 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp86, reader);
+                            ProtoReader.NoteObject(tmp86, reader);
                             obj = tmp86;
                         }
                         string tmp87 = reader.ReadString();
@@ -400,7 +400,7 @@ namespace QualeTra.DB
                     case 14: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp90 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp90, reader);
+                            ProtoReader.NoteObject(tmp90, reader);
                             obj = tmp90;
                         }
                         string tmp91 = reader.ReadString();
@@ -410,7 +410,7 @@ namespace QualeTra.DB
                     case 15: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp94 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp94, reader);
+                            ProtoReader.NoteObject(tmp94, reader);
                             obj = tmp94;
                         }
                         int val = reader.ReadInt32();
@@ -420,7 +420,7 @@ namespace QualeTra.DB
                     case 16: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp97 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp97, reader);
+                            ProtoReader.NoteObject(tmp97, reader);
                             obj = tmp97;
                         }
                         string tmp98 = reader.ReadString();
@@ -430,17 +430,17 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.Activity tmp109 = new global::QualeTra.DB.Activity();
-                            ProtoReader.NoteObject((object)tmp109, reader);
+                            ProtoReader.NoteObject(tmp109, reader);
                             obj = tmp109;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.Activity tmp112 = new global::QualeTra.DB.Activity();
-                ProtoReader.NoteObject((object)tmp112, reader);
+                ProtoReader.NoteObject(tmp112, reader);
                 obj = tmp112;
             }
             return obj;
@@ -450,8 +450,8 @@ namespace QualeTra.DB
         /// ties it to EnumKeys.
         /// </summary>
         private static void Write(global::QualeTra.DB.ActivityBase obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.ActivityBase))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ActivityBase), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.ActivityBase))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ActivityBase), obj.GetType());
             int tmp = obj.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
@@ -468,7 +468,7 @@ namespace QualeTra.DB
                 ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
                 ProtoWriter.WriteString(tmp4, writer);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Key and Des keep their existing values when absent, while ID and Value are taken from
@@ -481,7 +481,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityBase tmp0 = new global::QualeTra.DB.ActivityBase();
-                            ProtoReader.NoteObject((object)tmp0, reader);
+                            ProtoReader.NoteObject(tmp0, reader);
                             obj = tmp0;
                         }
                         int val = reader.ReadInt32();
@@ -491,7 +491,7 @@ namespace QualeTra.DB
                     case 2: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityBase tmp3 = new global::QualeTra.DB.ActivityBase();
-                            ProtoReader.NoteObject((object)tmp3, reader);
+                            ProtoReader.NoteObject(tmp3, reader);
                             obj = tmp3;
                         }
                         string tmp4 = reader.ReadString();
@@ -501,7 +501,7 @@ namespace QualeTra.DB
                     case 3: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityBase tmp7 = new global::QualeTra.DB.ActivityBase();
-                            ProtoReader.NoteObject((object)tmp7, reader);
+                            ProtoReader.NoteObject(tmp7, reader);
                             obj = tmp7;
                         }
                         int val = reader.ReadInt32();
@@ -511,7 +511,7 @@ namespace QualeTra.DB
                     case 4: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityBase tmp10 = new global::QualeTra.DB.ActivityBase();
-                            ProtoReader.NoteObject((object)tmp10, reader);
+                            ProtoReader.NoteObject(tmp10, reader);
                             obj = tmp10;
                         }
                         string tmp11 = reader.ReadString();
@@ -521,17 +521,17 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityBase tmp14 = new global::QualeTra.DB.ActivityBase();
-                            ProtoReader.NoteObject((object)tmp14, reader);
+                            ProtoReader.NoteObject(tmp14, reader);
                             obj = tmp14;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.ActivityBase tmp19 = new global::QualeTra.DB.ActivityBase();
-                ProtoReader.NoteObject((object)tmp19, reader);
+                ProtoReader.NoteObject(tmp19, reader);
                 obj = tmp19;
             }
             return obj;
@@ -547,45 +547,45 @@ namespace QualeTra.DB
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
                 case global::QualeTra.DB.ActivityBase.EnumKeys.level:
-                    ProtoWriter.WriteInt32((int)1, writer);
+                    ProtoWriter.WriteInt32(1, writer);
                     break;
                 case global::QualeTra.DB.ActivityBase.EnumKeys.FightPoint:
-                    ProtoWriter.WriteInt32((int)2, writer);
+                    ProtoWriter.WriteInt32(2, writer);
                     break;
                 case global::QualeTra.DB.ActivityBase.EnumKeys.GetEneryPoint:
-                    ProtoWriter.WriteInt32((int)3, writer);
+                    ProtoWriter.WriteInt32(3, writer);
                     break;
                 case global::QualeTra.DB.ActivityBase.EnumKeys.GetGoldPoint:
-                    ProtoWriter.WriteInt32((int)4, writer);
+                    ProtoWriter.WriteInt32(4, writer);
                     break;
                 case global::QualeTra.DB.ActivityBase.EnumKeys.LackGoldPoint:
-                    ProtoWriter.WriteInt32((int)5, writer);
+                    ProtoWriter.WriteInt32(5, writer);
                     break;
                 case global::QualeTra.DB.ActivityBase.EnumKeys.LackEneryPoint:
-                    ProtoWriter.WriteInt32((int)6, writer);
+                    ProtoWriter.WriteInt32(6, writer);
                     break;
                 case global::QualeTra.DB.ActivityBase.EnumKeys.WinPoint:
-                    ProtoWriter.WriteInt32((int)7, writer);
+                    ProtoWriter.WriteInt32(7, writer);
                     break;
                 case global::QualeTra.DB.ActivityBase.EnumKeys.LosePoint:
-                    ProtoWriter.WriteInt32((int)8, writer);
+                    ProtoWriter.WriteInt32(8, writer);
                     break;
                 case global::QualeTra.DB.ActivityBase.EnumKeys.TowerLayerPoint:
-                    ProtoWriter.WriteInt32((int)9, writer);
+                    ProtoWriter.WriteInt32(9, writer);
                     break;
                 case global::QualeTra.DB.ActivityBase.EnumKeys.CrystalPoint:
-                    ProtoWriter.WriteInt32((int)10, writer);
+                    ProtoWriter.WriteInt32(10, writer);
                     break;
                 case global::QualeTra.DB.ActivityBase.EnumKeys.XuanjingPoint:
-                    ProtoWriter.WriteInt32((int)11, writer);
+                    ProtoWriter.WriteInt32(11, writer);
                     break;
                 case global::QualeTra.DB.ActivityBase.EnumKeys.LingqiPoint:
-                    ProtoWriter.WriteInt32((int)12, writer);
+                    ProtoWriter.WriteInt32(12, writer);
                     break;
                 default:
                     // Members with no mapping are refused instead of being written as their raw
                     // numeric value.
-                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    ProtoWriter.ThrowEnumException(writer, obj);
                     break;
             }
         }
@@ -635,8 +635,8 @@ namespace QualeTra.DB
         /// and 8, repeated IDCount entries under 4, and the three strings only when not null.
         /// </summary>
         private static void Write(global::QualeTra.DB.ActivityFight obj, ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::QualeTra.DB.ActivityFight))
-                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ActivityFight), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::QualeTra.DB.ActivityFight))
+                ThrowUnexpectedSubtype(typeof(global::QualeTra.DB.ActivityFight), obj.GetType());
             int tmp = obj.FightID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
@@ -644,7 +644,7 @@ namespace QualeTra.DB
             if (arr != null) {
                 foreach (int item in arr) {
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32((int)item, writer);
+                    ProtoWriter.WriteInt32(item, writer);
                 }
             }
             int tmp2 = obj.DropBoxID;
@@ -655,7 +655,7 @@ namespace QualeTra.DB
                 foreach (global::QualeTra.DB.IDCount item in arr2) {
                     ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-                    Write((global::QualeTra.DB.IDCount)item, writer);
+                    Write(item, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -678,10 +678,10 @@ namespace QualeTra.DB
             if (arr3 != null) {
                 foreach (int item in arr3) {
                     ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32((int)item, writer);
+                    ProtoWriter.WriteInt32(item, writer);
                 }
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Follows the same reading rules as the other types. The int lists under 2 and 8 accept
@@ -695,7 +695,7 @@ namespace QualeTra.DB
                     case 1: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityFight tmp0 = new global::QualeTra.DB.ActivityFight();
-                            ProtoReader.NoteObject((object)tmp0, reader);
+                            ProtoReader.NoteObject(tmp0, reader);
                             obj = tmp0;
                         }
                         int val = reader.ReadInt32();
@@ -705,7 +705,7 @@ namespace QualeTra.DB
                     case 2: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityFight tmp3 = new global::QualeTra.DB.ActivityFight();
-                            ProtoReader.NoteObject((object)tmp3, reader);
+                            ProtoReader.NoteObject(tmp3, reader);
                             obj = tmp3;
                         }
                         List<int> arr = obj.FightSetID;
@@ -713,12 +713,12 @@ namespace QualeTra.DB
                         if (reader.WireType == WireType.String) {
                             SubItemToken subToken = ProtoReader.StartSubItem(reader);
                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
-                                arr.Add((int)reader.ReadInt32());
+                                arr.Add(reader.ReadInt32());
                             ProtoReader.EndSubItem(subToken, reader);
                         } else {
                             int tmp14 = reader.FieldNumber;
                             do {
-                                arr.Add((int)reader.ReadInt32());
+                                arr.Add(reader.ReadInt32());
                             } while (reader.TryReadFieldHeader(tmp14));
                         }
                         break;
@@ -726,7 +726,7 @@ namespace QualeTra.DB
                     case 3: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityFight tmp26 = new global::QualeTra.DB.ActivityFight();
-                            ProtoReader.NoteObject((object)tmp26, reader);
+                            ProtoReader.NoteObject(tmp26, reader);
                             obj = tmp26;
                         }
                         int val = reader.ReadInt32();
@@ -736,7 +736,7 @@ namespace QualeTra.DB
                     case 4: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityFight tmp29 = new global::QualeTra.DB.ActivityFight();
-                            ProtoReader.NoteObject((object)tmp29, reader);
+                            ProtoReader.NoteObject(tmp29, reader);
                             obj = tmp29;
                         }
                         List<global::QualeTra.DB.IDCount> arr = obj.RewardNum;
@@ -756,7 +756,7 @@ namespace QualeTra.DB
                     case 5: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityFight tmp45 = new global::QualeTra.DB.ActivityFight();
-                            ProtoReader.NoteObject((object)tmp45, reader);
+                            ProtoReader.NoteObject(tmp45, reader);
                             obj = tmp45;
                         }
                         string tmp46 = reader.ReadString();
@@ -766,7 +766,7 @@ namespace QualeTra.DB
                     case 6: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityFight tmp49 = new global::QualeTra.DB.ActivityFight();
-                            ProtoReader.NoteObject((object)tmp49, reader);
+                            ProtoReader.NoteObject(tmp49, reader);
                             obj = tmp49;
                         }
                         string tmp50 = reader.ReadString();
@@ -776,7 +776,7 @@ namespace QualeTra.DB
                     case 7: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityFight tmp53 = new global::QualeTra.DB.ActivityFight();
-                            ProtoReader.NoteObject((object)tmp53, reader);
+                            ProtoReader.NoteObject(tmp53, reader);
                             obj = tmp53;
                         }
                         string tmp54 = reader.ReadString();
@@ -786,7 +786,7 @@ namespace QualeTra.DB
                     case 8: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityFight tmp57 = new global::QualeTra.DB.ActivityFight();
-                            ProtoReader.NoteObject((object)tmp57, reader);
+                            ProtoReader.NoteObject(tmp57, reader);
                             obj = tmp57;
                         }
                         List<int> arr = obj.Award;
@@ -794,12 +794,12 @@ namespace QualeTra.DB
                         if (reader.WireType == WireType.String) {
                             SubItemToken subToken = ProtoReader.StartSubItem(reader);
                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
-                                arr.Add((int)reader.ReadInt32());
+                                arr.Add(reader.ReadInt32());
                             ProtoReader.EndSubItem(subToken, reader);
                         } else {
                             int tmp69 = reader.FieldNumber;
                             do {
-                                arr.Add((int)reader.ReadInt32());
+                                arr.Add(reader.ReadInt32());
                             } while (reader.TryReadFieldHeader(tmp69));
                         }
                         break;
@@ -807,17 +807,17 @@ namespace QualeTra.DB
                     default: {
                         if (obj == null) {
                             global::QualeTra.DB.ActivityFight tmp81 = new global::QualeTra.DB.ActivityFight();
-                            ProtoReader.NoteObject((object)tmp81, reader);
+                            ProtoReader.NoteObject(tmp81, reader);
                             obj = tmp81;
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             if (obj == null) {
                 global::QualeTra.DB.ActivityFight tmp84 = new global::QualeTra.DB.ActivityFight();
-                ProtoReader.NoteObject((object)tmp84, reader);
+                ProtoReader.NoteObject(tmp84, reader);
                 obj = tmp84;
             }
             return obj;

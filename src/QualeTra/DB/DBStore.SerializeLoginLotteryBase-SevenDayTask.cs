@@ -21,7 +21,7 @@ public partial class DBStore {
 		// FileMode.Create makes a new file or cuts an existing one to zero length. A shorter table
 		// then never leaves old bytes from a longer earlier write at the end of the file, where
 		// they would be read as extra records.
-		FileStream fs = (FileStream)File.Open(path+"/LoginLotteryBase.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/LoginLotteryBase.pro", FileMode.Create, FileAccess.ReadWrite);
 		// The stream starts at the beginning, so the serialized table is the whole content of the
 		// file.
 		fs.Position = 0;
@@ -37,7 +37,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeLottery (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/Lottery.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/Lottery.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listLottery);
@@ -49,7 +49,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeLotteryBase (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/LotteryBase.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/LotteryBase.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listLotteryBase);
@@ -60,7 +60,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeLuckyTurntable (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/LuckyTurntable.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/LuckyTurntable.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listLuckyTurntable);
@@ -71,7 +71,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeLuckyTurntableBase (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/LuckyTurntableBase.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/LuckyTurntableBase.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listLuckyTurntableBase);
@@ -82,7 +82,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMaleFirstName (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/MaleFirstName.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/MaleFirstName.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMaleFirstName);
@@ -94,7 +94,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMineBase (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/MineBase.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/MineBase.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMineBase);
@@ -105,7 +105,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMineProduction (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/MineProduction.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/MineProduction.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMineProduction);
@@ -116,7 +116,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMineSpeed (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/MineSpeed.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/MineSpeed.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMineSpeed);
@@ -127,7 +127,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMineUnlock (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/MineUnlock.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/MineUnlock.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMineUnlock);
@@ -138,7 +138,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeModelSound (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/ModelSound.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/ModelSound.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listModelSound);
@@ -149,7 +149,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMonsterBase (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/MonsterBase.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/MonsterBase.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMonsterBase);
@@ -160,7 +160,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMonsterProperty (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/MonsterProperty.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/MonsterProperty.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMonsterProperty);
@@ -171,7 +171,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMonsterStrength (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/MonsterStrength.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/MonsterStrength.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMonsterStrength);
@@ -182,7 +182,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMounts (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/Mounts.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/Mounts.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMounts);
@@ -194,7 +194,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMountsEquip (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/MountsEquip.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/MountsEquip.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMountsEquip);
@@ -206,7 +206,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMountsEquipment (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/MountsEquipment.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/MountsEquipment.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMountsEquipment);
@@ -217,7 +217,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMountsStar (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/MountsStar.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/MountsStar.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMountsStar);
@@ -228,7 +228,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMountsTrain (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/MountsTrain.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/MountsTrain.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMountsTrain);
@@ -240,7 +240,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMysticshop (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/Mysticshop.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/Mysticshop.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMysticshop);
@@ -251,7 +251,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeMysticshopRefreshCost (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/MysticshopRefreshCost.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/MysticshopRefreshCost.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listMysticshopRefreshCost);
@@ -262,7 +262,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeNPC (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/NPC.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/NPC.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listNPC);
@@ -273,7 +273,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeOffice (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/Office.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/Office.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listOffice);
@@ -284,7 +284,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeOfficeBase (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/OfficeBase.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/OfficeBase.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listOfficeBase);
@@ -295,7 +295,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeOfficePrestigeLevel (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/OfficePrestigeLevel.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/OfficePrestigeLevel.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listOfficePrestigeLevel);
@@ -306,7 +306,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeOfficeType (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/OfficeType.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/OfficeType.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listOfficeType);
@@ -317,7 +317,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeParameters (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/Parameters.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/Parameters.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listParameters);
@@ -328,7 +328,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePay (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/Pay.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/Pay.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPay);
@@ -340,7 +340,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePeakArena (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/PeakArena.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/PeakArena.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPeakArena);
@@ -351,7 +351,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePeakArenaAddTimesCost (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/PeakArenaAddTimesCost.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/PeakArenaAddTimesCost.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPeakArenaAddTimesCost);
@@ -362,7 +362,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePeakArenaBase (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/PeakArenaBase.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/PeakArenaBase.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPeakArenaBase);
@@ -373,7 +373,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePeakArenaFormat (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/PeakArenaFormat.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/PeakArenaFormat.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPeakArenaFormat);
@@ -384,7 +384,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePeakArenaMatch (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/PeakArenaMatch.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/PeakArenaMatch.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPeakArenaMatch);
@@ -395,7 +395,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePeakArenaReward (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/PeakArenaReward.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/PeakArenaReward.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPeakArenaReward);
@@ -406,7 +406,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePlot (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/Plot.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/Plot.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPlot);
@@ -417,7 +417,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePlotRole (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/PlotRole.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/PlotRole.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPlotRole);
@@ -428,7 +428,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePowerSet (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/PowerSet.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/PowerSet.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPowerSet);
@@ -439,7 +439,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePrologueSubtitle (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/PrologueSubtitle.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/PrologueSubtitle.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPrologueSubtitle);
@@ -450,7 +450,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePromotionsBase (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/PromotionsBase.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/PromotionsBase.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPromotionsBase);
@@ -461,7 +461,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePropTransformation (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/PropTransformation.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/PropTransformation.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPropTransformation);
@@ -472,7 +472,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializePushMessages (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/PushMessages.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/PushMessages.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listPushMessages);
@@ -483,7 +483,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeQuenchProp (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/QuenchProp.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/QuenchProp.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listQuenchProp);
@@ -494,7 +494,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeQuestionRank (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/QuestionRank.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/QuestionRank.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listQuestionRank);
@@ -505,7 +505,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRanking (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/Ranking.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/Ranking.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRanking);
@@ -516,7 +516,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRecruitBase (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/RecruitBase.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/RecruitBase.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRecruitBase);
@@ -527,7 +527,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRecruitShowList (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/RecruitShowList.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/RecruitShowList.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRecruitShowList);
@@ -538,7 +538,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRelicsStrength (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/RelicsStrength.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/RelicsStrength.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRelicsStrength);
@@ -549,7 +549,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRelicsTask (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/RelicsTask.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/RelicsTask.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRelicsTask);
@@ -560,7 +560,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRelicsUpgrade (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/RelicsUpgrade.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/RelicsUpgrade.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRelicsUpgrade);
@@ -571,7 +571,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRising (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/Rising.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/Rising.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRising);
@@ -582,7 +582,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRoleAvatar (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/RoleAvatar.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/RoleAvatar.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRoleAvatar);
@@ -593,7 +593,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRoleBase (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/RoleBase.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/RoleBase.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRoleBase);
@@ -604,7 +604,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRoleExp (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/RoleExp.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/RoleExp.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRoleExp);
@@ -615,7 +615,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRoleModel (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/RoleModel.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/RoleModel.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRoleModel);
@@ -626,7 +626,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRoleNameBase (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/RoleNameBase.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/RoleNameBase.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRoleNameBase);
@@ -637,7 +637,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRules (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/Rules.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/Rules.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRules);
@@ -648,7 +648,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeRulesAward (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/RulesAward.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/RulesAward.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listRulesAward);
@@ -659,7 +659,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeScene (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/Scene.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/Scene.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listScene);
@@ -670,7 +670,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeSevenDayShop (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/SevenDayShop.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/SevenDayShop.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listSevenDayShop);
@@ -682,7 +682,7 @@ public partial class DBStore {
 	 /// </summary>
 	 public void  SerializeSevenDayTask (){
 		string path = CheckDBTempDir ();
-		FileStream fs = (FileStream)File.Open(path+"/SevenDayTask.pro",FileMode.Create,FileAccess.ReadWrite);
+		FileStream fs = File.Open(path + "/SevenDayTask.pro", FileMode.Create, FileAccess.ReadWrite);
 		fs.Position = 0;
 		DBSerializer serializer = new DBSerializer();
 		serializer.Serialize(fs, DBStore.instance.dbStoreList.listSevenDayTask);

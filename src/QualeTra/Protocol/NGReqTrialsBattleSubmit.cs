@@ -3,8 +3,8 @@ namespace QualeTra.Protocol {
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="NGReqTrialsBattleSubmit")]
 	public class NGReqTrialsBattleSubmit : global::ProtoBuf.IExtensible {
 	  private global::ProtoBuf.IExtension extensionObject;
-	  private ulong _unEnemyUserID = (ulong)0;
-	  private ushort _buffLen = (ushort)0;
+	  private ulong _unEnemyUserID = 0;
+	  private ushort _buffLen = 0;
 	  private byte[] _buff = null;
 	  public NGReqTrialsBattleSubmit() {}
 
