@@ -13,12 +13,12 @@ namespace QualeTra.DB
         /// accepted. There is no case for 80, so a stored 80 falls into the default branch like any
         /// other unlisted number.
         /// </summary>
-        private static GuildBase.EnumKeys Read(GuildBase.EnumKeys a, ProtoReader b)
+        private static GuildBase.EnumKeys Read(GuildBase.EnumKeys obj, ProtoReader reader)
         {
             GuildBase.EnumKeys result = default(GuildBase.EnumKeys);
             // The value comes in as a plain varint int32, so a negative number on the wire is read
             // as is and then rejected by the default branch.
-            int num = b.ReadInt32();
+            int num = reader.ReadInt32();
             switch (num)
             {
                 case 1:
@@ -434,7 +434,7 @@ namespace QualeTra.DB
                     // 137, is reported through ThrowEnumException. The result is therefore never
                     // returned for such input, and the default(GuildBase.EnumKeys) start value is
                     // only a placeholder for the compiler.
-                    b.ThrowEnumException(typeof(GuildBase.EnumKeys), num);
+                    reader.ThrowEnumException(typeof(GuildBase.EnumKeys), num);
                     break;
             }
             return result;
@@ -444,56 +444,56 @@ namespace QualeTra.DB
         /// unknown fields kept from an earlier read. The caller must pass a non-null instance,
         /// because GetType is called on it first.
         /// </summary>
-        private static void Write(GuildBattleChat a, ProtoWriter b)
+        private static void Write(GuildBattleChat obj, ProtoWriter writer)
         {
             // Only the exact type is handled. A subclass would carry members this writer knows
             // nothing about, so it is refused instead of being silently truncated.
-            if (a.GetType() != typeof(GuildBattleChat))
-                TypeModel.ThrowUnexpectedSubtype(typeof(GuildBattleChat), a.GetType());
+            if (obj.GetType() != typeof(GuildBattleChat))
+                TypeModel.ThrowUnexpectedSubtype(typeof(GuildBattleChat), obj.GetType());
             // ID and Type are written even when zero, so a reader always sees these fields. For
             // example, ID = 150 gives the tag byte 8 ((1 << 3) | 0 for varint) and then the bytes
             // 0x96 0x01. A negative int32 takes ten bytes as a varint.
-            int key1 = a.ID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(key1, b);
-            int key2 = a.Type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(key2, b);
-            string key3 = a.Key;
+            int key1 = obj.ID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(key1, writer);
+            int key2 = obj.Type;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(key2, writer);
+            string key3 = obj.Key;
             // A null string writes no field at all, so after a round trip Key holds whatever the
             // GuildBattleChat constructor sets. An empty string is still written, with tag 26 ((3
             // << 3) | 2) and length 0.
             if (key3 != null)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                ProtoWriter.WriteString(key3, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                ProtoWriter.WriteString(key3, writer);
             }
-            string key4 = a.Content;
+            string key4 = obj.Content;
             if (key4 != null)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                ProtoWriter.WriteString(key4, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                ProtoWriter.WriteString(key4, writer);
             }
-            string key5 = a.Des;
+            string key5 = obj.Des;
             if (key5 != null)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-                ProtoWriter.WriteString(key5, b);
+                ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+                ProtoWriter.WriteString(key5, writer);
             }
             // Fields read earlier that this model does not know are appended after the known ones.
             // This lets data from newer writers survive a round trip. It must stay last so the
             // known fields keep ascending order.
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads fields until ReadFieldHeader returns 0 at the end of the message or sub-item.
         /// Fields may arrive in any order, and a field number that repeats overwrites the earlier
         /// value.
         /// </summary>
-        private static GuildBattleChat Read(GuildBattleChat a, ProtoReader b)
+        private static GuildBattleChat Read(GuildBattleChat obj, ProtoReader reader)
         {
             int key;
-            while ((key = b.ReadFieldHeader()) > 0)
+            while ((key = reader.ReadFieldHeader()) > 0)
             {
                 switch (key)
                 {
@@ -502,129 +502,129 @@ namespace QualeTra.DB
                         // with NoteObject before any member is set, so the reader's reference
                         // tracking sees the object that is finally returned. The same guard
                         // repeats in every branch because any field may come first.
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleChat guildBattleChat = new GuildBattleChat();
-                            ProtoReader.NoteObject(guildBattleChat, b);
-                            a = guildBattleChat;
+                            ProtoReader.NoteObject(guildBattleChat, reader);
+                            obj = guildBattleChat;
                         }
-                        int num1 = b.ReadInt32();
-                        a.ID = num1;
+                        int num1 = reader.ReadInt32();
+                        obj.ID = num1;
                         continue;
                     case 2:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleChat guildBattleChat = new GuildBattleChat();
-                            ProtoReader.NoteObject(guildBattleChat, b);
-                            a = guildBattleChat;
+                            ProtoReader.NoteObject(guildBattleChat, reader);
+                            obj = guildBattleChat;
                         }
-                        int num2 = b.ReadInt32();
-                        a.Type = num2;
+                        int num2 = reader.ReadInt32();
+                        obj.Type = num2;
                         continue;
                     case 3:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleChat guildBattleChat = new GuildBattleChat();
-                            ProtoReader.NoteObject(guildBattleChat, b);
-                            a = guildBattleChat;
+                            ProtoReader.NoteObject(guildBattleChat, reader);
+                            obj = guildBattleChat;
                         }
-                        string str1 = b.ReadString();
+                        string str1 = reader.ReadString();
                         // A null result leaves the existing Key untouched instead of clearing it,
                         // which matters when an existing instance is passed in to be merged into.
                         if (str1 != null)
                         {
-                            a.Key = str1;
+                            obj.Key = str1;
                             continue;
                         }
                         continue;
                     case 4:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleChat guildBattleChat = new GuildBattleChat();
-                            ProtoReader.NoteObject(guildBattleChat, b);
-                            a = guildBattleChat;
+                            ProtoReader.NoteObject(guildBattleChat, reader);
+                            obj = guildBattleChat;
                         }
-                        string str2 = b.ReadString();
+                        string str2 = reader.ReadString();
                         if (str2 != null)
                         {
-                            a.Content = str2;
+                            obj.Content = str2;
                             continue;
                         }
                         continue;
                     case 5:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleChat guildBattleChat = new GuildBattleChat();
-                            ProtoReader.NoteObject(guildBattleChat, b);
-                            a = guildBattleChat;
+                            ProtoReader.NoteObject(guildBattleChat, reader);
+                            obj = guildBattleChat;
                         }
-                        string str3 = b.ReadString();
+                        string str3 = reader.ReadString();
                         if (str3 != null)
                         {
-                            a.Des = str3;
+                            obj.Des = str3;
                             continue;
                         }
                         continue;
                     // Unknown field numbers are not skipped and lost. They are stored on the
                     // instance through IExtensible so that Write can emit them again.
                     default:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleChat guildBattleChat = new GuildBattleChat();
-                            ProtoReader.NoteObject(guildBattleChat, b);
-                            a = guildBattleChat;
+                            ProtoReader.NoteObject(guildBattleChat, reader);
+                            obj = guildBattleChat;
                         }
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
             // An empty message still produces a new, registered instance, so callers never receive
             // null from this method.
-            if (a == null)
+            if (obj == null)
             {
                 GuildBattleChat guildBattleChat = new GuildBattleChat();
-                ProtoReader.NoteObject(guildBattleChat, b);
-                a = guildBattleChat;
+                ProtoReader.NoteObject(guildBattleChat, reader);
+                obj = guildBattleChat;
             }
-            return a;
+            return obj;
         }
         /// <summary>
         /// Writes a GuildBattleCity. Scalars are always written and null strings are omitted. The
         /// three IDCount lists are written as repeated length-delimited fields, one header per
         /// element, on fields 7, 9 and 10. The instance must be non-null and of the exact type.
         /// </summary>
-        private static void Write(GuildBattleCity a, ProtoWriter b)
+        private static void Write(GuildBattleCity obj, ProtoWriter writer)
         {
-            if (a.GetType() != typeof(GuildBattleCity))
-                TypeModel.ThrowUnexpectedSubtype(typeof(GuildBattleCity), a.GetType());
-            int key1 = a.CityID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(key1, b);
-            string key2 = a.CityName;
+            if (obj.GetType() != typeof(GuildBattleCity))
+                TypeModel.ThrowUnexpectedSubtype(typeof(GuildBattleCity), obj.GetType());
+            int key1 = obj.CityID;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(key1, writer);
+            string key2 = obj.CityName;
             if (key2 != null)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                ProtoWriter.WriteString(key2, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                ProtoWriter.WriteString(key2, writer);
             }
-            string key3 = a.CityNameLangId;
+            string key3 = obj.CityNameLangId;
             if (key3 != null)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                ProtoWriter.WriteString(key3, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                ProtoWriter.WriteString(key3, writer);
             }
-            int key4 = a.CityType;
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(key4, b);
-            int key5 = a.Shop;
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(key5, b);
-            string key6 = a.ShopName;
+            int key4 = obj.CityType;
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(key4, writer);
+            int key5 = obj.Shop;
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(key5, writer);
+            string key6 = obj.ShopName;
             if (key6 != null)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-                ProtoWriter.WriteString(key6, b);
+                ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+                ProtoWriter.WriteString(key6, writer);
             }
-            List<IDCount> key7 = a.ConquerAward;
+            List<IDCount> key7 = obj.ConquerAward;
             // A null list and an empty list both write nothing, so the two are indistinguishable
             // after a round trip.
             if (key7 != null)
@@ -633,141 +633,141 @@ namespace QualeTra.DB
                 {
                     // WireType.String here means length-delimited. Each element gets its own
                     // header (tag 58 for field 7), so the list is not packed.
-                    ProtoWriter.WriteFieldHeader(7, WireType.String, b);
+                    ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
                     // StartSubItem and EndSubItem must bracket the nested Write so the element's
                     // length prefix can be filled in. Every StartSubItem needs its matching
                     // EndSubItem, or the writer's state is left inconsistent.
-                    SubItemToken token = ProtoWriter.StartSubItem(idCount, b);
-                    Write(idCount, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(idCount, writer);
+                    Write(idCount, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // GateScore is written between two list fields to keep field numbers ascending: 7, 8,
             // 9, 10.
-            int key8 = a.GateScore;
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(key8, b);
-            List<IDCount> key9 = a.SpotScore;
+            int key8 = obj.GateScore;
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(key8, writer);
+            List<IDCount> key9 = obj.SpotScore;
             if (key9 != null)
             {
                 foreach (IDCount idCount in key9)
                 {
-                    ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(idCount, b);
-                    Write(idCount, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(idCount, writer);
+                    Write(idCount, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            List<IDCount> key10 = a.SpotHonor;
+            List<IDCount> key10 = obj.SpotHonor;
             if (key10 != null)
             {
                 foreach (IDCount idCount in key10)
                 {
-                    ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(idCount, b);
-                    Write(idCount, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(idCount, writer);
+                    Write(idCount, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads a GuildBattleCity field by field. The same rules apply as for the chat read: lazy
         /// creation with NoteObject, null strings keep the old value, and unknown fields are kept
         /// as extension data.
         /// </summary>
-        private static GuildBattleCity Read(GuildBattleCity a, ProtoReader b)
+        private static GuildBattleCity Read(GuildBattleCity obj, ProtoReader reader)
         {
             int key;
-            while ((key = b.ReadFieldHeader()) > 0)
+            while ((key = reader.ReadFieldHeader()) > 0)
             {
                 switch (key)
                 {
                     case 1:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject(guildBattleCity, b);
-                            a = guildBattleCity;
+                            ProtoReader.NoteObject(guildBattleCity, reader);
+                            obj = guildBattleCity;
                         }
-                        int num1 = b.ReadInt32();
-                        a.CityID = num1;
+                        int num1 = reader.ReadInt32();
+                        obj.CityID = num1;
                         continue;
                     case 2:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject(guildBattleCity, b);
-                            a = guildBattleCity;
+                            ProtoReader.NoteObject(guildBattleCity, reader);
+                            obj = guildBattleCity;
                         }
-                        string str1 = b.ReadString();
+                        string str1 = reader.ReadString();
                         if (str1 != null)
                         {
-                            a.CityName = str1;
+                            obj.CityName = str1;
                             continue;
                         }
                         continue;
                     case 3:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject(guildBattleCity, b);
-                            a = guildBattleCity;
+                            ProtoReader.NoteObject(guildBattleCity, reader);
+                            obj = guildBattleCity;
                         }
-                        string str2 = b.ReadString();
+                        string str2 = reader.ReadString();
                         if (str2 != null)
                         {
-                            a.CityNameLangId = str2;
+                            obj.CityNameLangId = str2;
                             continue;
                         }
                         continue;
                     case 4:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject(guildBattleCity, b);
-                            a = guildBattleCity;
+                            ProtoReader.NoteObject(guildBattleCity, reader);
+                            obj = guildBattleCity;
                         }
-                        int num2 = b.ReadInt32();
-                        a.CityType = num2;
+                        int num2 = reader.ReadInt32();
+                        obj.CityType = num2;
                         continue;
                     case 5:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject(guildBattleCity, b);
-                            a = guildBattleCity;
+                            ProtoReader.NoteObject(guildBattleCity, reader);
+                            obj = guildBattleCity;
                         }
-                        int num3 = b.ReadInt32();
-                        a.Shop = num3;
+                        int num3 = reader.ReadInt32();
+                        obj.Shop = num3;
                         continue;
                     case 6:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject(guildBattleCity, b);
-                            a = guildBattleCity;
+                            ProtoReader.NoteObject(guildBattleCity, reader);
+                            obj = guildBattleCity;
                         }
-                        string str3 = b.ReadString();
+                        string str3 = reader.ReadString();
                         if (str3 != null)
                         {
-                            a.ShopName = str3;
+                            obj.ShopName = str3;
                             continue;
                         }
                         continue;
                     case 7:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject(guildBattleCity, b);
-                            a = guildBattleCity;
+                            ProtoReader.NoteObject(guildBattleCity, reader);
+                            obj = guildBattleCity;
                         }
-                        List<IDCount> list1 = a.ConquerAward;
+                        List<IDCount> list1 = obj.ConquerAward;
                         if (list1 == null)
                             list1 = new List<IDCount>();
                         // The current field number is remembered so the loop below can keep taking
                         // elements while the very next header repeats it.
-                        int fieldNumber1 = b.FieldNumber;
+                        int fieldNumber1 = reader.FieldNumber;
                         // The do/while reads at least one element, because the header for this
                         // element has already been consumed. TryReadFieldHeader only advances when
                         // the next field has the same number. Elements of the same field that are
@@ -776,204 +776,204 @@ namespace QualeTra.DB
                         {
                             // Each element is a length-limited sub-message. EndSubItem checks that
                             // exactly that many bytes were used before the next header is read.
-                            SubItemToken token1 = ProtoReader.StartSubItem(b);
+                            SubItemToken token1 = ProtoReader.StartSubItem(reader);
                             // Passing null makes the IDCount reader create a fresh element for
                             // each entry instead of reusing one.
-                            IDCount idCount1 = Read((IDCount)null, b);
-                            ProtoReader.EndSubItem(token1, b);
+                            IDCount idCount1 = Read((IDCount)null, reader);
+                            ProtoReader.EndSubItem(token1, reader);
                             list1.Add(idCount1);
                         }
-                        while (b.TryReadFieldHeader(fieldNumber1));
+                        while (reader.TryReadFieldHeader(fieldNumber1));
                         continue;
                     case 8:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject(guildBattleCity, b);
-                            a = guildBattleCity;
+                            ProtoReader.NoteObject(guildBattleCity, reader);
+                            obj = guildBattleCity;
                         }
-                        int num4 = b.ReadInt32();
-                        a.GateScore = num4;
+                        int num4 = reader.ReadInt32();
+                        obj.GateScore = num4;
                         continue;
                     case 9:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject(guildBattleCity, b);
-                            a = guildBattleCity;
+                            ProtoReader.NoteObject(guildBattleCity, reader);
+                            obj = guildBattleCity;
                         }
-                        List<IDCount> list2 = a.SpotScore;
+                        List<IDCount> list2 = obj.SpotScore;
                         if (list2 == null)
                             list2 = new List<IDCount>();
                         // Same pattern as field 7, applied to SpotScore.
-                        int fieldNumber2 = b.FieldNumber;
+                        int fieldNumber2 = reader.FieldNumber;
                         do
                         {
-                            SubItemToken token2 = ProtoReader.StartSubItem(b);
-                            IDCount idCount2 = Read((IDCount)null, b);
-                            ProtoReader.EndSubItem(token2, b);
+                            SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                            IDCount idCount2 = Read((IDCount)null, reader);
+                            ProtoReader.EndSubItem(token2, reader);
                             list2.Add(idCount2);
                         }
-                        while (b.TryReadFieldHeader(fieldNumber2));
+                        while (reader.TryReadFieldHeader(fieldNumber2));
                         continue;
                     case 10:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject(guildBattleCity, b);
-                            a = guildBattleCity;
+                            ProtoReader.NoteObject(guildBattleCity, reader);
+                            obj = guildBattleCity;
                         }
-                        List<IDCount> list3 = a.SpotHonor;
+                        List<IDCount> list3 = obj.SpotHonor;
                         if (list3 == null)
                             list3 = new List<IDCount>();
                         // Same pattern as field 7, applied to SpotHonor.
-                        int fieldNumber3 = b.FieldNumber;
+                        int fieldNumber3 = reader.FieldNumber;
                         do
                         {
-                            SubItemToken token3 = ProtoReader.StartSubItem(b);
-                            IDCount idCount3 = Read((IDCount)null, b);
-                            ProtoReader.EndSubItem(token3, b);
+                            SubItemToken token3 = ProtoReader.StartSubItem(reader);
+                            IDCount idCount3 = Read((IDCount)null, reader);
+                            ProtoReader.EndSubItem(token3, reader);
                             list3.Add(idCount3);
                         }
-                        while (b.TryReadFieldHeader(fieldNumber3));
+                        while (reader.TryReadFieldHeader(fieldNumber3));
                         continue;
                     // Any number other than 1 to 10 is kept as extension data on the city.
                     default:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattleCity guildBattleCity = new GuildBattleCity();
-                            ProtoReader.NoteObject(guildBattleCity, b);
-                            a = guildBattleCity;
+                            ProtoReader.NoteObject(guildBattleCity, reader);
+                            obj = guildBattleCity;
                         }
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
             // A city message with no fields still yields a new, registered instance.
-            if (a == null)
+            if (obj == null)
             {
                 GuildBattleCity guildBattleCity = new GuildBattleCity();
-                ProtoReader.NoteObject(guildBattleCity, b);
-                a = guildBattleCity;
+                ProtoReader.NoteObject(guildBattleCity, reader);
+                obj = guildBattleCity;
             }
-            return a;
+            return obj;
         }
         /// <summary>
         /// Writes a GuildBattlePersonRank as two always-present varint fields, then any kept
         /// unknown fields. A zero rank or rate is still written. The instance must be non-null and
         /// of the exact type.
         /// </summary>
-        private static void Write(GuildBattlePersonRank a, ProtoWriter b)
+        private static void Write(GuildBattlePersonRank obj, ProtoWriter writer)
         {
-            if (a.GetType() != typeof(GuildBattlePersonRank))
-                TypeModel.ThrowUnexpectedSubtype(typeof(GuildBattlePersonRank), a.GetType());
+            if (obj.GetType() != typeof(GuildBattlePersonRank))
+                TypeModel.ThrowUnexpectedSubtype(typeof(GuildBattlePersonRank), obj.GetType());
             // Field 1 gives tag byte 8 and field 2 gives tag byte 16. A value such as 300 is
             // encoded as 0xAC 0x02.
-            int key1 = a.PersonalRank;
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(key1, b);
-            int key2 = a.PersonalRankRate;
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(key2, b);
-            ProtoWriter.AppendExtensionData(a, b);
+            int key1 = obj.PersonalRank;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(key1, writer);
+            int key2 = obj.PersonalRankRate;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(key2, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads both rank fields in any order. A repeated field number overwrites the earlier
         /// value, and other numbers are kept as extension data.
         /// </summary>
-        private static GuildBattlePersonRank Read(GuildBattlePersonRank a, ProtoReader b)
+        private static GuildBattlePersonRank Read(GuildBattlePersonRank obj, ProtoReader reader)
         {
             int key;
-            while ((key = b.ReadFieldHeader()) > 0)
+            while ((key = reader.ReadFieldHeader()) > 0)
             {
                 switch (key)
                 {
                     case 1:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattlePersonRank guildBattlePersonRank = new GuildBattlePersonRank();
-                            ProtoReader.NoteObject(guildBattlePersonRank, b);
-                            a = guildBattlePersonRank;
+                            ProtoReader.NoteObject(guildBattlePersonRank, reader);
+                            obj = guildBattlePersonRank;
                         }
-                        int num1 = b.ReadInt32();
-                        a.PersonalRank = num1;
+                        int num1 = reader.ReadInt32();
+                        obj.PersonalRank = num1;
                         continue;
                     case 2:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattlePersonRank guildBattlePersonRank = new GuildBattlePersonRank();
-                            ProtoReader.NoteObject(guildBattlePersonRank, b);
-                            a = guildBattlePersonRank;
+                            ProtoReader.NoteObject(guildBattlePersonRank, reader);
+                            obj = guildBattlePersonRank;
                         }
-                        int num2 = b.ReadInt32();
-                        a.PersonalRankRate = num2;
+                        int num2 = reader.ReadInt32();
+                        obj.PersonalRankRate = num2;
                         continue;
                     default:
-                        if (a == null)
+                        if (obj == null)
                         {
                             GuildBattlePersonRank guildBattlePersonRank = new GuildBattlePersonRank();
-                            ProtoReader.NoteObject(guildBattlePersonRank, b);
-                            a = guildBattlePersonRank;
+                            ProtoReader.NoteObject(guildBattlePersonRank, reader);
+                            obj = guildBattlePersonRank;
                         }
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
             // An empty message returns a new, registered instance rather than null.
-            if (a == null)
+            if (obj == null)
             {
                 GuildBattlePersonRank guildBattlePersonRank = new GuildBattlePersonRank();
-                ProtoReader.NoteObject(guildBattlePersonRank, b);
-                a = guildBattlePersonRank;
+                ProtoReader.NoteObject(guildBattlePersonRank, reader);
+                obj = guildBattlePersonRank;
             }
-            return a;
+            return obj;
         }
         /// <summary>
         /// Writes a GuildBattleRank with fields in ascending order: 1 GuildRank, 2 Award elements,
         /// 3 GuildRate, 4 DropBox elements, then any unknown fields. The instance must be non-null
         /// and of the exact type.
         /// </summary>
-        private static void Write(GuildBattleRank a, ProtoWriter b)
+        private static void Write(GuildBattleRank obj, ProtoWriter writer)
         {
-            if (a.GetType() != typeof(GuildBattleRank))
-                TypeModel.ThrowUnexpectedSubtype(typeof(GuildBattleRank), a.GetType());
-            int key1 = a.GuildRank;
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(key1, b);
-            List<IDCount> key2 = a.Award;
+            if (obj.GetType() != typeof(GuildBattleRank))
+                TypeModel.ThrowUnexpectedSubtype(typeof(GuildBattleRank), obj.GetType());
+            int key1 = obj.GuildRank;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(key1, writer);
+            List<IDCount> key2 = obj.Award;
             // Each Award entry becomes its own field-2 sub-message (tag 18). A null or empty list
             // writes nothing.
             if (key2 != null)
             {
                 foreach (IDCount idCount in key2)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(idCount, b);
-                    Write(idCount, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(idCount, writer);
+                    Write(idCount, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // GuildRate is always written, even when zero, and it is placed between the two lists
             // to keep field numbers ascending.
-            int key3 = a.GuildRate;
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(key3, b);
-            List<IDCount> key4 = a.DropBox;
+            int key3 = obj.GuildRate;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(key3, writer);
+            List<IDCount> key4 = obj.DropBox;
             // Each DropBox entry becomes its own field-4 sub-message (tag 34). Every element is
             // handed to Write without a null check.
             if (key4 != null)
             {
                 foreach (IDCount idCount in key4)
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(idCount, b);
-                    Write(idCount, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(idCount, writer);
+                    Write(idCount, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // Appended last so that known fields stay in ascending order ahead of the preserved
             // unknown ones.
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
 }

@@ -9,72 +9,72 @@ namespace QualeTra.DB
         /// zero, so the output always carries all scalar fields and its size does not shrink for
         /// default values.
         /// </summary>
-        private static void Write(QualeTra.DB.GuildLv _ser_inst1, ProtoBuf.ProtoWriter dest)
+        private static void Write(QualeTra.DB.GuildLv obj, ProtoBuf.ProtoWriter dest)
         {
             // Only the exact GuildLv type is accepted; a derived type would lose its extra members
             // here, so it throws instead of writing a partial record.
-            if (_ser_inst1.GetType() != (object)typeof(QualeTra.DB.GuildLv))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.GuildLv), _ser_inst1.GetType());
+            if (obj.GetType() != (object)typeof(QualeTra.DB.GuildLv))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.GuildLv), obj.GetType());
             
             {
-                int val = _ser_inst1.Lv;
+                int val = obj.Lv;
                 // Int32 values go out as plain varints, not zigzag, so a negative value such as -1
                 // takes ten bytes on the wire while 0 to 127 take one.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.GuildExp;
+                int val = obj.GuildExp;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.MaxMember;
+                int val = obj.MaxMember;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.DonateCoinCost;
+                int val = obj.DonateCoinCost;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.DonateCoinExploit;
+                int val = obj.DonateCoinExploit;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.DonateCoinGuildExp;
+                int val = obj.DonateCoinGuildExp;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.DonateGoldCost;
+                int val = obj.DonateGoldCost;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.DonateGoldExploit;
+                int val = obj.DonateGoldExploit;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.DonateGoldGuildExp;
+                int val = obj.DonateGoldGuildExp;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.DonateCoinFund;
+                int val = obj.DonateCoinFund;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.DonateGoldFund;
+                int val = obj.DonateGoldFund;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.BossEnergyMax;
+                int val = obj.BossEnergyMax;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
@@ -82,7 +82,7 @@ namespace QualeTra.DB
                 // BossDrop is written as repeated field 13, one length-delimited entry per
                 // element. A null list writes nothing, and an empty list also writes nothing, so a
                 // reader cannot tell the two apart.
-                System.Collections.Generic.List<QualeTra.DB.IDCount> seq = _ser_inst1.BossDrop;
+                System.Collections.Generic.List<QualeTra.DB.IDCount> seq = obj.BossDrop;
                 if (seq != null)
                 {
                     System.Collections.Generic.List<QualeTra.DB.IDCount> tmp = seq;
@@ -108,64 +108,64 @@ namespace QualeTra.DB
                 // Fields 14 onward come after the drop list purely to keep ascending field-number
                 // order; a reader matches fields by number, so changing this order would not break
                 // reading, but the output would no longer be canonical.
-                int val = _ser_inst1.BossFightSet;
+                int val = obj.BossFightSet;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.BossPosition;
+                int val = obj.BossPosition;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.KillGuildExp;
+                int val = obj.KillGuildExp;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.KillBossAddFund;
+                int val = obj.KillBossAddFund;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.BossCoinCost;
+                int val = obj.BossCoinCost;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.BossCoinExploit;
+                int val = obj.BossCoinExploit;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.BossCoinEnergy;
+                int val = obj.BossCoinEnergy;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.BossGoldCost;
+                int val = obj.BossGoldCost;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.BossGoldExploit;
+                int val = obj.BossGoldExploit;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.BossGoldEnergy;
+                int val = obj.BossGoldEnergy;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.BossBattleCostGold;
+                int val = obj.BossBattleCostGold;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             // Re-emits fields that this version did not recognize when reading, so a round trip
             // through older code keeps data added by newer code. It runs last, after all known
             // fields.
-            ProtoBuf.ProtoWriter.AppendExtensionData(_ser_inst1, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         
         /// <summary>
@@ -174,7 +174,7 @@ namespace QualeTra.DB
         /// sub-item. Fields may arrive in any order, and a repeated scalar field overwrites the
         /// value taken earlier, so the last occurrence wins.
         /// </summary>
-        private static QualeTra.DB.GuildLv Read(QualeTra.DB.GuildLv _ser_inst1, ProtoBuf.ProtoReader source)
+        private static QualeTra.DB.GuildLv Read(QualeTra.DB.GuildLv obj, ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -186,188 +186,188 @@ namespace QualeTra.DB
                         // The instance is created lazily on the first field, and NoteObject
                         // registers it with the reader before any members are filled, so that
                         // reference tracking sees it at the point it was first met.
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             // A varint larger than an int32 is not silently truncated here;
                             // ReadInt32 raises an error for a value that overflows.
                             int val = source.ReadInt32();
-                            _ser_inst1.Lv = val;
+                            obj.Lv = val;
                         }
                         break;
                     }
                     case 2:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.GuildExp = val;
+                            obj.GuildExp = val;
                         }
                         break;
                     }
                     case 3:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.MaxMember = val;
+                            obj.MaxMember = val;
                         }
                         break;
                     }
                     case 4:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.DonateCoinCost = val;
+                            obj.DonateCoinCost = val;
                         }
                         break;
                     }
                     case 5:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.DonateCoinExploit = val;
+                            obj.DonateCoinExploit = val;
                         }
                         break;
                     }
                     case 6:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.DonateCoinGuildExp = val;
+                            obj.DonateCoinGuildExp = val;
                         }
                         break;
                     }
                     case 7:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.DonateGoldCost = val;
+                            obj.DonateGoldCost = val;
                         }
                         break;
                     }
                     case 8:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.DonateGoldExploit = val;
+                            obj.DonateGoldExploit = val;
                         }
                         break;
                     }
                     case 9:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.DonateGoldGuildExp = val;
+                            obj.DonateGoldGuildExp = val;
                         }
                         break;
                     }
                     case 10:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.DonateCoinFund = val;
+                            obj.DonateCoinFund = val;
                         }
                         break;
                     }
                     case 11:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.DonateGoldFund = val;
+                            obj.DonateGoldFund = val;
                         }
                         break;
                     }
                     case 12:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.BossEnergyMax = val;
+                            obj.BossEnergyMax = val;
                         }
                         break;
                     }
                     case 13:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             // An existing BossDrop list is appended to, not replaced, so reading
                             // into a populated instance adds the new drops after the old ones. A
                             // missing list is created only here, which means a record with no
                             // field 13 keeps a null list.
-                            System.Collections.Generic.List<QualeTra.DB.IDCount> tmp = _ser_inst1.BossDrop;
+                            System.Collections.Generic.List<QualeTra.DB.IDCount> tmp = obj.BossDrop;
                             if (tmp == null)
                             {
                                 tmp = new System.Collections.Generic.List<QualeTra.DB.IDCount>();
@@ -385,7 +385,7 @@ namespace QualeTra.DB
                                     // so elements never share or reuse an instance.
                                     QualeTra.DB.IDCount item = QualeTra.DB.DBSerializer.Read((QualeTra.DB.IDCount)null, source);
                                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                    // The list is only attached to _ser_inst1 if it was already
+                                    // The list is only attached to obj if it was already
                                     // there. A newly created list is filled here but is not
                                     // assigned back in the shown code.
                                     __iter.Add(item);
@@ -396,155 +396,155 @@ namespace QualeTra.DB
                     }
                     case 14:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.BossFightSet = val;
+                            obj.BossFightSet = val;
                         }
                         break;
                     }
                     case 15:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.BossPosition = val;
+                            obj.BossPosition = val;
                         }
                         break;
                     }
                     case 16:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.KillGuildExp = val;
+                            obj.KillGuildExp = val;
                         }
                         break;
                     }
                     case 17:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.KillBossAddFund = val;
+                            obj.KillBossAddFund = val;
                         }
                         break;
                     }
                     case 18:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.BossCoinCost = val;
+                            obj.BossCoinCost = val;
                         }
                         break;
                     }
                     case 19:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.BossCoinExploit = val;
+                            obj.BossCoinExploit = val;
                         }
                         break;
                     }
                     case 20:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.BossCoinEnergy = val;
+                            obj.BossCoinEnergy = val;
                         }
                         break;
                     }
                     case 21:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.BossGoldCost = val;
+                            obj.BossGoldCost = val;
                         }
                         break;
                     }
                     case 22:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.BossGoldExploit = val;
+                            obj.BossGoldExploit = val;
                         }
                         break;
                     }
                     case 23:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.BossGoldEnergy = val;
+                            obj.BossGoldEnergy = val;
                         }
                         break;
                     }
                     case 24:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.BossBattleCostGold = val;
+                            obj.BossBattleCostGold = val;
                         }
                         break;
                     }
@@ -552,46 +552,46 @@ namespace QualeTra.DB
                     // rather than skipped, so the matching Write can emit it again unchanged.
                     default:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
-                        source.AppendExtensionData(_ser_inst1);
+                        source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             // An empty input, with no fields at all, still yields a new default GuildLv rather
             // than null, so callers always receive an object.
-            if (_ser_inst1 == null)
+            if (obj == null)
             {
                 QualeTra.DB.GuildLv tmp = new QualeTra.DB.GuildLv();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                _ser_inst1 = tmp;
+                obj = tmp;
             }
-            return _ser_inst1;
+            return obj;
         }
         
         /// <summary>
         /// Serializes a GuildMember as fields 1 to 10 in ascending order, followed by any unknown
         /// fields kept from an earlier read. All int fields are written even when zero.
         /// </summary>
-        private static void Write(QualeTra.DB.GuildMember _ser_inst1, ProtoBuf.ProtoWriter dest)
+        private static void Write(QualeTra.DB.GuildMember obj, ProtoBuf.ProtoWriter dest)
         {
             // Only the exact GuildMember type is allowed; a subtype throws rather than being
             // written without its extra members.
-            if (_ser_inst1.GetType() != (object)typeof(QualeTra.DB.GuildMember))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.GuildMember), _ser_inst1.GetType());
+            if (obj.GetType() != (object)typeof(QualeTra.DB.GuildMember))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.GuildMember), obj.GetType());
             
             {
-                int val = _ser_inst1.GuildPosition;
+                int val = obj.GuildPosition;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                string val = _ser_inst1.PositionName;
+                string val = obj.PositionName;
                 // A null PositionName omits field 2 entirely. An empty string is still written, as
                 // a zero-length field, so null and empty stay distinct on the wire.
                 if (val != null)
@@ -601,53 +601,53 @@ namespace QualeTra.DB
                 }
             }
             {
-                int val = _ser_inst1.PositionExp;
+                int val = obj.PositionExp;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.ISGuildFight;
+                int val = obj.ISGuildFight;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.GuildDonateCoinNum;
+                int val = obj.GuildDonateCoinNum;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.KickCost;
+                int val = obj.KickCost;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.GuildDonateGoldNum;
+                int val = obj.GuildDonateGoldNum;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.GuildBossCoinNum;
+                int val = obj.GuildBossCoinNum;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.GuildBossGoldNum;
+                int val = obj.GuildBossGoldNum;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.GuildBossFightNum;
+                int val = obj.GuildBossFightNum;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(_ser_inst1, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         
         /// <summary>
         /// Reads a GuildMember, creating it on the first field when none is passed in. The last
         /// occurrence of a field wins, and unknown fields are kept as extension data.
         /// </summary>
-        private static QualeTra.DB.GuildMember Read(QualeTra.DB.GuildMember _ser_inst1, ProtoBuf.ProtoReader source)
+        private static QualeTra.DB.GuildMember Read(QualeTra.DB.GuildMember obj, ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -656,25 +656,25 @@ namespace QualeTra.DB
                 {
                     case 1:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.GuildPosition = val;
+                            obj.GuildPosition = val;
                         }
                         break;
                     }
                     case 2:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             // ReadString gives an empty string, not null, for a zero-length field.
@@ -683,173 +683,173 @@ namespace QualeTra.DB
                             string val = source.ReadString();
                             if (val != null)
                             {
-                                _ser_inst1.PositionName = val;
+                                obj.PositionName = val;
                             }
                         }
                         break;
                     }
                     case 3:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.PositionExp = val;
+                            obj.PositionExp = val;
                         }
                         break;
                     }
                     case 4:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.ISGuildFight = val;
+                            obj.ISGuildFight = val;
                         }
                         break;
                     }
                     case 5:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.GuildDonateCoinNum = val;
+                            obj.GuildDonateCoinNum = val;
                         }
                         break;
                     }
                     case 6:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.KickCost = val;
+                            obj.KickCost = val;
                         }
                         break;
                     }
                     case 7:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.GuildDonateGoldNum = val;
+                            obj.GuildDonateGoldNum = val;
                         }
                         break;
                     }
                     case 8:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.GuildBossCoinNum = val;
+                            obj.GuildBossCoinNum = val;
                         }
                         break;
                     }
                     case 9:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.GuildBossGoldNum = val;
+                            obj.GuildBossGoldNum = val;
                         }
                         break;
                     }
                     case 10:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.GuildBossFightNum = val;
+                            obj.GuildBossFightNum = val;
                         }
                         break;
                     }
                     default:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
-                        source.AppendExtensionData(_ser_inst1);
+                        source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
             // If there are no fields at all, a default GuildMember is returned, so PositionName
             // keeps whatever default the type sets.
-            if (_ser_inst1 == null)
+            if (obj == null)
             {
                 QualeTra.DB.GuildMember tmp = new QualeTra.DB.GuildMember();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                _ser_inst1 = tmp;
+                obj = tmp;
             }
-            return _ser_inst1;
+            return obj;
         }
         
         /// <summary>
         /// Serializes a GuildQualifiction as fields 1 to 3, all written even when zero, followed by
         /// any carried-over unknown fields. The type name is used exactly as it is declared.
         /// </summary>
-        private static void Write(QualeTra.DB.GuildQualifiction _ser_inst1, ProtoBuf.ProtoWriter dest)
+        private static void Write(QualeTra.DB.GuildQualifiction obj, ProtoBuf.ProtoWriter dest)
         {
             // An exact type match is required; a subtype throws instead of being written in part.
-            if (_ser_inst1.GetType() != (object)typeof(QualeTra.DB.GuildQualifiction))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.GuildQualifiction), _ser_inst1.GetType());
+            if (obj.GetType() != (object)typeof(QualeTra.DB.GuildQualifiction))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.GuildQualifiction), obj.GetType());
             
             {
-                int val = _ser_inst1.ID;
+                int val = obj.ID;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.PlayerLv;
+                int val = obj.PlayerLv;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                int val = _ser_inst1.PlayerForce;
+                int val = obj.PlayerForce;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(_ser_inst1, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         
         /// <summary>
@@ -857,7 +857,7 @@ namespace QualeTra.DB
         /// instance when the input has no fields. Unknown fields are kept so that a later Write can
         /// carry them through.
         /// </summary>
-        private static QualeTra.DB.GuildQualifiction Read(QualeTra.DB.GuildQualifiction _ser_inst1, ProtoBuf.ProtoReader source)
+        private static QualeTra.DB.GuildQualifiction Read(QualeTra.DB.GuildQualifiction obj, ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -866,69 +866,69 @@ namespace QualeTra.DB
                 {
                     case 1:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildQualifiction tmp = new QualeTra.DB.GuildQualifiction();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.ID = val;
+                            obj.ID = val;
                         }
                         break;
                     }
                     case 2:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildQualifiction tmp = new QualeTra.DB.GuildQualifiction();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.PlayerLv = val;
+                            obj.PlayerLv = val;
                         }
                         break;
                     }
                     case 3:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildQualifiction tmp = new QualeTra.DB.GuildQualifiction();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         {
                             int val = source.ReadInt32();
-                            _ser_inst1.PlayerForce = val;
+                            obj.PlayerForce = val;
                         }
                         break;
                     }
                     default:
                     {
-                        if (_ser_inst1 == null)
+                        if (obj == null)
                         {
                             QualeTra.DB.GuildQualifiction tmp = new QualeTra.DB.GuildQualifiction();
                             ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            _ser_inst1 = tmp;
+                            obj = tmp;
                         }
                         // Fields that are not recognized are stored on the instance instead of
                         // being dropped, which keeps a round trip lossless for data written by
                         // newer code.
-                        source.AppendExtensionData(_ser_inst1);
+                        source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
-            if (_ser_inst1 == null)
+            if (obj == null)
             {
                 QualeTra.DB.GuildQualifiction tmp = new QualeTra.DB.GuildQualifiction();
                 ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                _ser_inst1 = tmp;
+                obj = tmp;
             }
-            return _ser_inst1;
+            return obj;
         }
     }
 }

@@ -7,163 +7,163 @@ namespace QualeTra.DB
         /// renumbering or reusing a number breaks reading of data already saved. Scalar ints are
         /// written even when zero.
         /// </summary>
-        private static void Write(Hero o, ProtoBuf.ProtoWriter writer)
+        private static void Write(Hero obj, ProtoBuf.ProtoWriter writer)
         {
             // Only an exact Hero is accepted. A subclass would lose its extra members here, so it
             // throws instead of writing partial data.
-            if (o.GetType() != typeof(Hero)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Hero), o.GetType());
+            if (obj.GetType() != typeof(Hero)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Hero), obj.GetType());
 
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 // WriteInt32 as a varint takes 1 byte for 0 to 127 but 10 bytes for any negative
                 // value, because the value is sign-extended to 64 bits. For example, -1 is written
                 // in 10 bytes.
-                ProtoBuf.ProtoWriter.WriteInt32(o.HeroID, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.HeroID, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Display, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Display, writer);
             }
             // Strings are written only when not null, so a null Model reads back as the reader's
             // default. An empty string is still written, as a header followed by a zero length.
-            if (o.Model != null)
+            if (obj.Model != null)
             {
                 // The WireType.String header marks a length-delimited field. The payload is UTF-8,
                 // with its byte length written first.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(o.Model, writer);
+                ProtoBuf.ProtoWriter.WriteString(obj.Model, writer);
             }
             // NameID, DesID, SpecialDesID and BriefDesID are string fields, not ints, despite
             // their names. Changing their type would change the wire type and break existing data.
-            if (o.NameID != null)
+            if (obj.NameID != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(o.NameID, writer);
+                ProtoBuf.ProtoWriter.WriteString(obj.NameID, writer);
             }
-            if (o.Icon != null)
+            if (obj.Icon != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(o.Icon, writer);
+                ProtoBuf.ProtoWriter.WriteString(obj.Icon, writer);
             }
-            if (o.AngerIcon != null)
+            if (obj.AngerIcon != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(o.AngerIcon, writer);
+                ProtoBuf.ProtoWriter.WriteString(obj.AngerIcon, writer);
             }
-            if (o.DesID != null)
+            if (obj.DesID != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(o.DesID, writer);
+                ProtoBuf.ProtoWriter.WriteString(obj.DesID, writer);
             }
-            if (o.SpecialDesID != null)
+            if (obj.SpecialDesID != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(o.SpecialDesID, writer);
+                ProtoBuf.ProtoWriter.WriteString(obj.SpecialDesID, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Country, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Country, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Job, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Job, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.StartStar, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.StartStar, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.MaxStar, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.MaxStar, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.LevelBase, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.LevelBase, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.MaxLV, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.MaxLV, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.HP, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.HP, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Atk, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Atk, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.DEF, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.DEF, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Matk, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Matk, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.MDEF, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.MDEF, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Speed, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Speed, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Hit, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Hit, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Duck, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Duck, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Crit, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Crit, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.CounterCrit, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.CounterCrit, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.CounterATK, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.CounterATK, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.DCounterATK, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.DCounterATK, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Parry, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Parry, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.DParry, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.DParry, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Anger, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Anger, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.MaxAnger, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.MaxAnger, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.SkillStartRate, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.SkillStartRate, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.SkillAddRate, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.SkillAddRate, writer);
             }
             // A null list and an empty list both write nothing, so a reader cannot tell them
             // apart.
-            if (o.GiftID != null)
+            if (obj.GiftID != null)
             {
                 // The repeated int lists are written unpacked, as one header and value per
                 // element, not as a single packed block. A list of 3 ints therefore costs 3
                 // headers. Duplicates are written as they are.
-                foreach (int num2 in o.GiftID)
+                foreach (int num2 in obj.GiftID)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
@@ -173,15 +173,15 @@ namespace QualeTra.DB
                 // SkillID sits between the GiftID and Equips lists. Writing in field-number order
                 // keeps the output stable, though protobuf readers accept fields in any order.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.SkillID, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.SkillID, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.CounterATKSkillID, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.CounterATKSkillID, writer);
             }
-            if (o.Equips != null)
+            if (obj.Equips != null)
             {
-                foreach (int num3 in o.Equips)
+                foreach (int num3 in obj.Equips)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
@@ -189,27 +189,27 @@ namespace QualeTra.DB
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.EvolutionId, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.EvolutionId, writer);
             }
-            if (o.Label != null)
+            if (obj.Label != null)
             {
-                foreach (int num4 in o.Label)
+                foreach (int num4 in obj.Label)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
                 }
             }
-            if (o.SoulSkill != null)
+            if (obj.SoulSkill != null)
             {
-                foreach (int num5 in o.SoulSkill)
+                foreach (int num5 in obj.SoulSkill)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
                 }
             }
-            if (o.HeroFetters != null)
+            if (obj.HeroFetters != null)
             {
-                foreach (int num6 in o.HeroFetters)
+                foreach (int num6 in obj.HeroFetters)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
@@ -217,11 +217,11 @@ namespace QualeTra.DB
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Frag, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Frag, writer);
             }
-            if (o.ConvertItem != null)
+            if (obj.ConvertItem != null)
             {
-                foreach (IDCount iDCount in o.ConvertItem)
+                foreach (IDCount iDCount in obj.ConvertItem)
                 {
                     // Each IDCount is written as its own length-delimited field 42 entry. Since
                     // this field is repeated, element order is kept and an empty list writes
@@ -237,35 +237,35 @@ namespace QualeTra.DB
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Scale, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Scale, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.UIScale, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.UIScale, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.UIRotate, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.UIRotate, writer);
             }
-            if (o.NewScale != null)
+            if (obj.NewScale != null)
             {
-                foreach (int num7 in o.NewScale)
+                foreach (int num7 in obj.NewScale)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
                 }
             }
-            if (o.ModelSoundID != null)
+            if (obj.ModelSoundID != null)
             {
-                foreach (int num8 in o.ModelSoundID)
+                foreach (int num8 in obj.ModelSoundID)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num8, writer);
                 }
             }
-            if (o.Delay != null)
+            if (obj.Delay != null)
             {
-                foreach (float value2 in o.Delay)
+                foreach (float value2 in obj.Delay)
                 {
                     // Floats use Fixed32, so each Delay element always takes 4 bytes plus its
                     // header, whatever its value.
@@ -275,11 +275,11 @@ namespace QualeTra.DB
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Talent, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Talent, writer);
             }
-            if (o.TalentSkill != null)
+            if (obj.TalentSkill != null)
             {
-                foreach (IDCount iDCount2 in o.TalentSkill)
+                foreach (IDCount iDCount2 in obj.TalentSkill)
                 {
                     // Field 50 uses the same nested IDCount layout as field 42. A reader tells the
                     // two lists apart only by field number.
@@ -291,31 +291,31 @@ namespace QualeTra.DB
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.AwakeID, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.AwakeID, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.ArmType, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.ArmType, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.ArmProp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.ArmProp, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.ExpIndex, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.ExpIndex, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Valid, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Valid, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Male, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Male, writer);
             }
-            if (o.HeroSoul != null)
+            if (obj.HeroSoul != null)
             {
-                foreach (int num9 in o.HeroSoul)
+                foreach (int num9 in obj.HeroSoul)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(num9, writer);
@@ -323,28 +323,28 @@ namespace QualeTra.DB
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.Quality, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.Quality, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(59, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.HeroType, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.HeroType, writer);
             }
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(60, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(o.ItemColor, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(obj.ItemColor, writer);
             }
             // Field 61 is the highest number in use, and its header takes 2 bytes because numbers
             // above 15 need a longer tag. The next new field should take number 62 so it does not
             // collide with saved data.
-            if (o.BriefDesID != null)
+            if (obj.BriefDesID != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(61, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(o.BriefDesID, writer);
+                ProtoBuf.ProtoWriter.WriteString(obj.BriefDesID, writer);
             }
             // Re-emits unknown fields that were kept when this Hero was read, so data written by a
             // newer schema survives a load and save round trip. It must stay last so those fields
             // follow the known ones.
-            ProtoBuf.ProtoWriter.AppendExtensionData(o, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
 }

@@ -11,24 +11,24 @@ namespace QualeTra.DB
 		/// extension data. Int fields are always written, even when zero. A negative int32 takes
 		/// ten bytes as a varint, for example -1 encodes to ten bytes while 1 encodes to one.
 		/// </summary>
-		private static void Write(HeroFetters @__type, ProtoWriter writer)
+		private static void Write(HeroFetters obj, ProtoWriter writer)
 		{
 			// Only the exact type is accepted. A derived instance would lose its extra members
 			// here, so it is rejected rather than silently truncated.
-			if (@__type.GetType() != typeof(HeroFetters))
+			if (obj.GetType() != typeof(HeroFetters))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(HeroFetters), @__type.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(HeroFetters), obj.GetType());
 			}
-			int num = @__type.ID;
+			int num = obj.ID;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
-			int num2 = @__type.FettersID;
+			int num2 = obj.FettersID;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
-			int num3 = @__type.FettersStar;
+			int num3 = obj.FettersStar;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
-			List<int> heroMain = @__type.HeroMain;
+			List<int> heroMain = obj.HeroMain;
 			// A null list writes nothing and an empty list writes nothing. Both read back as the
 			// same result, so the reader cannot tell them apart.
 			if (heroMain != null)
@@ -50,7 +50,7 @@ namespace QualeTra.DB
 					enumerator.Dispose();
 				}
 			}
-			List<int> heroStar = @__type.HeroStar;
+			List<int> heroStar = obj.HeroStar;
 			if (heroStar != null)
 			{
 				List<int>.Enumerator enumerator = heroStar.GetEnumerator();
@@ -68,7 +68,7 @@ namespace QualeTra.DB
 					enumerator.Dispose();
 				}
 			}
-			List<IDCount> value = @__type.Value;
+			List<IDCount> value = obj.Value;
 			if (value != null)
 			{
 				List<IDCount>.Enumerator enumerator2 = value.GetEnumerator();
@@ -93,7 +93,7 @@ namespace QualeTra.DB
 					enumerator2.Dispose();
 				}
 			}
-			List<IDCount> percent = @__type.Percent;
+			List<IDCount> percent = obj.Percent;
 			if (percent != null)
 			{
 				List<IDCount>.Enumerator enumerator2 = percent.GetEnumerator();
@@ -113,7 +113,7 @@ namespace QualeTra.DB
 					enumerator2.Dispose();
 				}
 			}
-			List<IDCount> basePercent = @__type.BasePercent;
+			List<IDCount> basePercent = obj.BasePercent;
 			if (basePercent != null)
 			{
 				List<IDCount>.Enumerator enumerator2 = basePercent.GetEnumerator();
@@ -133,10 +133,10 @@ namespace QualeTra.DB
 					enumerator2.Dispose();
 				}
 			}
-			int fight = @__type.Fight;
+			int fight = obj.Fight;
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(fight, writer);
-			string fettersNam = @__type.FettersNam;
+			string fettersNam = obj.FettersNam;
 			// A null string is omitted entirely. Reading then leaves the property untouched rather
 			// than setting it to null.
 			if (fettersNam != null)
@@ -144,13 +144,13 @@ namespace QualeTra.DB
 				ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
 				ProtoWriter.WriteString(fettersNam, writer);
 			}
-			string fettersDes = @__type.FettersDes;
+			string fettersDes = obj.FettersDes;
 			if (fettersDes != null)
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
 				ProtoWriter.WriteString(fettersDes, writer);
 			}
-			List<string> effectDes = @__type.EffectDes;
+			List<string> effectDes = obj.EffectDes;
 			if (effectDes != null)
 			{
 				List<string>.Enumerator enumerator3 = effectDes.GetEnumerator();
@@ -170,7 +170,7 @@ namespace QualeTra.DB
 					enumerator3.Dispose();
 				}
 			}
-			List<string> effect = @__type.Effect;
+			List<string> effect = obj.Effect;
 			if (effect != null)
 			{
 				List<string>.Enumerator enumerator3 = effect.GetEnumerator();
@@ -190,14 +190,14 @@ namespace QualeTra.DB
 			}
 			// Extension data is appended last, after all known fields, so that unknown fields read
 			// earlier are written back.
-			ProtoWriter.AppendExtensionData(@__type, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		/// <summary>
 		/// Reads one HeroFetters from the current message. A null argument means "create on
 		/// demand": the instance is made only when the first field arrives, or at the end if the
 		/// message is empty, so the result is never null.
 		/// </summary>
-		private static HeroFetters Read(HeroFetters @__type, ProtoReader reader)
+		private static HeroFetters Read(HeroFetters obj, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -233,7 +233,7 @@ namespace QualeTra.DB
 																	// extension data rather than skipped, so a later
 																	// Write puts it back and the data survives a round
 																	// trip through this reader.
-																	if (@__type == null)
+																	if (obj == null)
 																	{
 																		// NoteObject registers the new instance with the
 																		// reader before any nested field is read, so
@@ -241,19 +241,19 @@ namespace QualeTra.DB
 																		// reads will point at.
 																		HeroFetters heroFetters = new HeroFetters();
 																		ProtoReader.NoteObject(heroFetters, reader);
-																		@__type = heroFetters;
+																		obj = heroFetters;
 																	}
-																	reader.AppendExtensionData(@__type);
+																	reader.AppendExtensionData(obj);
 																}
 																else
 																{
-																	if (@__type == null)
+																	if (obj == null)
 																	{
 																		HeroFetters heroFetters2 = new HeroFetters();
 																		ProtoReader.NoteObject(heroFetters2, reader);
-																		@__type = heroFetters2;
+																		obj = heroFetters2;
 																	}
-																	List<string> list = @__type.Effect;
+																	List<string> list = obj.Effect;
 																	if (list == null)
 																	{
 																		list = new List<string>();
@@ -271,13 +271,13 @@ namespace QualeTra.DB
 															}
 															else
 															{
-																if (@__type == null)
+																if (obj == null)
 																{
 																	HeroFetters heroFetters3 = new HeroFetters();
 																	ProtoReader.NoteObject(heroFetters3, reader);
-																	@__type = heroFetters3;
+																	obj = heroFetters3;
 																}
-																List<string> list2 = @__type.EffectDes;
+																List<string> list2 = obj.EffectDes;
 																if (list2 == null)
 																{
 																	list2 = new List<string>();
@@ -292,11 +292,11 @@ namespace QualeTra.DB
 														}
 														else
 														{
-															if (@__type == null)
+															if (obj == null)
 															{
 																HeroFetters heroFetters4 = new HeroFetters();
 																ProtoReader.NoteObject(heroFetters4, reader);
-																@__type = heroFetters4;
+																obj = heroFetters4;
 															}
 															// Only a non-null result is assigned, so a
 															// FettersDes value already set on the instance is
@@ -304,46 +304,46 @@ namespace QualeTra.DB
 															string fettersDes = reader.ReadString();
 															if (fettersDes != null)
 															{
-																@__type.FettersDes = fettersDes;
+																obj.FettersDes = fettersDes;
 															}
 														}
 													}
 													else
 													{
-														if (@__type == null)
+														if (obj == null)
 														{
 															HeroFetters heroFetters5 = new HeroFetters();
 															ProtoReader.NoteObject(heroFetters5, reader);
-															@__type = heroFetters5;
+															obj = heroFetters5;
 														}
 														string fettersNam = reader.ReadString();
 														if (fettersNam != null)
 														{
-															@__type.FettersNam = fettersNam;
+															obj.FettersNam = fettersNam;
 														}
 													}
 												}
 												else
 												{
-													if (@__type == null)
+													if (obj == null)
 													{
 														HeroFetters heroFetters6 = new HeroFetters();
 														ProtoReader.NoteObject(heroFetters6, reader);
-														@__type = heroFetters6;
+														obj = heroFetters6;
 													}
 													value = reader.ReadInt32();
-													@__type.Fight = value;
+													obj.Fight = value;
 												}
 											}
 											else
 											{
-												if (@__type == null)
+												if (obj == null)
 												{
 													HeroFetters heroFetters7 = new HeroFetters();
 													ProtoReader.NoteObject(heroFetters7, reader);
-													@__type = heroFetters7;
+													obj = heroFetters7;
 												}
-												List<IDCount> list3 = @__type.BasePercent;
+												List<IDCount> list3 = obj.BasePercent;
 												if (list3 == null)
 												{
 													list3 = new List<IDCount>();
@@ -368,13 +368,13 @@ namespace QualeTra.DB
 										}
 										else
 										{
-											if (@__type == null)
+											if (obj == null)
 											{
 												HeroFetters heroFetters8 = new HeroFetters();
 												ProtoReader.NoteObject(heroFetters8, reader);
-												@__type = heroFetters8;
+												obj = heroFetters8;
 											}
-											List<IDCount> list4 = @__type.Percent;
+											List<IDCount> list4 = obj.Percent;
 											if (list4 == null)
 											{
 												list4 = new List<IDCount>();
@@ -393,13 +393,13 @@ namespace QualeTra.DB
 									}
 									else
 									{
-										if (@__type == null)
+										if (obj == null)
 										{
 											HeroFetters heroFetters9 = new HeroFetters();
 											ProtoReader.NoteObject(heroFetters9, reader);
-											@__type = heroFetters9;
+											obj = heroFetters9;
 										}
-										List<IDCount> list5 = @__type.Value;
+										List<IDCount> list5 = obj.Value;
 										if (list5 == null)
 										{
 											list5 = new List<IDCount>();
@@ -418,13 +418,13 @@ namespace QualeTra.DB
 								}
 								else
 								{
-									if (@__type == null)
+									if (obj == null)
 									{
 										HeroFetters heroFetters10 = new HeroFetters();
 										ProtoReader.NoteObject(heroFetters10, reader);
-										@__type = heroFetters10;
+										obj = heroFetters10;
 									}
-									List<int> list6 = @__type.HeroStar;
+									List<int> list6 = obj.HeroStar;
 									if (list6 == null)
 									{
 										list6 = new List<int>();
@@ -459,13 +459,13 @@ namespace QualeTra.DB
 							}
 							else
 							{
-								if (@__type == null)
+								if (obj == null)
 								{
 									HeroFetters heroFetters11 = new HeroFetters();
 									ProtoReader.NoteObject(heroFetters11, reader);
-									@__type = heroFetters11;
+									obj = heroFetters11;
 								}
-								List<int> list7 = @__type.HeroMain;
+								List<int> list7 = obj.HeroMain;
 								if (list7 == null)
 								{
 									list7 = new List<int>();
@@ -493,98 +493,98 @@ namespace QualeTra.DB
 						}
 						else
 						{
-							if (@__type == null)
+							if (obj == null)
 							{
 								HeroFetters heroFetters12 = new HeroFetters();
 								ProtoReader.NoteObject(heroFetters12, reader);
-								@__type = heroFetters12;
+								obj = heroFetters12;
 							}
 							value = reader.ReadInt32();
-							@__type.FettersStar = value;
+							obj.FettersStar = value;
 						}
 					}
 					else
 					{
-						if (@__type == null)
+						if (obj == null)
 						{
 							HeroFetters heroFetters13 = new HeroFetters();
 							ProtoReader.NoteObject(heroFetters13, reader);
-							@__type = heroFetters13;
+							obj = heroFetters13;
 						}
 						value = reader.ReadInt32();
-						@__type.FettersID = value;
+						obj.FettersID = value;
 					}
 				}
 				else
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroFetters heroFetters14 = new HeroFetters();
 						ProtoReader.NoteObject(heroFetters14, reader);
-						@__type = heroFetters14;
+						obj = heroFetters14;
 					}
 					value = reader.ReadInt32();
-					@__type.ID = value;
+					obj.ID = value;
 				}
 			}
 			// An empty message (no fields) still yields a default instance instead of null.
-			if (@__type == null)
+			if (obj == null)
 			{
 				HeroFetters heroFetters15 = new HeroFetters();
 				ProtoReader.NoteObject(heroFetters15, reader);
-				@__type = heroFetters15;
+				obj = heroFetters15;
 			}
-			return @__type;
+			return obj;
 		}
 		/// <summary>
 		/// Writes HeroGift fields 1 to 8: five ints always, and three strings only when non-null.
 		/// </summary>
-		private static void Write(HeroGift @__type, ProtoWriter writer)
+		private static void Write(HeroGift obj, ProtoWriter writer)
 		{
-			if (@__type.GetType() != typeof(HeroGift))
+			if (obj.GetType() != typeof(HeroGift))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(HeroGift), @__type.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(HeroGift), obj.GetType());
 			}
-			int num = @__type.GiftID;
+			int num = obj.GiftID;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
-			int num2 = @__type.GiftType;
+			int num2 = obj.GiftType;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
-			int num3 = @__type.Need;
+			int num3 = obj.Need;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
-			int num4 = @__type.Cost;
+			int num4 = obj.Cost;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num4, writer);
-			int num5 = @__type.GiftSkillID;
+			int num5 = obj.GiftSkillID;
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num5, writer);
-			string skillName = @__type.SkillName;
+			string skillName = obj.SkillName;
 			if (skillName != null)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
 				ProtoWriter.WriteString(skillName, writer);
 			}
-			string icon = @__type.Icon;
+			string icon = obj.Icon;
 			if (icon != null)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
 				ProtoWriter.WriteString(icon, writer);
 			}
-			string show = @__type.Show;
+			string show = obj.Show;
 			if (show != null)
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
 				ProtoWriter.WriteString(show, writer);
 			}
-			ProtoWriter.AppendExtensionData(@__type, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		/// <summary>
 		/// Reads HeroGift fields. A recognised field continues the loop. An unknown number falls
 		/// out of the switch into extension data.
 		/// </summary>
-		private static HeroGift Read(HeroGift @__type, ProtoReader reader)
+		private static HeroGift Read(HeroGift obj, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -594,154 +594,154 @@ namespace QualeTra.DB
 				{
 				case 1:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGift heroGift = new HeroGift();
 						ProtoReader.NoteObject(heroGift, reader);
-						@__type = heroGift;
+						obj = heroGift;
 					}
 					value = reader.ReadInt32();
-					@__type.GiftID = value;
+					obj.GiftID = value;
 					continue;
 				}
 				case 2:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGift heroGift2 = new HeroGift();
 						ProtoReader.NoteObject(heroGift2, reader);
-						@__type = heroGift2;
+						obj = heroGift2;
 					}
 					value = reader.ReadInt32();
-					@__type.GiftType = value;
+					obj.GiftType = value;
 					continue;
 				}
 				case 3:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGift heroGift3 = new HeroGift();
 						ProtoReader.NoteObject(heroGift3, reader);
-						@__type = heroGift3;
+						obj = heroGift3;
 					}
 					value = reader.ReadInt32();
-					@__type.Need = value;
+					obj.Need = value;
 					continue;
 				}
 				case 4:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGift heroGift4 = new HeroGift();
 						ProtoReader.NoteObject(heroGift4, reader);
-						@__type = heroGift4;
+						obj = heroGift4;
 					}
 					value = reader.ReadInt32();
-					@__type.Cost = value;
+					obj.Cost = value;
 					continue;
 				}
 				case 5:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGift heroGift5 = new HeroGift();
 						ProtoReader.NoteObject(heroGift5, reader);
-						@__type = heroGift5;
+						obj = heroGift5;
 					}
 					value = reader.ReadInt32();
-					@__type.GiftSkillID = value;
+					obj.GiftSkillID = value;
 					continue;
 				}
 				case 6:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGift heroGift6 = new HeroGift();
 						ProtoReader.NoteObject(heroGift6, reader);
-						@__type = heroGift6;
+						obj = heroGift6;
 					}
 					// A string field received more than once keeps the last value, because each
 					// occurrence overwrites the previous one.
 					string skillName = reader.ReadString();
 					if (skillName != null)
 					{
-						@__type.SkillName = skillName;
+						obj.SkillName = skillName;
 						continue;
 					}
 					continue;
 				}
 				case 7:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGift heroGift7 = new HeroGift();
 						ProtoReader.NoteObject(heroGift7, reader);
-						@__type = heroGift7;
+						obj = heroGift7;
 					}
 					string icon = reader.ReadString();
 					if (icon != null)
 					{
-						@__type.Icon = icon;
+						obj.Icon = icon;
 						continue;
 					}
 					continue;
 				}
 				case 8:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGift heroGift8 = new HeroGift();
 						ProtoReader.NoteObject(heroGift8, reader);
-						@__type = heroGift8;
+						obj = heroGift8;
 					}
 					string show = reader.ReadString();
 					if (show != null)
 					{
-						@__type.Show = show;
+						obj.Show = show;
 						continue;
 					}
 					continue;
 				}
 				}
-				if (@__type == null)
+				if (obj == null)
 				{
 					HeroGift heroGift9 = new HeroGift();
 					ProtoReader.NoteObject(heroGift9, reader);
-					@__type = heroGift9;
+					obj = heroGift9;
 				}
-				reader.AppendExtensionData(@__type);
+				reader.AppendExtensionData(obj);
 			}
-			if (@__type == null)
+			if (obj == null)
 			{
 				HeroGift heroGift10 = new HeroGift();
 				ProtoReader.NoteObject(heroGift10, reader);
-				@__type = heroGift10;
+				obj = heroGift10;
 			}
-			return @__type;
+			return obj;
 		}
 		/// <summary>
 		/// Writes HeroGiftCost fields 1 to 6. Currency and RecycleItem go out as one sub-message
 		/// per IDCount entry.
 		/// </summary>
-		private static void Write(HeroGiftCost @__type, ProtoWriter writer)
+		private static void Write(HeroGiftCost obj, ProtoWriter writer)
 		{
-			if (@__type.GetType() != typeof(HeroGiftCost))
+			if (obj.GetType() != typeof(HeroGiftCost))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(HeroGiftCost), @__type.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(HeroGiftCost), obj.GetType());
 			}
-			int num = @__type.ID;
+			int num = obj.ID;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
-			int num2 = @__type.CostType;
+			int num2 = obj.CostType;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
-			int num3 = @__type.SkillLv;
+			int num3 = obj.SkillLv;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
-			int num4 = @__type.NeedHeroLv;
+			int num4 = obj.NeedHeroLv;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num4, writer);
-			List<IDCount> currency = @__type.Currency;
+			List<IDCount> currency = obj.Currency;
 			if (currency != null)
 			{
 				List<IDCount>.Enumerator enumerator = currency.GetEnumerator();
@@ -761,7 +761,7 @@ namespace QualeTra.DB
 					enumerator.Dispose();
 				}
 			}
-			List<IDCount> recycleItem = @__type.RecycleItem;
+			List<IDCount> recycleItem = obj.RecycleItem;
 			if (recycleItem != null)
 			{
 				List<IDCount>.Enumerator enumerator = recycleItem.GetEnumerator();
@@ -781,13 +781,13 @@ namespace QualeTra.DB
 					enumerator.Dispose();
 				}
 			}
-			ProtoWriter.AppendExtensionData(@__type, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		/// <summary>
 		/// Reads HeroGiftCost fields. Fields 5 and 6 read runs of IDCount sub-messages, and any
 		/// other unknown number is kept as extension data.
 		/// </summary>
-		private static HeroGiftCost Read(HeroGiftCost @__type, ProtoReader reader)
+		private static HeroGiftCost Read(HeroGiftCost obj, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -805,23 +805,23 @@ namespace QualeTra.DB
 								{
 									if (num != 6)
 									{
-										if (@__type == null)
+										if (obj == null)
 										{
 											HeroGiftCost heroGiftCost = new HeroGiftCost();
 											ProtoReader.NoteObject(heroGiftCost, reader);
-											@__type = heroGiftCost;
+											obj = heroGiftCost;
 										}
-										reader.AppendExtensionData(@__type);
+										reader.AppendExtensionData(obj);
 									}
 									else
 									{
-										if (@__type == null)
+										if (obj == null)
 										{
 											HeroGiftCost heroGiftCost2 = new HeroGiftCost();
 											ProtoReader.NoteObject(heroGiftCost2, reader);
-											@__type = heroGiftCost2;
+											obj = heroGiftCost2;
 										}
-										List<IDCount> list = @__type.RecycleItem;
+										List<IDCount> list = obj.RecycleItem;
 										if (list == null)
 										{
 											list = new List<IDCount>();
@@ -842,13 +842,13 @@ namespace QualeTra.DB
 								}
 								else
 								{
-									if (@__type == null)
+									if (obj == null)
 									{
 										HeroGiftCost heroGiftCost3 = new HeroGiftCost();
 										ProtoReader.NoteObject(heroGiftCost3, reader);
-										@__type = heroGiftCost3;
+										obj = heroGiftCost3;
 									}
-									List<IDCount> list2 = @__type.Currency;
+									List<IDCount> list2 = obj.Currency;
 									if (list2 == null)
 									{
 										list2 = new List<IDCount>();
@@ -867,116 +867,116 @@ namespace QualeTra.DB
 							}
 							else
 							{
-								if (@__type == null)
+								if (obj == null)
 								{
 									HeroGiftCost heroGiftCost4 = new HeroGiftCost();
 									ProtoReader.NoteObject(heroGiftCost4, reader);
-									@__type = heroGiftCost4;
+									obj = heroGiftCost4;
 								}
 								value = reader.ReadInt32();
-								@__type.NeedHeroLv = value;
+								obj.NeedHeroLv = value;
 							}
 						}
 						else
 						{
-							if (@__type == null)
+							if (obj == null)
 							{
 								HeroGiftCost heroGiftCost5 = new HeroGiftCost();
 								ProtoReader.NoteObject(heroGiftCost5, reader);
-								@__type = heroGiftCost5;
+								obj = heroGiftCost5;
 							}
 							value = reader.ReadInt32();
-							@__type.SkillLv = value;
+							obj.SkillLv = value;
 						}
 					}
 					else
 					{
-						if (@__type == null)
+						if (obj == null)
 						{
 							HeroGiftCost heroGiftCost6 = new HeroGiftCost();
 							ProtoReader.NoteObject(heroGiftCost6, reader);
-							@__type = heroGiftCost6;
+							obj = heroGiftCost6;
 						}
 						value = reader.ReadInt32();
-						@__type.CostType = value;
+						obj.CostType = value;
 					}
 				}
 				else
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGiftCost heroGiftCost7 = new HeroGiftCost();
 						ProtoReader.NoteObject(heroGiftCost7, reader);
-						@__type = heroGiftCost7;
+						obj = heroGiftCost7;
 					}
 					value = reader.ReadInt32();
-					@__type.ID = value;
+					obj.ID = value;
 				}
 			}
-			if (@__type == null)
+			if (obj == null)
 			{
 				HeroGiftCost heroGiftCost8 = new HeroGiftCost();
 				ProtoReader.NoteObject(heroGiftCost8, reader);
-				@__type = heroGiftCost8;
+				obj = heroGiftCost8;
 			}
-			return @__type;
+			return obj;
 		}
 		/// <summary>
 		/// Writes HeroGiftProp fields 1 to 10. Fields 9 and 10 are ints written after the three
 		/// optional strings, so the field order on the wire is not grouped by type.
 		/// </summary>
-		private static void Write(HeroGiftProp @__type, ProtoWriter writer)
+		private static void Write(HeroGiftProp obj, ProtoWriter writer)
 		{
-			if (@__type.GetType() != typeof(HeroGiftProp))
+			if (obj.GetType() != typeof(HeroGiftProp))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(HeroGiftProp), @__type.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(HeroGiftProp), obj.GetType());
 			}
-			int num = @__type.GiftPropId;
+			int num = obj.GiftPropId;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
-			int num2 = @__type.PropId;
+			int num2 = obj.PropId;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
-			int num3 = @__type.PropType;
+			int num3 = obj.PropType;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
-			int num4 = @__type.PropValue;
+			int num4 = obj.PropValue;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num4, writer);
-			int num5 = @__type.GiftLv;
+			int num5 = obj.GiftLv;
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num5, writer);
-			string icon = @__type.Icon;
+			string icon = obj.Icon;
 			if (icon != null)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
 				ProtoWriter.WriteString(icon, writer);
 			}
-			string nameID = @__type.NameID;
+			string nameID = obj.NameID;
 			if (nameID != null)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
 				ProtoWriter.WriteString(nameID, writer);
 			}
-			string desID = @__type.DesID;
+			string desID = obj.DesID;
 			if (desID != null)
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
 				ProtoWriter.WriteString(desID, writer);
 			}
-			int giftPropLv = @__type.GiftPropLv;
+			int giftPropLv = obj.GiftPropLv;
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(giftPropLv, writer);
-			int actionValue = @__type.ActionValue;
+			int actionValue = obj.ActionValue;
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(actionValue, writer);
-			ProtoWriter.AppendExtensionData(@__type, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		/// <summary>
 		/// Reads HeroGiftProp fields. Fields may arrive in any order, since each case sets only its
 		/// own member.
 		/// </summary>
-		private static HeroGiftProp Read(HeroGiftProp @__type, ProtoReader reader)
+		private static HeroGiftProp Read(HeroGiftProp obj, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -986,154 +986,154 @@ namespace QualeTra.DB
 				{
 				case 1:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGiftProp heroGiftProp = new HeroGiftProp();
 						ProtoReader.NoteObject(heroGiftProp, reader);
-						@__type = heroGiftProp;
+						obj = heroGiftProp;
 					}
 					value = reader.ReadInt32();
-					@__type.GiftPropId = value;
+					obj.GiftPropId = value;
 					continue;
 				}
 				case 2:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGiftProp heroGiftProp2 = new HeroGiftProp();
 						ProtoReader.NoteObject(heroGiftProp2, reader);
-						@__type = heroGiftProp2;
+						obj = heroGiftProp2;
 					}
 					value = reader.ReadInt32();
-					@__type.PropId = value;
+					obj.PropId = value;
 					continue;
 				}
 				case 3:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGiftProp heroGiftProp3 = new HeroGiftProp();
 						ProtoReader.NoteObject(heroGiftProp3, reader);
-						@__type = heroGiftProp3;
+						obj = heroGiftProp3;
 					}
 					value = reader.ReadInt32();
-					@__type.PropType = value;
+					obj.PropType = value;
 					continue;
 				}
 				case 4:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGiftProp heroGiftProp4 = new HeroGiftProp();
 						ProtoReader.NoteObject(heroGiftProp4, reader);
-						@__type = heroGiftProp4;
+						obj = heroGiftProp4;
 					}
 					value = reader.ReadInt32();
-					@__type.PropValue = value;
+					obj.PropValue = value;
 					continue;
 				}
 				case 5:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGiftProp heroGiftProp5 = new HeroGiftProp();
 						ProtoReader.NoteObject(heroGiftProp5, reader);
-						@__type = heroGiftProp5;
+						obj = heroGiftProp5;
 					}
 					value = reader.ReadInt32();
-					@__type.GiftLv = value;
+					obj.GiftLv = value;
 					continue;
 				}
 				case 6:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGiftProp heroGiftProp6 = new HeroGiftProp();
 						ProtoReader.NoteObject(heroGiftProp6, reader);
-						@__type = heroGiftProp6;
+						obj = heroGiftProp6;
 					}
 					string icon = reader.ReadString();
 					if (icon != null)
 					{
-						@__type.Icon = icon;
+						obj.Icon = icon;
 						continue;
 					}
 					continue;
 				}
 				case 7:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGiftProp heroGiftProp7 = new HeroGiftProp();
 						ProtoReader.NoteObject(heroGiftProp7, reader);
-						@__type = heroGiftProp7;
+						obj = heroGiftProp7;
 					}
 					string nameID = reader.ReadString();
 					if (nameID != null)
 					{
-						@__type.NameID = nameID;
+						obj.NameID = nameID;
 						continue;
 					}
 					continue;
 				}
 				case 8:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGiftProp heroGiftProp8 = new HeroGiftProp();
 						ProtoReader.NoteObject(heroGiftProp8, reader);
-						@__type = heroGiftProp8;
+						obj = heroGiftProp8;
 					}
 					string desID = reader.ReadString();
 					if (desID != null)
 					{
-						@__type.DesID = desID;
+						obj.DesID = desID;
 						continue;
 					}
 					continue;
 				}
 				case 9:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGiftProp heroGiftProp9 = new HeroGiftProp();
 						ProtoReader.NoteObject(heroGiftProp9, reader);
-						@__type = heroGiftProp9;
+						obj = heroGiftProp9;
 					}
 					value = reader.ReadInt32();
-					@__type.GiftPropLv = value;
+					obj.GiftPropLv = value;
 					continue;
 				}
 				case 10:
 				{
-					if (@__type == null)
+					if (obj == null)
 					{
 						HeroGiftProp heroGiftProp10 = new HeroGiftProp();
 						ProtoReader.NoteObject(heroGiftProp10, reader);
-						@__type = heroGiftProp10;
+						obj = heroGiftProp10;
 					}
 					value = reader.ReadInt32();
-					@__type.ActionValue = value;
+					obj.ActionValue = value;
 					continue;
 				}
 				}
 				// Numbers outside 1 to 10 reach this point and are preserved as extension data.
-				if (@__type == null)
+				if (obj == null)
 				{
 					HeroGiftProp heroGiftProp11 = new HeroGiftProp();
 					ProtoReader.NoteObject(heroGiftProp11, reader);
-					@__type = heroGiftProp11;
+					obj = heroGiftProp11;
 				}
-				reader.AppendExtensionData(@__type);
+				reader.AppendExtensionData(obj);
 			}
 			// If no field was read, a default HeroGiftProp is still returned.
-			if (@__type == null)
+			if (obj == null)
 			{
 				HeroGiftProp heroGiftProp12 = new HeroGiftProp();
 				ProtoReader.NoteObject(heroGiftProp12, reader);
-				@__type = heroGiftProp12;
+				obj = heroGiftProp12;
 			}
-			return @__type;
+			return obj;
 		}
 	}
 }

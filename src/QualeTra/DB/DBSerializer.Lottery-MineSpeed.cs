@@ -8,22 +8,22 @@ namespace QualeTra.DB
     public sealed partial class DBSerializer : TypeModel
     {
 
-		private static void Write(QualeTra.DB.Lottery a, ProtoWriter b)
+		private static void Write(QualeTra.DB.Lottery obj, ProtoWriter writer)
 		{
 			// Only the exact type is accepted; a subclass instance throws here, because this
 			// writer knows nothing of fields a derived type would add.
-			if (a.GetType() != typeof(QualeTra.DB.Lottery)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.Lottery), a.GetType());
-			int num = a.Count;
+			if (obj.GetType() != typeof(QualeTra.DB.Lottery)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.Lottery), obj.GetType());
+			int num = obj.Count;
 			// Field numbers written here must match the case labels in the Lottery Read below, or
 			// values land in the wrong member on load.
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Int fields are always written, even when zero, so a zero Count still appears on the
 			// wire.
-			ProtoWriter.WriteInt32(num, b);
-			int num2 = a.VIP;
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt32(num2, b);
-			List<IDCount> cost = a.Cost;
+			ProtoWriter.WriteInt32(num, writer);
+			int num2 = obj.VIP;
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num2, writer);
+			List<IDCount> cost = obj.Cost;
 			// A null Cost list writes nothing; an empty list also writes nothing, so the two
 			// cannot be told apart after a reload.
 			if (cost != null)
@@ -34,67 +34,67 @@ namespace QualeTra.DB
 					IDCount item = enumerator.Current;
 					// Each cost entry is its own field 3 record rather than one packed block,
 					// since the elements are messages and not scalars.
-					ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 					// StartSubItem and EndSubItem wrap the nested IDCount so the library can emit
 					// its length prefix; each Start must be paired with its End.
-					SubItemToken token = ProtoWriter.StartSubItem(item, b);
-					Write(item, b);
-					ProtoWriter.EndSubItem(token, b);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			int get = a.Get;
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-			ProtoWriter.WriteInt32(get, b);
-			string languageBOX = a.LanguageBOX;
+			int get = obj.Get;
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(get, writer);
+			string languageBOX = obj.LanguageBOX;
 			// A null string is left out entirely; on read the member then keeps whatever the
 			// constructor gave it.
 			if (languageBOX != null)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-				ProtoWriter.WriteString(languageBOX, b);
+				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+				ProtoWriter.WriteString(languageBOX, writer);
 			}
-			int largest = a.Largest;
-			ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-			ProtoWriter.WriteInt32(largest, b);
+			int largest = obj.Largest;
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(largest, writer);
 			// Unknown fields captured on read are written back last, so data from a newer schema
 			// survives a load and save.
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Reads fields until the header reader returns zero, which marks the end of this message
 		/// or sub-item.
 		/// </summary>
-		private static QualeTra.DB.Lottery Read(QualeTra.DB.Lottery a, ProtoReader b)
+		private static QualeTra.DB.Lottery Read(QualeTra.DB.Lottery obj, ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				case 1:
 					// The instance is created lazily on the first field seen and registered with
 					// NoteObject so the reader can track it as the object under construction.
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.Lottery(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.Lottery(), reader);
 					}
-					a.Count = b.ReadInt32();
+					obj.Count = reader.ReadInt32();
 					break;
 				case 2:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.Lottery(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.Lottery(), reader);
 					}
-					a.VIP = b.ReadInt32();
+					obj.VIP = reader.ReadInt32();
 					break;
 				case 3:
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.Lottery(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.Lottery(), reader);
 					}
-					List<IDCount> list = a.Cost;
+					List<IDCount> list = obj.Cost;
 					if (list == null)
 					{
 						list = new List<IDCount>();
@@ -102,376 +102,376 @@ namespace QualeTra.DB
 					// Repeated fields arrive as consecutive headers with the same number;
 					// TryReadFieldHeader consumes the next header only when it matches, so the
 					// loop gathers a whole run of entries at once.
-					int fieldNumber = b.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+						SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Passing null makes the nested reader build a fresh IDCount for each
 						// entry instead of reusing one.
-						IDCount value = Read((IDCount)null, b);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+						IDCount value = Read((IDCount)null, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						list.Add(value);
 					}
-					while (b.TryReadFieldHeader(fieldNumber));
+					while (reader.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				case 4:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.Lottery(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.Lottery(), reader);
 					}
-					a.Get = b.ReadInt32();
+					obj.Get = reader.ReadInt32();
 					break;
 				case 5:
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.Lottery(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.Lottery(), reader);
 					}
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					// A null from ReadString leaves the existing value untouched rather than
 					// clearing it.
 					if (text != null)
 					{
-						a.LanguageBOX = text;
+						obj.LanguageBOX = text;
 					}
 					break;
 				}
 				case 6:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.Lottery(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.Lottery(), reader);
 					}
-					a.Largest = b.ReadInt32();
+					obj.Largest = reader.ReadInt32();
 					break;
 				// Unrecognised field numbers are kept as extension data instead of being dropped,
 				// which is what the Write side appends back.
 				default:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.Lottery(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.Lottery(), reader);
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
 			// An empty message has no fields to trigger creation, so an instance is still made
 			// here and the method never returns null.
-			if (a == null)
+			if (obj == null)
 			{
-				ProtoReader.NoteObject(a = new QualeTra.DB.Lottery(), b);
+				ProtoReader.NoteObject(obj = new QualeTra.DB.Lottery(), reader);
 			}
-			return a;
+			return obj;
 		}
 
-		private static void Write(QualeTra.DB.LotteryBase a, ProtoWriter b)
+		private static void Write(QualeTra.DB.LotteryBase obj, ProtoWriter writer)
 		{
 			// Same exact-type rule as for Lottery: subclasses are rejected.
-			if (a.GetType() != typeof(QualeTra.DB.LotteryBase)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.LotteryBase), a.GetType());
-			int iD = a.ID;
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(iD, b);
-			string key = a.Key;
+			if (obj.GetType() != typeof(QualeTra.DB.LotteryBase)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.LotteryBase), obj.GetType());
+			int iD = obj.ID;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(iD, writer);
+			string key = obj.Key;
 			// Key and Des are optional on the wire; ID and Value are always present.
 			if (key != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-				ProtoWriter.WriteString(key, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				ProtoWriter.WriteString(key, writer);
 			}
-			int value = a.Value;
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteInt32(value, b);
-			string des = a.Des;
+			int value = obj.Value;
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(value, writer);
+			string des = obj.Des;
 			if (des != null)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-				ProtoWriter.WriteString(des, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+				ProtoWriter.WriteString(des, writer);
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Field numbers 1 to 4 here mirror the LotteryBase writer above; any renumbering must
 		/// change both.
 		/// </summary>
-		private static QualeTra.DB.LotteryBase Read(QualeTra.DB.LotteryBase a, ProtoReader b)
+		private static QualeTra.DB.LotteryBase Read(QualeTra.DB.LotteryBase obj, ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				string text;
 				switch (num)
 				{
 				case 1:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.LotteryBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.LotteryBase(), reader);
 					}
-					a.ID = b.ReadInt32();
+					obj.ID = reader.ReadInt32();
 					break;
 				case 2:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.LotteryBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.LotteryBase(), reader);
 					}
-					text = b.ReadString();
+					text = reader.ReadString();
 					if (text != null)
 					{
-						a.Key = text;
+						obj.Key = text;
 					}
 					break;
 				case 3:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.LotteryBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.LotteryBase(), reader);
 					}
-					a.Value = b.ReadInt32();
+					obj.Value = reader.ReadInt32();
 					break;
 				case 4:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.LotteryBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.LotteryBase(), reader);
 					}
-					text = b.ReadString();
+					text = reader.ReadString();
 					if (text != null)
 					{
-						a.Des = text;
+						obj.Des = text;
 					}
 					break;
 				default:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.LotteryBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.LotteryBase(), reader);
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
-			if (a == null)
+			if (obj == null)
 			{
-				ProtoReader.NoteObject(a = new QualeTra.DB.LotteryBase(), b);
+				ProtoReader.NoteObject(obj = new QualeTra.DB.LotteryBase(), reader);
 			}
-			return a;
+			return obj;
 		}
 
-		private static void Write(QualeTra.DB.LuckyTurntable a, ProtoWriter b)
+		private static void Write(QualeTra.DB.LuckyTurntable obj, ProtoWriter writer)
 		{
 			// Same exact-type rule; all three fields are ints and so are always written.
-			if (a.GetType() != typeof(QualeTra.DB.LuckyTurntable)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.LuckyTurntable), a.GetType());
-			int iD = a.PositionID;
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(iD, b);
-			int iD2 = a.ItemID;
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt32(iD2, b);
-			int whetherNotice = a.WhetherNotice;
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteInt32(whetherNotice, b);
-			ProtoWriter.AppendExtensionData(a, b);
+			if (obj.GetType() != typeof(QualeTra.DB.LuckyTurntable)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.LuckyTurntable), obj.GetType());
+			int iD = obj.PositionID;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(iD, writer);
+			int iD2 = obj.ItemID;
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(iD2, writer);
+			int whetherNotice = obj.WhetherNotice;
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(whetherNotice, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// A wheel slot with no fields on the wire still comes back as a default-constructed
 		/// object.
 		/// </summary>
-		private static QualeTra.DB.LuckyTurntable Read(QualeTra.DB.LuckyTurntable a, ProtoReader b)
+		private static QualeTra.DB.LuckyTurntable Read(QualeTra.DB.LuckyTurntable obj, ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				case 1:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.LuckyTurntable(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.LuckyTurntable(), reader);
 					}
-					a.PositionID = b.ReadInt32();
+					obj.PositionID = reader.ReadInt32();
 					break;
 				case 2:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.LuckyTurntable(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.LuckyTurntable(), reader);
 					}
-					a.ItemID = b.ReadInt32();
+					obj.ItemID = reader.ReadInt32();
 					break;
 				case 3:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.LuckyTurntable(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.LuckyTurntable(), reader);
 					}
-					a.WhetherNotice = b.ReadInt32();
+					obj.WhetherNotice = reader.ReadInt32();
 					break;
 				default:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.LuckyTurntable(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.LuckyTurntable(), reader);
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
-			if (a == null)
+			if (obj == null)
 			{
-				ProtoReader.NoteObject(a = new QualeTra.DB.LuckyTurntable(), b);
+				ProtoReader.NoteObject(obj = new QualeTra.DB.LuckyTurntable(), reader);
 			}
-			return a;
+			return obj;
 		}
 
-		private static void Write(QualeTra.DB.LuckyTurntableBase a, ProtoWriter b)
+		private static void Write(QualeTra.DB.LuckyTurntableBase obj, ProtoWriter writer)
 		{
 			// Both Key and Value are strings here, so either may be absent on the wire.
-			if (a.GetType() != typeof(QualeTra.DB.LuckyTurntableBase)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.LuckyTurntableBase), a.GetType());
-			int iD = a.ID;
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(iD, b);
-			string key = a.Key;
+			if (obj.GetType() != typeof(QualeTra.DB.LuckyTurntableBase)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.LuckyTurntableBase), obj.GetType());
+			int iD = obj.ID;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(iD, writer);
+			string key = obj.Key;
 			if (key != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-				ProtoWriter.WriteString(key, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				ProtoWriter.WriteString(key, writer);
 			}
-			string value = a.Value;
+			string value = obj.Value;
 			if (value != null)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-				ProtoWriter.WriteString(value, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Unlike LotteryBase, field 3 is read as a string, so the two types' records are not
 		/// interchangeable.
 		/// </summary>
-		private static QualeTra.DB.LuckyTurntableBase Read(QualeTra.DB.LuckyTurntableBase a, ProtoReader b)
+		private static QualeTra.DB.LuckyTurntableBase Read(QualeTra.DB.LuckyTurntableBase obj, ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				string text;
 				switch (num)
 				{
 				case 1:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.LuckyTurntableBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.LuckyTurntableBase(), reader);
 					}
-					a.ID = b.ReadInt32();
+					obj.ID = reader.ReadInt32();
 					break;
 				case 2:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.LuckyTurntableBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.LuckyTurntableBase(), reader);
 					}
-					text = b.ReadString();
+					text = reader.ReadString();
 					if (text != null)
 					{
-						a.Key = text;
+						obj.Key = text;
 					}
 					break;
 				case 3:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.LuckyTurntableBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.LuckyTurntableBase(), reader);
 					}
-					text = b.ReadString();
+					text = reader.ReadString();
 					if (text != null)
 					{
-						a.Value = text;
+						obj.Value = text;
 					}
 					break;
 				default:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.LuckyTurntableBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.LuckyTurntableBase(), reader);
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
-			if (a == null)
+			if (obj == null)
 			{
-				ProtoReader.NoteObject(a = new QualeTra.DB.LuckyTurntableBase(), b);
+				ProtoReader.NoteObject(obj = new QualeTra.DB.LuckyTurntableBase(), reader);
 			}
-			return a;
+			return obj;
 		}
 
 		/// <summary>
 		/// Writes the ID and, when set, the Name.
 		/// </summary>
-		private static void Write(QualeTra.DB.MaleFirstName a, ProtoWriter b)
+		private static void Write(QualeTra.DB.MaleFirstName obj, ProtoWriter writer)
 		{
-			if (a.GetType() != typeof(QualeTra.DB.MaleFirstName)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.MaleFirstName), a.GetType());
-			int iD = a.ID;
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(iD, b);
-			string name = a.Name;
+			if (obj.GetType() != typeof(QualeTra.DB.MaleFirstName)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.MaleFirstName), obj.GetType());
+			int iD = obj.ID;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(iD, writer);
+			string name = obj.Name;
 			if (name != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-				ProtoWriter.WriteString(name, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				ProtoWriter.WriteString(name, writer);
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static QualeTra.DB.MaleFirstName Read(QualeTra.DB.MaleFirstName a, ProtoReader b)
+		private static QualeTra.DB.MaleFirstName Read(QualeTra.DB.MaleFirstName obj, ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				case 1:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MaleFirstName(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MaleFirstName(), reader);
 					}
-					a.ID = b.ReadInt32();
+					obj.ID = reader.ReadInt32();
 					break;
 				case 2:
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MaleFirstName(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MaleFirstName(), reader);
 					}
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.Name = text;
+						obj.Name = text;
 					}
 					break;
 				}
 				default:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MaleFirstName(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MaleFirstName(), reader);
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
-			if (a == null)
+			if (obj == null)
 			{
-				ProtoReader.NoteObject(a = new QualeTra.DB.MaleFirstName(), b);
+				ProtoReader.NoteObject(obj = new QualeTra.DB.MaleFirstName(), reader);
 			}
-			return a;
+			return obj;
 		}
 
-		private static void Write(QualeTra.DB.MineBase a, ProtoWriter b)
+		private static void Write(QualeTra.DB.MineBase obj, ProtoWriter writer)
 		{
 			// Same exact-type rule as the other writers.
-			if (a.GetType() != typeof(QualeTra.DB.MineBase)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.MineBase), a.GetType());
-			int iD = a.ID;
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(iD, b);
-			string key = a.Key;
+			if (obj.GetType() != typeof(QualeTra.DB.MineBase)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.MineBase), obj.GetType());
+			int iD = obj.ID;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(iD, writer);
+			string key = obj.Key;
 			if (key != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-				ProtoWriter.WriteString(key, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				ProtoWriter.WriteString(key, writer);
 			}
-			List<int> value = a.Value;
+			List<int> value = obj.Value;
 			// Each int in Value is written as its own field 3 variant, not as a packed block.
 			if (value != null)
 			{
@@ -479,52 +479,52 @@ namespace QualeTra.DB
 				while (enumerator.MoveNext())
 				{
 					int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-					ProtoWriter.WriteInt32(current, b);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+					ProtoWriter.WriteInt32(current, writer);
 				}
 			}
-			string des = a.Des;
+			string des = obj.Des;
 			if (des != null)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-				ProtoWriter.WriteString(des, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+				ProtoWriter.WriteString(des, writer);
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static QualeTra.DB.MineBase Read(QualeTra.DB.MineBase a, ProtoReader b)
+		private static QualeTra.DB.MineBase Read(QualeTra.DB.MineBase obj, ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				string text;
 				switch (num)
 				{
 				case 1:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineBase(), reader);
 					}
-					a.ID = b.ReadInt32();
+					obj.ID = reader.ReadInt32();
 					break;
 				case 2:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineBase(), reader);
 					}
-					text = b.ReadString();
+					text = reader.ReadString();
 					if (text != null)
 					{
-						a.Key = text;
+						obj.Key = text;
 					}
 					break;
 				case 3:
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineBase(), reader);
 					}
-					List<int> list = a.Value;
+					List<int> list = obj.Value;
 					if (list == null)
 					{
 						list = new List<int>();
@@ -532,90 +532,90 @@ namespace QualeTra.DB
 					// Field 3 is accepted both packed and unpacked: a length-delimited header
 					// means one block of back-to-back varints, otherwise each int has its own
 					// header.
-					if (b.WireType == WireType.String)
+					if (reader.WireType == WireType.String)
 					{
-						SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+						SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// HasSubValue stays true until the packed block's length is used up, so
 						// every int inside is read before EndSubItem.
-						while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
+						while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
-							list.Add(b.ReadInt32());
+							list.Add(reader.ReadInt32());
 						}
-						global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						// The packed branch exits here so the unpacked loop below never runs on
 						// the same field.
 						break;
 					}
 					// Unpacked ints are gathered as a run of same-numbered headers, as with the
 					// nested list fields.
-					int fieldNumber = b.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						list.Add(b.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber));
+					while (reader.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				case 4:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineBase(), reader);
 					}
-					text = b.ReadString();
+					text = reader.ReadString();
 					if (text != null)
 					{
-						a.Des = text;
+						obj.Des = text;
 					}
 					break;
 				default:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineBase(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineBase(), reader);
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
-			if (a == null)
+			if (obj == null)
 			{
-				ProtoReader.NoteObject(a = new QualeTra.DB.MineBase(), b);
+				ProtoReader.NoteObject(obj = new QualeTra.DB.MineBase(), reader);
 			}
-			return a;
+			return obj;
 		}
 
 		/// <summary>
 		/// Enum values are mapped by hand to wire numbers: ActMinePrice is 1 and SpeedMoney is 2.
 		/// </summary>
-		private static void Write(QualeTra.DB.MineBase.EnumKeys a, ProtoWriter b)
+		private static void Write(QualeTra.DB.MineBase.EnumKeys obj, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			switch (a)
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			switch (obj)
 			{
 			// Any other enum value, including a default zero not listed here, throws instead of
 			// writing an unknown number.
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(writer, obj);
 				break;
 			case QualeTra.DB.MineBase.EnumKeys.ActMinePrice:
-				ProtoWriter.WriteInt32(1, b);
+				ProtoWriter.WriteInt32(1, writer);
 				break;
 			case QualeTra.DB.MineBase.EnumKeys.SpeedMoney:
-				ProtoWriter.WriteInt32(2, b);
+				ProtoWriter.WriteInt32(2, writer);
 				break;
 			}
 		}
 
-		private static QualeTra.DB.MineBase.EnumKeys Read(QualeTra.DB.MineBase.EnumKeys a, ProtoReader b)
+		private static QualeTra.DB.MineBase.EnumKeys Read(QualeTra.DB.MineBase.EnumKeys obj, ProtoReader reader)
 		{
 			// The incoming argument is ignored; the result comes only from the wire value.
 			QualeTra.DB.MineBase.EnumKeys result = default(QualeTra.DB.MineBase.EnumKeys);
-			int num = b.ReadInt32();
+			int num = reader.ReadInt32();
 			switch (num)
 			{
 			// A wire value other than 1 or 2, zero included, throws instead of falling back to a
 			// default.
 			default:
-				b.ThrowEnumException(typeof(QualeTra.DB.MineBase.EnumKeys), num);
+				reader.ThrowEnumException(typeof(QualeTra.DB.MineBase.EnumKeys), num);
 				break;
 			case 1:
 				result = QualeTra.DB.MineBase.EnumKeys.ActMinePrice;
@@ -627,23 +627,23 @@ namespace QualeTra.DB
 			return result;
 		}
 
-		private static void Write(QualeTra.DB.MineProduction a, ProtoWriter b)
+		private static void Write(QualeTra.DB.MineProduction obj, ProtoWriter writer)
 		{
 			// Same exact-type rule; eleven fields with three repeated IDCount lists.
-			if (a.GetType() != typeof(QualeTra.DB.MineProduction)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.MineProduction), a.GetType());
-			int iD = a.Id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(iD, b);
-			int mineType = a.MineType;
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt32(mineType, b);
-			int level = a.Level;
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteInt32(level, b);
-			int requiredLv = a.RequiredLv;
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-			ProtoWriter.WriteInt32(requiredLv, b);
-			List<IDCount> upgradeCost = a.UpgradeCost;
+			if (obj.GetType() != typeof(QualeTra.DB.MineProduction)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.MineProduction), obj.GetType());
+			int iD = obj.Id;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(iD, writer);
+			int mineType = obj.MineType;
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(mineType, writer);
+			int level = obj.Level;
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(level, writer);
+			int requiredLv = obj.RequiredLv;
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(requiredLv, writer);
+			List<IDCount> upgradeCost = obj.UpgradeCost;
 			// UpgradeCost, AwardItem and AwardCoin each use their own field number, 5, 7 and 8, so
 			// their entries stay separate even when written back to back.
 			if (upgradeCost != null)
@@ -652,246 +652,246 @@ namespace QualeTra.DB
 				while (enumerator.MoveNext())
 				{
 					IDCount item = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-					SubItemToken token = ProtoWriter.StartSubItem(item, b);
-					Write(item, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			int upgradeTime = a.UpgradeTime;
-			ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-			ProtoWriter.WriteInt32(upgradeTime, b);
-			List<IDCount> awardItem = a.AwardItem;
+			int upgradeTime = obj.UpgradeTime;
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(upgradeTime, writer);
+			List<IDCount> awardItem = obj.AwardItem;
 			if (awardItem != null)
 			{
 				List<IDCount>.Enumerator enumerator2 = awardItem.GetEnumerator();
 				while (enumerator2.MoveNext())
 				{
 					IDCount item2 = enumerator2.Current;
-					ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-					SubItemToken token2 = ProtoWriter.StartSubItem(item2, b);
-					Write(item2, b);
-					ProtoWriter.EndSubItem(token2, b);
+					ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+					SubItemToken token2 = ProtoWriter.StartSubItem(item2, writer);
+					Write(item2, writer);
+					ProtoWriter.EndSubItem(token2, writer);
 				}
 			}
-			List<IDCount> awardCoin = a.AwardCoin;
+			List<IDCount> awardCoin = obj.AwardCoin;
 			if (awardCoin != null)
 			{
 				List<IDCount>.Enumerator enumerator3 = awardCoin.GetEnumerator();
 				while (enumerator3.MoveNext())
 				{
 					IDCount item3 = enumerator3.Current;
-					ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-					SubItemToken token3 = ProtoWriter.StartSubItem(item3, b);
-					Write(item3, b);
-					ProtoWriter.EndSubItem(token3, b);
+					ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+					SubItemToken token3 = ProtoWriter.StartSubItem(item3, writer);
+					Write(item3, writer);
+					ProtoWriter.EndSubItem(token3, writer);
 				}
 			}
-			string showIcon = a.ShowIcon;
+			string showIcon = obj.ShowIcon;
 			if (showIcon != null)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-				ProtoWriter.WriteString(showIcon, b);
+				ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+				ProtoWriter.WriteString(showIcon, writer);
 			}
-			int maxTime = a.MaxTime;
-			ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-			ProtoWriter.WriteInt32(maxTime, b);
-			int dropRatio = a.DropRatio;
-			ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-			ProtoWriter.WriteInt32(dropRatio, b);
-			ProtoWriter.AppendExtensionData(a, b);
+			int maxTime = obj.MaxTime;
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(maxTime, writer);
+			int dropRatio = obj.DropRatio;
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(dropRatio, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Field numbers 1 to 11 here must stay in step with the MineProduction writer above.
 		/// </summary>
-		private static QualeTra.DB.MineProduction Read(QualeTra.DB.MineProduction a, ProtoReader b)
+		private static QualeTra.DB.MineProduction Read(QualeTra.DB.MineProduction obj, ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				int num2;
 				switch (num)
 				{
 				case 1:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineProduction(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineProduction(), reader);
 					}
-					a.Id = b.ReadInt32();
+					obj.Id = reader.ReadInt32();
 					break;
 				case 2:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineProduction(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineProduction(), reader);
 					}
-					a.MineType = b.ReadInt32();
+					obj.MineType = reader.ReadInt32();
 					break;
 				case 3:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineProduction(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineProduction(), reader);
 					}
-					a.Level = b.ReadInt32();
+					obj.Level = reader.ReadInt32();
 					break;
 				case 4:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineProduction(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineProduction(), reader);
 					}
-					a.RequiredLv = b.ReadInt32();
+					obj.RequiredLv = reader.ReadInt32();
 					break;
 				case 5:
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineProduction(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineProduction(), reader);
 					}
-					List<IDCount> list = a.UpgradeCost;
+					List<IDCount> list = obj.UpgradeCost;
 					if (list == null)
 					{
 						list = new List<IDCount>();
 					}
 					// The repeated-field number is captured before the loop because
 					// TryReadFieldHeader must match against it after each entry.
-					num2 = b.FieldNumber;
+					num2 = reader.FieldNumber;
 					do
 					{
-						SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-						IDCount value = Read((IDCount)null, b);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+						SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						IDCount value = Read((IDCount)null, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						list.Add(value);
 					}
-					while (b.TryReadFieldHeader(num2));
+					while (reader.TryReadFieldHeader(num2));
 					break;
 				}
 				case 6:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineProduction(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineProduction(), reader);
 					}
-					a.UpgradeTime = b.ReadInt32();
+					obj.UpgradeTime = reader.ReadInt32();
 					break;
 				case 7:
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineProduction(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineProduction(), reader);
 					}
-					List<IDCount> list2 = a.AwardItem;
+					List<IDCount> list2 = obj.AwardItem;
 					if (list2 == null)
 					{
 						list2 = new List<IDCount>();
 					}
 					// Reuses the same holder for AwardItem's field number, since only one repeated
 					// run is being read at a time.
-					num2 = b.FieldNumber;
+					num2 = reader.FieldNumber;
 					do
 					{
-						SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-						IDCount value2 = Read((IDCount)null, b);
-						global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
+						SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						IDCount value2 = Read((IDCount)null, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
 						list2.Add(value2);
 					}
-					while (b.TryReadFieldHeader(num2));
+					while (reader.TryReadFieldHeader(num2));
 					break;
 				}
 				case 8:
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineProduction(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineProduction(), reader);
 					}
-					List<IDCount> list3 = a.AwardCoin;
+					List<IDCount> list3 = obj.AwardCoin;
 					if (list3 == null)
 					{
 						list3 = new List<IDCount>();
 					}
-					num2 = b.FieldNumber;
+					num2 = reader.FieldNumber;
 					do
 					{
-						SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-						IDCount value3 = Read((IDCount)null, b);
-						global::ProtoBuf.ProtoReader.EndSubItem(token3, b);
+						SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						IDCount value3 = Read((IDCount)null, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token3, reader);
 						list3.Add(value3);
 					}
-					while (b.TryReadFieldHeader(num2));
+					while (reader.TryReadFieldHeader(num2));
 					break;
 				}
 				case 9:
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineProduction(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineProduction(), reader);
 					}
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.ShowIcon = text;
+						obj.ShowIcon = text;
 					}
 					break;
 				}
 				case 10:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineProduction(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineProduction(), reader);
 					}
-					a.MaxTime = b.ReadInt32();
+					obj.MaxTime = reader.ReadInt32();
 					break;
 				case 11:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineProduction(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineProduction(), reader);
 					}
-					a.DropRatio = b.ReadInt32();
+					obj.DropRatio = reader.ReadInt32();
 					break;
 				default:
-					if (a == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(a = new QualeTra.DB.MineProduction(), b);
+						ProtoReader.NoteObject(obj = new QualeTra.DB.MineProduction(), reader);
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
-			if (a == null)
+			if (obj == null)
 			{
-				ProtoReader.NoteObject(a = new QualeTra.DB.MineProduction(), b);
+				ProtoReader.NoteObject(obj = new QualeTra.DB.MineProduction(), reader);
 			}
-			return a;
+			return obj;
 		}
 
-		private static void Write(QualeTra.DB.MineSpeed a, ProtoWriter b)
+		private static void Write(QualeTra.DB.MineSpeed obj, ProtoWriter writer)
 		{
 			// Same exact-type rule; Price entries are nested messages under field 4.
-			if (a.GetType() != typeof(QualeTra.DB.MineSpeed)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.MineSpeed), a.GetType());
-			int iD = a.Id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(iD, b);
-			string des = a.Des;
+			if (obj.GetType() != typeof(QualeTra.DB.MineSpeed)) TypeModel.ThrowUnexpectedSubtype(typeof(QualeTra.DB.MineSpeed), obj.GetType());
+			int iD = obj.Id;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(iD, writer);
+			string des = obj.Des;
 			if (des != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-				ProtoWriter.WriteString(des, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				ProtoWriter.WriteString(des, writer);
 			}
-			int lastTime = a.LastTime;
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteInt32(lastTime, b);
-			List<IDCount> price = a.Price;
+			int lastTime = obj.LastTime;
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(lastTime, writer);
+			List<IDCount> price = obj.Price;
 			if (price != null)
 			{
 				List<IDCount>.Enumerator enumerator = price.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
 					IDCount item = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-					SubItemToken token = ProtoWriter.StartSubItem(item, b);
-					Write(item, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			// Extension data goes last, after all known fields.
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
     }
 }

@@ -10,7 +10,7 @@ namespace QualeTra.DB
 		/// producing an undefined enum value. The numbers must stay in step with the matching
 		/// writer for this enum.
 		/// </summary>
-		private static QualeTra.DB.PowerSet.EnumKeys Read(QualeTra.DB.PowerSet.EnumKeys __pseudo, global::ProtoBuf.ProtoReader source)
+		private static QualeTra.DB.PowerSet.EnumKeys Read(QualeTra.DB.PowerSet.EnumKeys obj, global::ProtoBuf.ProtoReader source)
 		{
 			QualeTra.DB.PowerSet.EnumKeys result = default(QualeTra.DB.PowerSet.EnumKeys);
 			int num = source.ReadInt32();
@@ -425,7 +425,7 @@ namespace QualeTra.DB
 		/// <summary>
 		/// Inverse of the writer above. Numbers outside 1 to 7 throw instead of defaulting.
 		/// </summary>
-		private static QualeTra.DB.PromotionsBase.EnumKeys Read(QualeTra.DB.PromotionsBase.EnumKeys __pseudo, global::ProtoBuf.ProtoReader source)
+		private static QualeTra.DB.PromotionsBase.EnumKeys Read(QualeTra.DB.PromotionsBase.EnumKeys obj, global::ProtoBuf.ProtoReader source)
 		{
 			QualeTra.DB.PromotionsBase.EnumKeys result = default(QualeTra.DB.PromotionsBase.EnumKeys);
 			int num = source.ReadInt32();

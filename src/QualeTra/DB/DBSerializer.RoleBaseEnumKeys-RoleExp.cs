@@ -6,10 +6,10 @@ namespace QualeTra.DB {
     public sealed partial class DBSerializer : TypeModel {
         
         /// <summary>
-        /// Maps a wire number onto a RoleBase.EnumKeys member. The incoming value x is never read:
+        /// Maps a wire number onto a RoleBase.EnumKeys member. The incoming value obj is never read:
         /// the result depends only on the number in the stream.
         /// </summary>
-        private static RoleBase.EnumKeys Read(RoleBase.EnumKeys x, pb::ProtoReader source) {
+        private static RoleBase.EnumKeys Read(RoleBase.EnumKeys obj, pb::ProtoReader source) {
             RoleBase.EnumKeys y = default (RoleBase.EnumKeys);
             // The key arrives as a plain Int32 varint, and each case below pins one wire number to
             // one member. Renumbering a case changes how every stored record decodes, so existing

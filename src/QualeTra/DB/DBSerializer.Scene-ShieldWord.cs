@@ -12,11 +12,11 @@ namespace QualeTra.DB
 	public sealed partial class DBSerializer : TypeModel
 	{
 		/// <summary>
-		/// Merges fields from the reader into object0, creating a Scene when object0 is null.
+		/// Merges fields from the reader into obj, creating a Scene when obj is null.
 		/// Scalar fields overwrite earlier values; repeated fields append. A field that appears
 		/// twice keeps its last scalar value.
 		/// </summary>
-		private static Scene Read(Scene object0, ProtoReader reader)
+		private static Scene Read(Scene obj, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -24,38 +24,38 @@ namespace QualeTra.DB
 				switch (num)
 				{
 				default:
-					if (object0 == null)
+					if (obj == null)
 					{
 						// Every branch creates the object lazily before touching it, so a message
 						// with no fields still yields an instance (see the check after the loop)
 						// and the reader notes the object as soon as it exists.
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
 					// Field numbers with no case here are stored as extension data on the object
 					// instead of being dropped, so a later Write can emit them again.
-					reader.AppendExtensionData(object0);
+					reader.AppendExtensionData(obj);
 					break;
 				case 1:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					object0.ID = reader.ReadInt32();
+					obj.ID = reader.ReadInt32();
 					break;
 				case 2:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					object0.MonsterBornID = reader.ReadInt32();
+					obj.MonsterBornID = reader.ReadInt32();
 					break;
 				case 3:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					List<int> fightSetID = object0.FightSetID;
+					List<int> fightSetID = obj.FightSetID;
 					if (fightSetID == null)
 					{
 						fightSetID = new List<int>();
@@ -90,11 +90,11 @@ namespace QualeTra.DB
 				}
 				case 4:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					List<string> plotID = object0.PlotID;
+					List<string> plotID = obj.PlotID;
 					if (plotID == null)
 					{
 						plotID = new List<string>();
@@ -110,55 +110,55 @@ namespace QualeTra.DB
 					break;
 				}
 				case 5:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					object0.MonsterID = reader.ReadInt32();
+					obj.MonsterID = reader.ReadInt32();
 					break;
 				case 6:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
 					// Only a non-null string replaces the current value, so a field that reads as
 					// null keeps whatever was already set.
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						object0.NameID = text;
+						obj.NameID = text;
 					}
 					break;
 				}
 				case 7:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					object0.SuggestFighting = reader.ReadInt32();
+					obj.SuggestFighting = reader.ReadInt32();
 					break;
 				case 8:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					object0.StarNum = reader.ReadInt32();
+					obj.StarNum = reader.ReadInt32();
 					break;
 				case 9:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					object0.DropBoxID = reader.ReadInt32();
+					obj.DropBoxID = reader.ReadInt32();
 					break;
 				case 10:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					List<IDCount> numGet = object0.NumGet;
+					List<IDCount> numGet = obj.NumGet;
 					if (numGet == null)
 					{
 						numGet = new List<IDCount>();
@@ -181,51 +181,51 @@ namespace QualeTra.DB
 				}
 				case 11:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						object0.CarbonDec = text;
+						obj.CarbonDec = text;
 					}
 					break;
 				}
 				case 12:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						object0.CarbonName = text;
+						obj.CarbonName = text;
 					}
 					break;
 				}
 				case 13:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					object0.SpiritNeed = reader.ReadInt32();
+					obj.SpiritNeed = reader.ReadInt32();
 					break;
 				case 14:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					object0.FightMaxTimes = reader.ReadInt32();
+					obj.FightMaxTimes = reader.ReadInt32();
 					break;
 				case 15:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					List<IDCount> fightResetDiamond = object0.FightResetDiamond;
+					List<IDCount> fightResetDiamond = obj.FightResetDiamond;
 					if (fightResetDiamond == null)
 					{
 						fightResetDiamond = new List<IDCount>();
@@ -242,32 +242,32 @@ namespace QualeTra.DB
 					break;
 				}
 				case 16:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					object0.ExBox = reader.ReadInt32();
+					obj.ExBox = reader.ReadInt32();
 					break;
 				case 17:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						object0.Icon = text;
+						obj.Icon = text;
 					}
 					break;
 				}
 				case 18:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					List<IDCount> storyMonster = object0.StoryMonster;
+					List<IDCount> storyMonster = obj.StoryMonster;
 					if (storyMonster == null)
 					{
 						storyMonster = new List<IDCount>();
@@ -285,11 +285,11 @@ namespace QualeTra.DB
 				}
 				case 19:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					List<int> storyMonsterpower = object0.StoryMonsterpower;
+					List<int> storyMonsterpower = obj.StoryMonsterpower;
 					if (storyMonsterpower == null)
 					{
 						storyMonsterpower = new List<int>();
@@ -316,11 +316,11 @@ namespace QualeTra.DB
 				}
 				case 20:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					List<IDCount> storyMonsterLv = object0.StoryMonsterLv;
+					List<IDCount> storyMonsterLv = obj.StoryMonsterLv;
 					if (storyMonsterLv == null)
 					{
 						storyMonsterLv = new List<IDCount>();
@@ -338,11 +338,11 @@ namespace QualeTra.DB
 				}
 				case 21:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					List<IDCount> storyMonsterStar = object0.StoryMonsterStar;
+					List<IDCount> storyMonsterStar = obj.StoryMonsterStar;
 					if (storyMonsterStar == null)
 					{
 						storyMonsterStar = new List<IDCount>();
@@ -360,11 +360,11 @@ namespace QualeTra.DB
 				}
 				case 22:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					List<IDCount> storyMonsterEvolutionLv = object0.StoryMonsterEvolutionLv;
+					List<IDCount> storyMonsterEvolutionLv = obj.StoryMonsterEvolutionLv;
 					if (storyMonsterEvolutionLv == null)
 					{
 						storyMonsterEvolutionLv = new List<IDCount>();
@@ -382,11 +382,11 @@ namespace QualeTra.DB
 				}
 				case 23:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					List<IDCount> storyMonsterAwakeLv = object0.StoryMonsterAwakeLv;
+					List<IDCount> storyMonsterAwakeLv = obj.StoryMonsterAwakeLv;
 					if (storyMonsterAwakeLv == null)
 					{
 						storyMonsterAwakeLv = new List<IDCount>();
@@ -404,11 +404,11 @@ namespace QualeTra.DB
 				}
 				case 24:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new Scene(), reader);
+						ProtoReader.NoteObject(obj = new Scene(), reader);
 					}
-					List<IDCount> storyMonsterArmLv = object0.StoryMonsterArmLv;
+					List<IDCount> storyMonsterArmLv = obj.StoryMonsterArmLv;
 					if (storyMonsterArmLv == null)
 					{
 						storyMonsterArmLv = new List<IDCount>();
@@ -427,38 +427,38 @@ namespace QualeTra.DB
 				}
 			}
 			// An empty message (no field headers at all) still returns a new Scene, never null.
-			if (object0 == null)
+			if (obj == null)
 			{
-				ProtoReader.NoteObject(object0 = new Scene(), reader);
+				ProtoReader.NoteObject(obj = new Scene(), reader);
 			}
-			return object0;
+			return obj;
 		}
 
 		/// <summary>
 		/// Writes a SevenDayShop. Fields 1 to 4 are written even when zero, so a reader always sees
 		/// them.
 		/// </summary>
-		private static void Write(SevenDayShop object0, ProtoWriter writer)
+		private static void Write(SevenDayShop obj, ProtoWriter writer)
 		{
 			// Only the exact type is serialised; a subclass would lose its extra members, so it is
 			// rejected instead.
-			if (object0.GetType() != typeof(SevenDayShop))
+			if (obj.GetType() != typeof(SevenDayShop))
 			{
-				ThrowUnexpectedSubtype(typeof(SevenDayShop), object0.GetType());
+				ThrowUnexpectedSubtype(typeof(SevenDayShop), obj.GetType());
 			}
-			int id = object0.Id;
+			int id = obj.Id;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
-			int day = object0.Day;
+			int day = obj.Day;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(day, writer);
-			int index = object0.Index;
+			int index = obj.Index;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(index, writer);
-			int requiredVipLevel = object0.RequiredVipLevel;
+			int requiredVipLevel = obj.RequiredVipLevel;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(requiredVipLevel, writer);
-			List<int> showPrice = object0.ShowPrice;
+			List<int> showPrice = obj.ShowPrice;
 			if (showPrice != null)
 			{
 				// Repeated ints are written unpacked, one header per value. The matching Read
@@ -470,7 +470,7 @@ namespace QualeTra.DB
 					ProtoWriter.WriteInt32(item, writer);
 				}
 			}
-			List<int> price = object0.Price;
+			List<int> price = obj.Price;
 			if (price != null)
 			{
 				foreach (int item2 in price)
@@ -479,7 +479,7 @@ namespace QualeTra.DB
 					ProtoWriter.WriteInt32(item2, writer);
 				}
 			}
-			List<IDCount> item3 = object0.Item;
+			List<IDCount> item3 = obj.Item;
 			if (item3 != null)
 			{
 				foreach (IDCount item4 in item3)
@@ -494,14 +494,14 @@ namespace QualeTra.DB
 			}
 			// Unknown fields kept by Read are written after the known ones, so a read and write
 			// round trip keeps data from a newer schema.
-			ProtoWriter.AppendExtensionData(object0, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Merges a SevenDayShop from the reader; the same rules as the Scene Read apply: repeated
 		/// fields append and unknown fields are kept.
 		/// </summary>
-		private static SevenDayShop Read(SevenDayShop object0, ProtoReader reader)
+		private static SevenDayShop Read(SevenDayShop obj, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -509,47 +509,47 @@ namespace QualeTra.DB
 				switch (num)
 				{
 				default:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new SevenDayShop(), reader);
+						ProtoReader.NoteObject(obj = new SevenDayShop(), reader);
 					}
-					reader.AppendExtensionData(object0);
+					reader.AppendExtensionData(obj);
 					break;
 				case 1:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new SevenDayShop(), reader);
+						ProtoReader.NoteObject(obj = new SevenDayShop(), reader);
 					}
-					object0.Id = reader.ReadInt32();
+					obj.Id = reader.ReadInt32();
 					break;
 				case 2:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new SevenDayShop(), reader);
+						ProtoReader.NoteObject(obj = new SevenDayShop(), reader);
 					}
-					object0.Day = reader.ReadInt32();
+					obj.Day = reader.ReadInt32();
 					break;
 				case 3:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new SevenDayShop(), reader);
+						ProtoReader.NoteObject(obj = new SevenDayShop(), reader);
 					}
-					object0.Index = reader.ReadInt32();
+					obj.Index = reader.ReadInt32();
 					break;
 				case 4:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new SevenDayShop(), reader);
+						ProtoReader.NoteObject(obj = new SevenDayShop(), reader);
 					}
-					object0.RequiredVipLevel = reader.ReadInt32();
+					obj.RequiredVipLevel = reader.ReadInt32();
 					break;
 				case 5:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new SevenDayShop(), reader);
+						ProtoReader.NoteObject(obj = new SevenDayShop(), reader);
 					}
-					List<int> showPrice = object0.ShowPrice;
+					List<int> showPrice = obj.ShowPrice;
 					if (showPrice == null)
 					{
 						showPrice = new List<int>();
@@ -576,11 +576,11 @@ namespace QualeTra.DB
 				}
 				case 6:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new SevenDayShop(), reader);
+						ProtoReader.NoteObject(obj = new SevenDayShop(), reader);
 					}
-					List<int> price = object0.Price;
+					List<int> price = obj.Price;
 					if (price == null)
 					{
 						price = new List<int>();
@@ -607,11 +607,11 @@ namespace QualeTra.DB
 				}
 				case 7:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new SevenDayShop(), reader);
+						ProtoReader.NoteObject(obj = new SevenDayShop(), reader);
 					}
-					List<IDCount> item = object0.Item;
+					List<IDCount> item = obj.Item;
 					if (item == null)
 					{
 						item = new List<IDCount>();
@@ -629,29 +629,29 @@ namespace QualeTra.DB
 				}
 				}
 			}
-			if (object0 == null)
+			if (obj == null)
 			{
-				ProtoReader.NoteObject(object0 = new SevenDayShop(), reader);
+				ProtoReader.NoteObject(obj = new SevenDayShop(), reader);
 			}
-			return object0;
+			return obj;
 		}
 
 		/// <summary>
 		/// Writes a SevenDayTask. Title is omitted when null, and ID and Day are always written.
 		/// </summary>
-		private static void Write(SevenDayTask object0, ProtoWriter writer)
+		private static void Write(SevenDayTask obj, ProtoWriter writer)
 		{
-			if (object0.GetType() != typeof(SevenDayTask))
+			if (obj.GetType() != typeof(SevenDayTask))
 			{
-				ThrowUnexpectedSubtype(typeof(SevenDayTask), object0.GetType());
+				ThrowUnexpectedSubtype(typeof(SevenDayTask), obj.GetType());
 			}
-			int iD = object0.ID;
+			int iD = obj.ID;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(iD, writer);
-			int day = object0.Day;
+			int day = obj.Day;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(day, writer);
-			string title = object0.Title;
+			string title = obj.Title;
 			// A null string has no protobuf form, so the field is skipped. An empty string is
 			// still written as a zero-length field.
 			if (title != null)
@@ -659,7 +659,7 @@ namespace QualeTra.DB
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				ProtoWriter.WriteString(title, writer);
 			}
-			List<int> task = object0.Task;
+			List<int> task = obj.Task;
 			if (task != null)
 			{
 				foreach (int item in task)
@@ -668,13 +668,13 @@ namespace QualeTra.DB
 					ProtoWriter.WriteInt32(item, writer);
 				}
 			}
-			ProtoWriter.AppendExtensionData(object0, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Merges a SevenDayTask. Task accepts both the packed and the unpacked repeated form.
 		/// </summary>
-		private static SevenDayTask Read(SevenDayTask object0, ProtoReader reader)
+		private static SevenDayTask Read(SevenDayTask obj, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -682,46 +682,46 @@ namespace QualeTra.DB
 				switch (num)
 				{
 				default:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new SevenDayTask(), reader);
+						ProtoReader.NoteObject(obj = new SevenDayTask(), reader);
 					}
-					reader.AppendExtensionData(object0);
+					reader.AppendExtensionData(obj);
 					break;
 				case 1:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new SevenDayTask(), reader);
+						ProtoReader.NoteObject(obj = new SevenDayTask(), reader);
 					}
-					object0.ID = reader.ReadInt32();
+					obj.ID = reader.ReadInt32();
 					break;
 				case 2:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new SevenDayTask(), reader);
+						ProtoReader.NoteObject(obj = new SevenDayTask(), reader);
 					}
-					object0.Day = reader.ReadInt32();
+					obj.Day = reader.ReadInt32();
 					break;
 				case 3:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new SevenDayTask(), reader);
+						ProtoReader.NoteObject(obj = new SevenDayTask(), reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						object0.Title = text;
+						obj.Title = text;
 					}
 					break;
 				}
 				case 4:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new SevenDayTask(), reader);
+						ProtoReader.NoteObject(obj = new SevenDayTask(), reader);
 					}
-					List<int> task = object0.Task;
+					List<int> task = obj.Task;
 					if (task == null)
 					{
 						task = new List<int>();
@@ -748,51 +748,51 @@ namespace QualeTra.DB
 				}
 				}
 			}
-			if (object0 == null)
+			if (obj == null)
 			{
-				ProtoReader.NoteObject(object0 = new SevenDayTask(), reader);
+				ProtoReader.NoteObject(obj = new SevenDayTask(), reader);
 			}
-			return object0;
+			return obj;
 		}
 
 		/// <summary>
 		/// Writes a ShareBase key-value record. Each null string field is left out of the output.
 		/// </summary>
-		private static void Write(ShareBase object0, ProtoWriter writer)
+		private static void Write(ShareBase obj, ProtoWriter writer)
 		{
-			if (object0.GetType() != typeof(ShareBase))
+			if (obj.GetType() != typeof(ShareBase))
 			{
-				ThrowUnexpectedSubtype(typeof(ShareBase), object0.GetType());
+				ThrowUnexpectedSubtype(typeof(ShareBase), obj.GetType());
 			}
-			int iD = object0.ID;
+			int iD = obj.ID;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(iD, writer);
-			string key = object0.Key;
+			string key = obj.Key;
 			if (key != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				ProtoWriter.WriteString(key, writer);
 			}
-			string value = object0.Value;
+			string value = obj.Value;
 			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				ProtoWriter.WriteString(value, writer);
 			}
-			string des = object0.Des;
+			string des = obj.Des;
 			if (des != null)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				ProtoWriter.WriteString(des, writer);
 			}
-			ProtoWriter.AppendExtensionData(object0, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Merges a ShareBase. A missing Key, Value or Des leaves that property as it was on the
 		/// object passed in.
 		/// </summary>
-		private static ShareBase Read(ShareBase object0, ProtoReader reader)
+		private static ShareBase Read(ShareBase obj, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -800,75 +800,75 @@ namespace QualeTra.DB
 				switch (num)
 				{
 				default:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new ShareBase(), reader);
+						ProtoReader.NoteObject(obj = new ShareBase(), reader);
 					}
-					reader.AppendExtensionData(object0);
+					reader.AppendExtensionData(obj);
 					break;
 				case 1:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new ShareBase(), reader);
+						ProtoReader.NoteObject(obj = new ShareBase(), reader);
 					}
-					object0.ID = reader.ReadInt32();
+					obj.ID = reader.ReadInt32();
 					break;
 				case 2:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new ShareBase(), reader);
+						ProtoReader.NoteObject(obj = new ShareBase(), reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						object0.Key = text;
+						obj.Key = text;
 					}
 					break;
 				}
 				case 3:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new ShareBase(), reader);
+						ProtoReader.NoteObject(obj = new ShareBase(), reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						object0.Value = text;
+						obj.Value = text;
 					}
 					break;
 				}
 				case 4:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new ShareBase(), reader);
+						ProtoReader.NoteObject(obj = new ShareBase(), reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						object0.Des = text;
+						obj.Des = text;
 					}
 					break;
 				}
 				}
 			}
-			if (object0 == null)
+			if (obj == null)
 			{
-				ProtoReader.NoteObject(object0 = new ShareBase(), reader);
+				ProtoReader.NoteObject(obj = new ShareBase(), reader);
 			}
-			return object0;
+			return obj;
 		}
 
 		/// <summary>
 		/// Writes the enum as field 1 with explicit wire numbers 1 to 5. The wire numbers are fixed
 		/// here, so reordering or renumbering the C# members does not change the stored data.
 		/// </summary>
-		private static void Write(ShareBase.EnumKeys object0, ProtoWriter writer)
+		private static void Write(ShareBase.EnumKeys obj, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			switch (object0)
+			switch (obj)
 			{
 			case ShareBase.EnumKeys.SessionKey:
 				ProtoWriter.WriteInt32(1, writer);
@@ -888,7 +888,7 @@ namespace QualeTra.DB
 			// Any value outside the five named members cannot be encoded and throws, rather than
 			// writing a number the reader would reject.
 			default:
-				ProtoWriter.ThrowEnumException(writer, object0);
+				ProtoWriter.ThrowEnumException(writer, obj);
 				break;
 			}
 		}
@@ -897,7 +897,7 @@ namespace QualeTra.DB
 		/// Maps wire numbers 1 to 5 back to members. Zero, negative or unknown numbers throw
 		/// instead of producing an undefined enum value.
 		/// </summary>
-		private static ShareBase.EnumKeys Read(ShareBase.EnumKeys object0, ProtoReader reader)
+		private static ShareBase.EnumKeys Read(ShareBase.EnumKeys obj, ProtoReader reader)
 		{
 			int num = reader.ReadInt32();
 			switch (num)
@@ -915,38 +915,38 @@ namespace QualeTra.DB
 			default:
 				// The assignment only satisfies definite assignment before the throw; the default
 				// value is never returned for bad input.
-				object0 = default(ShareBase.EnumKeys);
+				obj = default(ShareBase.EnumKeys);
 				reader.ThrowEnumException(typeof(ShareBase.EnumKeys), num);
 				break;
 			}
-			return object0;
+			return obj;
 		}
 
 		/// <summary>
 		/// Writes a ShieldWord: ID is always written, and Words only when it is non-null.
 		/// </summary>
-		private static void Write(ShieldWord object0, ProtoWriter writer)
+		private static void Write(ShieldWord obj, ProtoWriter writer)
 		{
-			if (object0.GetType() != typeof(ShieldWord))
+			if (obj.GetType() != typeof(ShieldWord))
 			{
-				ThrowUnexpectedSubtype(typeof(ShieldWord), object0.GetType());
+				ThrowUnexpectedSubtype(typeof(ShieldWord), obj.GetType());
 			}
-			int iD = object0.ID;
+			int iD = obj.ID;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(iD, writer);
-			string words = object0.Words;
+			string words = obj.Words;
 			if (words != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				ProtoWriter.WriteString(words, writer);
 			}
-			ProtoWriter.AppendExtensionData(object0, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Merges a ShieldWord. An empty message yields a new instance with default values.
 		/// </summary>
-		private static ShieldWord Read(ShieldWord object0, ProtoReader reader)
+		private static ShieldWord Read(ShieldWord obj, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -954,42 +954,42 @@ namespace QualeTra.DB
 				switch (num)
 				{
 				default:
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new ShieldWord(), reader);
+						ProtoReader.NoteObject(obj = new ShieldWord(), reader);
 					}
-					reader.AppendExtensionData(object0);
+					reader.AppendExtensionData(obj);
 					break;
 				case 1:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new ShieldWord(), reader);
+						ProtoReader.NoteObject(obj = new ShieldWord(), reader);
 					}
 					int iD = reader.ReadInt32();
-					object0.ID = iD;
+					obj.ID = iD;
 					break;
 				}
 				case 2:
 				{
-					if (object0 == null)
+					if (obj == null)
 					{
-						ProtoReader.NoteObject(object0 = new ShieldWord(), reader);
+						ProtoReader.NoteObject(obj = new ShieldWord(), reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						object0.Words = text;
+						obj.Words = text;
 					}
 					break;
 				}
 				}
 			}
-			if (object0 == null)
+			if (obj == null)
 			{
-				ProtoReader.NoteObject(object0 = new ShieldWord(), reader);
+				ProtoReader.NoteObject(obj = new ShieldWord(), reader);
 			}
-			return object0;
+			return obj;
 		}
 	}
 }
