@@ -9,7 +9,7 @@ namespace QualeTra.DB
         /// a value type, so a boxed null cannot be unboxed to it. The null case is therefore split
         /// off rather than cast directly.
         /// </summary>
-        internal static object _3(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadActivityBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             // A non-null value must be a boxed ActivityBase.EnumKeys. Unboxing to an enumeration
             // needs the exact enum type (or its underlying integer type), so a value boxed as
@@ -25,10 +25,10 @@ namespace QualeTra.DB
             return Read(new ActivityBase.EnumKeys(), reader);
         }
         /// <summary>
-        /// Same pattern as _3, for ArenaBase.EnumKeys under key 9. Each helper's numeric suffix
-        /// equals the case label that calls it, so a helper must be renamed if its key changes.
+        /// Same pattern as ReadActivityBaseEnumKeys, for ArenaBase.EnumKeys under key 9. Each helper
+        /// is named for the enumeration it reads.
         /// </summary>
-        internal static object _9(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadArenaBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -39,7 +39,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for BarbarianBase.EnumKeys, key 27.
         /// </summary>
-        internal static object _27(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadBarbarianBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -50,7 +50,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for CampBase.EnumKeys, key 36.
         /// </summary>
-        internal static object _36(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadCampBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -61,7 +61,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for ChatBase.EnumKeys, key 58.
         /// </summary>
-        internal static object _58(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadChatBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -72,7 +72,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for EquipBase.EnumKeys, key 72.
         /// </summary>
-        internal static object _72(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadEquipBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -83,7 +83,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for FormRestrict.EnumKeys, key 87.
         /// </summary>
-        internal static object _87(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadFormRestrictEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -94,7 +94,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for FunctionOpen.EnumKeys, key 91.
         /// </summary>
-        internal static object _91(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadFunctionOpenEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -105,7 +105,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for GuideStep.EnumKeys, key 97.
         /// </summary>
-        internal static object _97(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadGuideStepEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -116,7 +116,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for GuideSubStep.EnumKeys, key 99.
         /// </summary>
-        internal static object _99(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadGuideSubStepEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -127,7 +127,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for GuildBase.EnumKeys, key 101.
         /// </summary>
-        internal static object _101(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadGuildBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -138,7 +138,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for GuildLog.EnumKeys, key 116.
         /// </summary>
-        internal static object _116(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadGuildLogEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -149,7 +149,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for HeroBase.EnumKeys, key 122.
         /// </summary>
-        internal static object _122(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadHeroBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -160,7 +160,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for MineBase.EnumKeys, key 161.
         /// </summary>
-        internal static object _161(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadMineBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -171,7 +171,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for OfficeBase.EnumKeys, key 179.
         /// </summary>
-        internal static object _179(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadOfficeBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -182,7 +182,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for Parameters.EnumKeys, key 183.
         /// </summary>
-        internal static object _183(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadParametersEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -193,7 +193,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for PeakArenaBase.EnumKeys, key 188.
         /// </summary>
-        internal static object _188(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadPeakArenaBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -204,7 +204,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for PowerSet.EnumKeys, key 195.
         /// </summary>
-        internal static object _195(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadPowerSetEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -215,7 +215,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for PromotionsBase.EnumKeys, key 198.
         /// </summary>
-        internal static object _198(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadPromotionsBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -226,7 +226,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for RecruitBase.EnumKeys, key 205.
         /// </summary>
-        internal static object _205(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadRecruitBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -237,7 +237,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for RoleBase.EnumKeys, key 214.
         /// </summary>
-        internal static object _214(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadRoleBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -248,7 +248,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for RoleNameBase.EnumKeys, key 218.
         /// </summary>
-        internal static object _218(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadRoleNameBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -259,7 +259,7 @@ namespace QualeTra.DB
         /// <summary>
         /// Same null-to-default pattern for ShareBase.EnumKeys, key 225.
         /// </summary>
-        internal static object _225(object value, ProtoBuf.ProtoReader reader)
+        internal static object ReadShareBaseEnumKeys(object value, ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
@@ -297,7 +297,7 @@ namespace QualeTra.DB
                 // helper rather than a direct cast, because a null value cannot be unboxed to an
                 // enum.
                 case 3:
-                    return _3(value, source);
+                    return ReadActivityBaseEnumKeys(value, source);
                 case 4:
                     return Read((ActivityFight)value, source);
                 case 5:
@@ -311,7 +311,7 @@ namespace QualeTra.DB
                 // Key 9 follows ArenaBase at key 8, the same table-then-enum pairing as keys 2 and
                 // 3.
                 case 9:
-                    return _9(value, source);
+                    return ReadArenaBaseEnumKeys(value, source);
                 case 10:
                     return Read((ArenaReward)value, source);
                 case 11:
@@ -347,7 +347,7 @@ namespace QualeTra.DB
                 case 26:
                     return Read((BarbarianBase)value, source);
                 case 27:
-                    return _27(value, source);
+                    return ReadBarbarianBaseEnumKeys(value, source);
                 case 28:
                     return Read((BarbarianEvent)value, source);
                 case 29:
@@ -365,7 +365,7 @@ namespace QualeTra.DB
                 case 35:
                     return Read((CampBase)value, source);
                 case 36:
-                    return _36(value, source);
+                    return ReadCampBaseEnumKeys(value, source);
                 case 37:
                     return Read((CampBattlePersonalTask)value, source);
                 case 38:
@@ -409,7 +409,7 @@ namespace QualeTra.DB
                 case 57:
                     return Read((ChatBase)value, source);
                 case 58:
-                    return _58(value, source);
+                    return ReadChatBaseEnumKeys(value, source);
                 case 59:
                     return Read((ChatNotice)value, source);
                 case 60:
@@ -437,7 +437,7 @@ namespace QualeTra.DB
                 case 71:
                     return Read((EquipBase)value, source);
                 case 72:
-                    return _72(value, source);
+                    return ReadEquipBaseEnumKeys(value, source);
                 case 73:
                     return Read((EquipCoinCost)value, source);
                 case 74:
@@ -467,7 +467,7 @@ namespace QualeTra.DB
                 case 86:
                     return Read((FormRestrict)value, source);
                 case 87:
-                    return _87(value, source);
+                    return ReadFormRestrictEnumKeys(value, source);
                 case 88:
                     return Read((FragConvert)value, source);
                 case 89:
@@ -475,7 +475,7 @@ namespace QualeTra.DB
                 case 90:
                     return Read((FunctionOpen)value, source);
                 case 91:
-                    return _91(value, source);
+                    return ReadFunctionOpenEnumKeys(value, source);
                 case 92:
                     return Read((Fund)value, source);
                 case 93:
@@ -487,15 +487,15 @@ namespace QualeTra.DB
                 case 96:
                     return Read((GuideStep)value, source);
                 case 97:
-                    return _97(value, source);
+                    return ReadGuideStepEnumKeys(value, source);
                 case 98:
                     return Read((GuideSubStep)value, source);
                 case 99:
-                    return _99(value, source);
+                    return ReadGuideSubStepEnumKeys(value, source);
                 case 100:
                     return Read((GuildBase)value, source);
                 case 101:
-                    return _101(value, source);
+                    return ReadGuildBaseEnumKeys(value, source);
                 case 102:
                     return Read((GuildBattleChat)value, source);
                 case 103:
@@ -525,7 +525,7 @@ namespace QualeTra.DB
                 case 115:
                     return Read((GuildLog)value, source);
                 case 116:
-                    return _116(value, source);
+                    return ReadGuildLogEnumKeys(value, source);
                 case 117:
                     return Read((GuildLv)value, source);
                 case 118:
@@ -537,7 +537,7 @@ namespace QualeTra.DB
                 case 121:
                     return Read((HeroBase)value, source);
                 case 122:
-                    return _122(value, source);
+                    return ReadHeroBaseEnumKeys(value, source);
                 case 123:
                     return Read((HeroEvolution)value, source);
                 case 124:
@@ -615,7 +615,7 @@ namespace QualeTra.DB
                 case 160:
                     return Read((MineBase)value, source);
                 case 161:
-                    return _161(value, source);
+                    return ReadMineBaseEnumKeys(value, source);
                 case 162:
                     return Read((MineProduction)value, source);
                 case 163:
@@ -651,7 +651,7 @@ namespace QualeTra.DB
                 case 178:
                     return Read((OfficeBase)value, source);
                 case 179:
-                    return _179(value, source);
+                    return ReadOfficeBaseEnumKeys(value, source);
                 case 180:
                     return Read((OfficePrestigeLevel)value, source);
                 case 181:
@@ -659,7 +659,7 @@ namespace QualeTra.DB
                 case 182:
                     return Read((Parameters)value, source);
                 case 183:
-                    return _183(value, source);
+                    return ReadParametersEnumKeys(value, source);
                 case 184:
                     return Read((Pay)value, source);
                 case 185:
@@ -669,7 +669,7 @@ namespace QualeTra.DB
                 case 187:
                     return Read((PeakArenaBase)value, source);
                 case 188:
-                    return _188(value, source);
+                    return ReadPeakArenaBaseEnumKeys(value, source);
                 case 189:
                     return Read((PeakArenaFormat)value, source);
                 case 190:
@@ -683,13 +683,13 @@ namespace QualeTra.DB
                 case 194:
                     return Read((PowerSet)value, source);
                 case 195:
-                    return _195(value, source);
+                    return ReadPowerSetEnumKeys(value, source);
                 case 196:
                     return Read((PrologueSubtitle)value, source);
                 case 197:
                     return Read((PromotionsBase)value, source);
                 case 198:
-                    return _198(value, source);
+                    return ReadPromotionsBaseEnumKeys(value, source);
                 case 199:
                     return Read((PropTransformation)value, source);
                 case 200:
@@ -703,7 +703,7 @@ namespace QualeTra.DB
                 case 204:
                     return Read((RecruitBase)value, source);
                 case 205:
-                    return _205(value, source);
+                    return ReadRecruitBaseEnumKeys(value, source);
                 case 206:
                     return Read((RecruitShowList)value, source);
                 // The lowercase relics type name is used as declared. Key 207 is bound to it just
@@ -723,7 +723,7 @@ namespace QualeTra.DB
                 case 213:
                     return Read((RoleBase)value, source);
                 case 214:
-                    return _214(value, source);
+                    return ReadRoleBaseEnumKeys(value, source);
                 case 215:
                     return Read((RoleExp)value, source);
                 case 216:
@@ -731,7 +731,7 @@ namespace QualeTra.DB
                 case 217:
                     return Read((RoleNameBase)value, source);
                 case 218:
-                    return _218(value, source);
+                    return ReadRoleNameBaseEnumKeys(value, source);
                 case 219:
                     return Read((Rules)value, source);
                 case 220:
@@ -745,7 +745,7 @@ namespace QualeTra.DB
                 case 224:
                     return Read((ShareBase)value, source);
                 case 225:
-                    return _225(value, source);
+                    return ReadShareBaseEnumKeys(value, source);
                 case 226:
                     return Read((ShieldWord)value, source);
                 case 227:
@@ -801,15 +801,15 @@ namespace QualeTra.DB
                 case 252:
                     return Read((SysSwitch)value, source);
                 // Keys 253, 256, 268, 274 and 280 dispatch to helpers like the EnumKeys ones
-                // above, each named after its own key.
+                // above, each named for the enumeration it reads.
                 case 253:
-                    return _253(value, source);
+                    return ReadSysSwitchEnumKeys(value, source);
                 case 254:
                     return Read((Talent)value, source);
                 case 255:
                     return Read((TalentBase)value, source);
                 case 256:
-                    return _256(value, source);
+                    return ReadTalentBaseEnumKeys(value, source);
                 case 257:
                     return Read((TalentDrawChooseItem)value, source);
                 case 258:
@@ -833,7 +833,7 @@ namespace QualeTra.DB
                 case 267:
                     return Read((ToolResult)value, source);
                 case 268:
-                    return _268(value, source);
+                    return ReadToolResultEnumKeys(value, source);
                 case 269:
                     return Read((TopCupReward)value, source);
                 case 270:
@@ -845,7 +845,7 @@ namespace QualeTra.DB
                 case 273:
                     return Read((TrialBase)value, source);
                 case 274:
-                    return _274(value, source);
+                    return ReadTrialBaseEnumKeys(value, source);
                 case 275:
                     return Read((Trialmove)value, source);
                 case 276:
@@ -857,7 +857,7 @@ namespace QualeTra.DB
                 case 279:
                     return Read((VipBase)value, source);
                 case 280:
-                    return _280(value, source);
+                    return ReadVipBaseEnumKeys(value, source);
                 case 281:
                     return Read((VipCount)value, source);
                 case 282:
@@ -874,7 +874,7 @@ namespace QualeTra.DB
                     return Read((WorldBossBase)value, source);
                 // Key 288 follows WorldBossBase at 287, matching the table-then-enum key pairing.
                 case 288:
-                    return _288(value, source);
+                    return ReadWorldBossBaseEnumKeys(value, source);
                 case 289:
                     return Read((WorldBossCity)value, source);
                 case 290:
