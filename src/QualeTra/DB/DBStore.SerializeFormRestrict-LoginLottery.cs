@@ -16,604 +16,316 @@ namespace QualeTra.DB
 			return dir;
 		}
 
-		public void SerializeFormRestrict()
+		/// <summary>
+		/// Writes one table's list of rows to its .pro file in the temp folder, replacing the file.
+		/// </summary>
+		private void SerializeTable(string table, object rows)
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/FormRestrict.pro", FileMode.Create))
+			using (FileStream file = File.Open(CheckDBTempDir() + "/" + table + ".pro", FileMode.Create))
 			{
 				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listFormRestrict);
+				Serializer.Serialize(file, rows);
 			}
+		}
+
+		public void SerializeFormRestrict()
+		{
+			SerializeTable("FormRestrict", instance.dbStoreList.listFormRestrict);
 		}
 
 		public void SerializeFragConvert()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/FragConvert.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listFragConvert);
-			}
+			SerializeTable("FragConvert", instance.dbStoreList.listFragConvert);
 		}
 
 		public void SerializeFunction()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/Function.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listFunction);
-			}
+			SerializeTable("Function", instance.dbStoreList.listFunction);
 		}
 
 		public void SerializeFunctionOpen()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/FunctionOpen.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listFunctionOpen);
-			}
+			SerializeTable("FunctionOpen", instance.dbStoreList.listFunctionOpen);
 		}
 
 		public void SerializeFund()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/Fund.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listFund);
-			}
+			SerializeTable("Fund", instance.dbStoreList.listFund);
 		}
 
 		public void SerializeGem()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/Gem.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGem);
-			}
+			SerializeTable("Gem", instance.dbStoreList.listGem);
 		}
 
 		public void SerializeGemCellType()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GemCellType.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGemCellType);
-			}
+			SerializeTable("GemCellType", instance.dbStoreList.listGemCellType);
 		}
 
 		public void SerializeGrowing()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/Growing.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGrowing);
-			}
+			SerializeTable("Growing", instance.dbStoreList.listGrowing);
 		}
 
 		public void SerializeGuideStep()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuideStep.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuideStep);
-			}
+			SerializeTable("GuideStep", instance.dbStoreList.listGuideStep);
 		}
 
 		public void SerializeGuideSubStep()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuideSubStep.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuideSubStep);
-			}
+			SerializeTable("GuideSubStep", instance.dbStoreList.listGuideSubStep);
 		}
 
 		public void SerializeGuildBase()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildBase.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildBase);
-			}
+			SerializeTable("GuildBase", instance.dbStoreList.listGuildBase);
 		}
 
 		public void SerializeGuildBattleChat()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildBattleChat.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildBattleChat);
-			}
+			SerializeTable("GuildBattleChat", instance.dbStoreList.listGuildBattleChat);
 		}
 
 		public void SerializeGuildBattleCity()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildBattleCity.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildBattleCity);
-			}
+			SerializeTable("GuildBattleCity", instance.dbStoreList.listGuildBattleCity);
 		}
 
 		public void SerializeGuildBattlePersonRank()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildBattlePersonRank.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildBattlePersonRank);
-			}
+			SerializeTable("GuildBattlePersonRank", instance.dbStoreList.listGuildBattlePersonRank);
 		}
 
 		public void SerializeGuildBattleRank()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildBattleRank.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildBattleRank);
-			}
+			SerializeTable("GuildBattleRank", instance.dbStoreList.listGuildBattleRank);
 		}
 
 		public void SerializeGuildBattleSeverPersonRank()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildBattleSeverPersonRank.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildBattleSeverPersonRank);
-			}
+			SerializeTable("GuildBattleSeverPersonRank", instance.dbStoreList.listGuildBattleSeverPersonRank);
 		}
 
 		public void SerializeGuildChapter()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildChapter.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildChapter);
-			}
+			SerializeTable("GuildChapter", instance.dbStoreList.listGuildChapter);
 		}
 
 		public void SerializeGuildChapterFight()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildChapterFight.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildChapterFight);
-			}
+			SerializeTable("GuildChapterFight", instance.dbStoreList.listGuildChapterFight);
 		}
 
 		public void SerializeGuildDungeon()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildDungeon.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildDungeon);
-			}
+			SerializeTable("GuildDungeon", instance.dbStoreList.listGuildDungeon);
 		}
 
 		public void SerializeGuildDungeonAward()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildDungeonAward.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildDungeonAward);
-			}
+			SerializeTable("GuildDungeonAward", instance.dbStoreList.listGuildDungeonAward);
 		}
 
 		public void SerializeGuildDungeonBoss()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildDungeonBoss.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildDungeonBoss);
-			}
+			SerializeTable("GuildDungeonBoss", instance.dbStoreList.listGuildDungeonBoss);
 		}
 
 		public void SerializeGuildDungeonSpot()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildDungeonSpot.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildDungeonSpot);
-			}
+			SerializeTable("GuildDungeonSpot", instance.dbStoreList.listGuildDungeonSpot);
 		}
 
 		public void SerializeGuildFlag()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildFlag.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildFlag);
-			}
+			SerializeTable("GuildFlag", instance.dbStoreList.listGuildFlag);
 		}
 
 		public void SerializeGuildFlagLv()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildFlagLv.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildFlagLv);
-			}
+			SerializeTable("GuildFlagLv", instance.dbStoreList.listGuildFlagLv);
 		}
 
 		public void SerializeGuildLog()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildLog.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildLog);
-			}
+			SerializeTable("GuildLog", instance.dbStoreList.listGuildLog);
 		}
 
 		public void SerializeGuildLv()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildLv.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildLv);
-			}
+			SerializeTable("GuildLv", instance.dbStoreList.listGuildLv);
 		}
 
 		public void SerializeGuildMember()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildMember.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildMember);
-			}
+			SerializeTable("GuildMember", instance.dbStoreList.listGuildMember);
 		}
 
 		public void SerializeGuildQualifiction()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/GuildQualifiction.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listGuildQualifiction);
-			}
+			SerializeTable("GuildQualifiction", instance.dbStoreList.listGuildQualifiction);
 		}
 
 		public void SerializeHero()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/Hero.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHero);
-			}
+			SerializeTable("Hero", instance.dbStoreList.listHero);
 		}
 
 		public void SerializeHeroBase()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroBase.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroBase);
-			}
+			SerializeTable("HeroBase", instance.dbStoreList.listHeroBase);
 		}
 
 		public void SerializeHeroEvolution()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroEvolution.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroEvolution);
-			}
+			SerializeTable("HeroEvolution", instance.dbStoreList.listHeroEvolution);
 		}
 
 		public void SerializeHeroEvolutionColor()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroEvolutionColor.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroEvolutionColor);
-			}
+			SerializeTable("HeroEvolutionColor", instance.dbStoreList.listHeroEvolutionColor);
 		}
 
 		public void SerializeHeroExp()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroExp.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroExp);
-			}
+			SerializeTable("HeroExp", instance.dbStoreList.listHeroExp);
 		}
 
 		public void SerializeHeroFetters()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroFetters.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroFetters);
-			}
+			SerializeTable("HeroFetters", instance.dbStoreList.listHeroFetters);
 		}
 
 		public void SerializeHeroGift()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroGift.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroGift);
-			}
+			SerializeTable("HeroGift", instance.dbStoreList.listHeroGift);
 		}
 
 		public void SerializeHeroGiftCost()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroGiftCost.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroGiftCost);
-			}
+			SerializeTable("HeroGiftCost", instance.dbStoreList.listHeroGiftCost);
 		}
 
 		public void SerializeHeroGiftProp()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroGiftProp.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroGiftProp);
-			}
+			SerializeTable("HeroGiftProp", instance.dbStoreList.listHeroGiftProp);
 		}
 
 		public void SerializeHeroGiftSkill()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroGiftSkill.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroGiftSkill);
-			}
+			SerializeTable("HeroGiftSkill", instance.dbStoreList.listHeroGiftSkill);
 		}
 
 		public void SerializeHeroLabel()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroLabel.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroLabel);
-			}
+			SerializeTable("HeroLabel", instance.dbStoreList.listHeroLabel);
 		}
 
 		public void SerializeHeroRecycle()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroRecycle.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroRecycle);
-			}
+			SerializeTable("HeroRecycle", instance.dbStoreList.listHeroRecycle);
 		}
 
 		public void SerializeHeroSkin()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroSkin.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroSkin);
-			}
+			SerializeTable("HeroSkin", instance.dbStoreList.listHeroSkin);
 		}
 
 		public void SerializeHeroSoul()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroSoul.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroSoul);
-			}
+			SerializeTable("HeroSoul", instance.dbStoreList.listHeroSoul);
 		}
 
 		public void SerializeHeroSoulSec()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroSoulSec.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroSoulSec);
-			}
+			SerializeTable("HeroSoulSec", instance.dbStoreList.listHeroSoulSec);
 		}
 
 		public void SerializeHeroStar()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroStar.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroStar);
-			}
+			SerializeTable("HeroStar", instance.dbStoreList.listHeroStar);
 		}
 
 		public void SerializeHeroStarRecycle()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/HeroStarRecycle.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listHeroStarRecycle);
-			}
+			SerializeTable("HeroStarRecycle", instance.dbStoreList.listHeroStarRecycle);
 		}
 
 		public void SerializeIntroduce()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/Introduce.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listIntroduce);
-			}
+			SerializeTable("Introduce", instance.dbStoreList.listIntroduce);
 		}
 
 		public void SerializeItem()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/Item.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listItem);
-			}
+			SerializeTable("Item", instance.dbStoreList.listItem);
 		}
 
 		public void SerializeKickOutReason()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/KickOutReason.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listKickOutReason);
-			}
+			SerializeTable("KickOutReason", instance.dbStoreList.listKickOutReason);
 		}
 
 		public void SerializeLanguage()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/Language.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listLanguage);
-			}
+			SerializeTable("Language", instance.dbStoreList.listLanguage);
 		}
 
 		public void SerializeLanguageCN()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/LanguageCN.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listLanguageCN);
-			}
+			SerializeTable("LanguageCN", instance.dbStoreList.listLanguageCN);
 		}
 
 		public void SerializeLanguageEN()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/LanguageEN.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listLanguageEN);
-			}
+			SerializeTable("LanguageEN", instance.dbStoreList.listLanguageEN);
 		}
 
 		public void SerializeLanguageTA()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/LanguageTA.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listLanguageTA);
-			}
+			SerializeTable("LanguageTA", instance.dbStoreList.listLanguageTA);
 		}
 
 		public void SerializeLanguageVT()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/LanguageVT.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listLanguageVT);
-			}
+			SerializeTable("LanguageVT", instance.dbStoreList.listLanguageVT);
 		}
 
 		public void SerializeLastName()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/LastName.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listLastName);
-			}
+			SerializeTable("LastName", instance.dbStoreList.listLastName);
 		}
 
 		public void SerializeLegendRecruitTimes()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/LegendRecruitTimes.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listLegendRecruitTimes);
-			}
+			SerializeTable("LegendRecruitTimes", instance.dbStoreList.listLegendRecruitTimes);
 		}
 
 		public void SerializeLevelUpReward()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/LevelUpReward.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listLevelUpReward);
-			}
+			SerializeTable("LevelUpReward", instance.dbStoreList.listLevelUpReward);
 		}
 
 		public void SerializeLoadingHero()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/LoadingHero.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listLoadingHero);
-			}
+			SerializeTable("LoadingHero", instance.dbStoreList.listLoadingHero);
 		}
 
 		public void SerializeLoadingTips()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/LoadingTips.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listLoadingTips);
-			}
+			SerializeTable("LoadingTips", instance.dbStoreList.listLoadingTips);
 		}
 
 		public void SerializeLoginActReward()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/LoginActReward.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listLoginActReward);
-			}
+			SerializeTable("LoginActReward", instance.dbStoreList.listLoginActReward);
 		}
 
 		public void SerializeLoginLottery()
 		{
-			string _DBTempDir = CheckDBTempDir();
-			using (FileStream file = File.Open(_DBTempDir + "/LoginLottery.pro", FileMode.Create))
-			{
-				DBSerializer Serializer = new DBSerializer();
-				Serializer.Serialize(file, instance.dbStoreList.listLoginLottery);
-			}
+			SerializeTable("LoginLottery", instance.dbStoreList.listLoginLottery);
 		}
 	}
 }

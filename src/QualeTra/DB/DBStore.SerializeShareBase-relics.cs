@@ -815,32 +815,17 @@ namespace QualeTra.DB
 
         public void SerializeWorldBossLevelRewardShow()
         {
-            string _DBTempDir = CheckDBTempDir();
-            using (FileStream file = File.Open(_DBTempDir + "/WorldBossLevelRewardShow.pro", FileMode.Create))
-            {
-                DBSerializer Serializer = new DBSerializer();
-                Serializer.Serialize(file, instance.dbStoreList.listWorldBossLevelRewardShow);
-            }
+            SerializeTable("WorldBossLevelRewardShow", instance.dbStoreList.listWorldBossLevelRewardShow);
         }
 
         public void SerializeWorldBossRankReward()
         {
-            string _DBTempDir = CheckDBTempDir();
-            using (FileStream file = File.Open(_DBTempDir + "/WorldBossRankReward.pro", FileMode.Create))
-            {
-                DBSerializer Serializer = new DBSerializer();
-                Serializer.Serialize(file, instance.dbStoreList.listWorldBossRankReward);
-            }
+            SerializeTable("WorldBossRankReward", instance.dbStoreList.listWorldBossRankReward);
         }
 
         public void Serializerelics()
         {
-            string _DBTempDir = CheckDBTempDir();
-            using (FileStream file = File.Open(_DBTempDir + "/relics.pro", FileMode.Create))
-            {
-                DBSerializer Serializer = new DBSerializer();
-                Serializer.Serialize(file, instance.dbStoreList.listrelics);
-            }
+            SerializeTable("relics", instance.dbStoreList.listrelics);
         }
     }
 }
